@@ -1,0 +1,1962 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data;
+using System.Text;
+using System.IO;
+
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using System.Security.Cryptography.X509Certificates;
+
+using LormeRel.GarvaNia.Client.Common;
+using LormeRel.GarvaNia.Server.Remoting.Issuer;
+namespace LormeRel.GarvaNia.Client.Issuer
+{
+	/// <summary>
+	/// ConfirmAuction에 대한 요약 설명입니다.
+	/// </summary>
+	public class FormConfirmAuctionCP : System.Windows.Forms.Form
+	{
+        #region 멤버 변수
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private DevExpress.XtraEditors.SimpleButton btnAccept;
+        private DevExpress.XtraEditors.LabelControl lblTitle;
+        private DevExpress.XtraEditors.SimpleButton btnPrint;
+        private SimpleButton btnEditAuction;
+        private PanelControl pnlNotice;
+        private LabelControl labelControl25;
+        private PanelControl panelControl3;
+        private PanelControl panelControl4;
+        private LabelControl labelControl14;
+        private LabelControl labelControl13;
+        private GroupControl grpCredit;
+        private LabelControl lblRating3;
+        private LabelControl lblRating2;
+        private LabelControl lblRating1;
+        private LabelControl lblCreditRating3;
+        private LabelControl lblCreditRating2;
+        private LabelControl lblCreditRating1;
+        private LabelControl lblAgency3;
+        private LabelControl lblAgency2;
+        private LabelControl lblAgency1;
+        private LabelControl labelControl24;
+        private LabelControl labelControl26;
+        private LabelControl labelControl35;
+        private LabelControl lblWarrantBy;
+        private LabelControl lblWarrant;
+        private LabelControl lblIntType;
+        private LabelControl lblIssueRate;
+        private LabelControl lblFaceRate;
+        private LabelControl lblAuctionDisplay;
+        private LabelControl lblIssueType;
+        private LabelControl lblBondName;
+        private LabelControl lblBondType;
+        private LabelControl lblIssuedBit;
+        private LabelControl labelControl33;
+        private LabelControl labelControl2;
+        private LabelControl labelControl4;
+        private LabelControl labelControl5;
+        private LabelControl labelControl9;
+        private LabelControl labelControl1;
+        private LabelControl labelControl8;
+        private LabelControl labelControl3;
+        private LabelControl labelControl6;
+        private LabelControl labelControl7;
+        private PanelControl panelControl6;
+        private GroupControl groupControl2;
+        private LabelControl lblAuctionTimeOffset;
+        private LabelControl lblFileName2;
+        private LabelControl lblFileName1;
+        private LabelControl lblAuctionTime;
+        private LabelControl lblAuctionDate;
+        private LabelControl lblMaturityDate;
+        private LabelControl lblIssueDate;
+        private LabelControl lblSaleDate;
+        private LabelControl lblMaturity;
+        private LabelControl lblBestMaxUnit;
+        private LabelControl lblBidUnit;
+        private LabelControl lblAuctionMax;
+        private LabelControl lblAuctionMin;
+        private LabelControl lblAuctionAmount;
+        private LabelControl labelControl38;
+        private LabelControl labelControl16;
+        private LabelControl labelControl15;
+        private LabelControl labelControl17;
+        private LabelControl labelControl18;
+        private LabelControl labelControl34;
+        private LabelControl labelControl11;
+        private LabelControl labelControl19;
+        private LabelControl labelControl32;
+        private LabelControl labelControl20;
+        private LabelControl labelControl21;
+        private LabelControl labelControl22;
+        private LabelControl labelControl23;
+        private LabelControl labelControl12;
+        private LabelControl labelControl10;
+        private LabelControl labelControl27;
+        private LabelControl labelControl28;
+        private LabelControl labelControl29;
+        private LabelControl labelControl30;
+        private MemoEdit lblDescript;
+        private LabelControl lblUnlimitedMax;
+        private GroupControl grpMergeBond;
+        private LabelControl lblMergeBondIssueDate;
+        private LabelControl lblMergeBondFaceRate;
+        private LabelControl lblMergeBond;
+        private LabelControl labelControl36;
+        private LabelControl labelControl31;
+        private LabelControl labelControl37;
+        private LabelControl labelControl39;
+        private LabelControl lblAuctionTarget;
+        private LabelControl labelControl40;
+        private LabelControl lblMaxUnit;
+        private LabelControl labelControl41;
+        private IFormMain frmMain;
+        private int auctionID = 0;
+
+        private DataSet ds;
+        #endregion
+        /// <summary>
+        /// This is set only by the three-argument constructor.
+        /// </summary>
+        private bool addSale = false; //추가매출, 재매출건인지 여부
+
+		/// <summary>
+		/// 사용중인 모든 리소스를 정리합니다.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary>
+		/// 디자이너 지원에 필요한 메서드입니다.
+		/// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormConfirmAuctionCP));
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.btnEditAuction = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
+            this.lblTitle = new DevExpress.XtraEditors.LabelControl();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAccept = new DevExpress.XtraEditors.SimpleButton();
+            this.pnlNotice = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.grpMergeBond = new DevExpress.XtraEditors.GroupControl();
+            this.lblMergeBondIssueDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblMergeBondFaceRate = new DevExpress.XtraEditors.LabelControl();
+            this.lblMergeBond = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl36 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl31 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl39 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.grpCredit = new DevExpress.XtraEditors.GroupControl();
+            this.lblRating3 = new DevExpress.XtraEditors.LabelControl();
+            this.lblRating2 = new DevExpress.XtraEditors.LabelControl();
+            this.lblRating1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblCreditRating3 = new DevExpress.XtraEditors.LabelControl();
+            this.lblCreditRating2 = new DevExpress.XtraEditors.LabelControl();
+            this.lblCreditRating1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAgency3 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAgency2 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAgency1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
+            this.lblWarrantBy = new DevExpress.XtraEditors.LabelControl();
+            this.lblWarrant = new DevExpress.XtraEditors.LabelControl();
+            this.lblIntType = new DevExpress.XtraEditors.LabelControl();
+            this.lblIssueRate = new DevExpress.XtraEditors.LabelControl();
+            this.lblFaceRate = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionDisplay = new DevExpress.XtraEditors.LabelControl();
+            this.lblIssueType = new DevExpress.XtraEditors.LabelControl();
+            this.lblBondName = new DevExpress.XtraEditors.LabelControl();
+            this.lblBondType = new DevExpress.XtraEditors.LabelControl();
+            this.lblIssuedBit = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl6 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl40 = new DevExpress.XtraEditors.LabelControl();
+            this.lblMaxUnit = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl41 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionTarget = new DevExpress.XtraEditors.LabelControl();
+            this.lblUnlimitedMax = new DevExpress.XtraEditors.LabelControl();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.lblDescript = new DevExpress.XtraEditors.MemoEdit();
+            this.lblAuctionTimeOffset = new DevExpress.XtraEditors.LabelControl();
+            this.lblFileName2 = new DevExpress.XtraEditors.LabelControl();
+            this.lblFileName1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionTime = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblMaturityDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblIssueDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblSaleDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblMaturity = new DevExpress.XtraEditors.LabelControl();
+            this.lblBestMaxUnit = new DevExpress.XtraEditors.LabelControl();
+            this.lblBidUnit = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionMax = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionMin = new DevExpress.XtraEditors.LabelControl();
+            this.lblAuctionAmount = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl38 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl32 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl30 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlNotice)).BeginInit();
+            this.pnlNotice.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            this.panelControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            this.panelControl4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpMergeBond)).BeginInit();
+            this.grpMergeBond.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpCredit)).BeginInit();
+            this.grpCredit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl6)).BeginInit();
+            this.panelControl6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).BeginInit();
+            this.groupControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lblDescript.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.ContentImage = ((System.Drawing.Image)(resources.GetObject("panelControl1.ContentImage")));
+            this.panelControl1.ContentImageAlignement = System.Drawing.ContentAlignment.MiddleLeft;
+            this.panelControl1.Controls.Add(this.btnEditAuction);
+            this.panelControl1.Controls.Add(this.btnPrint);
+            this.panelControl1.Controls.Add(this.lblTitle);
+            this.panelControl1.Controls.Add(this.btnCancel);
+            this.panelControl1.Controls.Add(this.btnAccept);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 0);
+            this.panelControl1.LookAndFeel.SkinName = "Black";
+            this.panelControl1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(679, 40);
+            this.panelControl1.TabIndex = 0;
+            // 
+            // btnEditAuction
+            // 
+            this.btnEditAuction.AllowFocus = false;
+            this.btnEditAuction.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnEditAuction.Location = new System.Drawing.Point(349, 9);
+            this.btnEditAuction.LookAndFeel.SkinName = "Black";
+            this.btnEditAuction.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.btnEditAuction.Name = "btnEditAuction";
+            this.btnEditAuction.Size = new System.Drawing.Size(75, 23);
+            this.btnEditAuction.TabIndex = 9;
+            this.btnEditAuction.Text = "공시수정";
+            this.btnEditAuction.Visible = false;
+            this.btnEditAuction.Click += new System.EventHandler(this.btnEditAuction_Click);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.AllowFocus = false;
+            this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPrint.Location = new System.Drawing.Point(430, 9);
+            this.btnPrint.LookAndFeel.SkinName = "Black";
+            this.btnPrint.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(75, 23);
+            this.btnPrint.TabIndex = 8;
+            this.btnPrint.Text = "인쇄";
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // lblTitle
+            // 
+            this.lblTitle.Appearance.Font = new System.Drawing.Font("맑은 고딕", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Appearance.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.Appearance.Options.UseFont = true;
+            this.lblTitle.Appearance.Options.UseForeColor = true;
+            this.lblTitle.Appearance.Options.UseTextOptions = true;
+            this.lblTitle.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblTitle.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblTitle.Dock = System.Windows.Forms.DockStyle.Left;
+            this.lblTitle.Location = new System.Drawing.Point(2, 2);
+            this.lblTitle.LookAndFeel.SkinName = "Black";
+            this.lblTitle.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblTitle.Name = "lblTitle";
+            this.lblTitle.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.lblTitle.Size = new System.Drawing.Size(280, 36);
+            this.lblTitle.TabIndex = 7;
+            this.lblTitle.Text = "개시확인(CP)";
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.AllowFocus = false;
+            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(592, 9);
+            this.btnCancel.LookAndFeel.SkinName = "Black";
+            this.btnCancel.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 3;
+            this.btnCancel.Text = "닫기";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnAccept
+            // 
+            this.btnAccept.AllowFocus = false;
+            this.btnAccept.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAccept.Location = new System.Drawing.Point(511, 9);
+            this.btnAccept.LookAndFeel.SkinName = "Black";
+            this.btnAccept.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.btnAccept.Name = "btnAccept";
+            this.btnAccept.Size = new System.Drawing.Size(75, 23);
+            this.btnAccept.TabIndex = 2;
+            this.btnAccept.Text = "개시확인";
+            this.btnAccept.Click += new System.EventHandler(this.btnAccept_Click);
+            // 
+            // pnlNotice
+            // 
+            this.pnlNotice.Controls.Add(this.labelControl25);
+            this.pnlNotice.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlNotice.Location = new System.Drawing.Point(0, 498);
+            this.pnlNotice.LookAndFeel.SkinName = "Black";
+            this.pnlNotice.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.pnlNotice.Name = "pnlNotice";
+            this.pnlNotice.Size = new System.Drawing.Size(679, 21);
+            this.pnlNotice.TabIndex = 4;
+            this.pnlNotice.Visible = false;
+            // 
+            // labelControl25
+            // 
+            this.labelControl25.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl25.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl25.Appearance.Options.UseFont = true;
+            this.labelControl25.Appearance.Options.UseForeColor = true;
+            this.labelControl25.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl25.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl25.Location = new System.Drawing.Point(2, 2);
+            this.labelControl25.Name = "labelControl25";
+            this.labelControl25.Padding = new System.Windows.Forms.Padding(4, 0, 0, 0);
+            this.labelControl25.Size = new System.Drawing.Size(675, 17);
+            this.labelControl25.TabIndex = 0;
+            this.labelControl25.Text = "※ 공시 수정시 개시확인을 하셔야 추가매출이 정상적으로 진행됩니다.";
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Controls.Add(this.panelControl4);
+            this.panelControl3.Controls.Add(this.panelControl6);
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl3.Location = new System.Drawing.Point(0, 40);
+            this.panelControl3.LookAndFeel.SkinName = "Black";
+            this.panelControl3.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Padding = new System.Windows.Forms.Padding(3);
+            this.panelControl3.Size = new System.Drawing.Size(679, 458);
+            this.panelControl3.TabIndex = 5;
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Controls.Add(this.grpMergeBond);
+            this.panelControl4.Controls.Add(this.labelControl14);
+            this.panelControl4.Controls.Add(this.labelControl13);
+            this.panelControl4.Controls.Add(this.grpCredit);
+            this.panelControl4.Controls.Add(this.lblWarrantBy);
+            this.panelControl4.Controls.Add(this.lblWarrant);
+            this.panelControl4.Controls.Add(this.lblIntType);
+            this.panelControl4.Controls.Add(this.lblIssueRate);
+            this.panelControl4.Controls.Add(this.lblFaceRate);
+            this.panelControl4.Controls.Add(this.lblAuctionDisplay);
+            this.panelControl4.Controls.Add(this.lblIssueType);
+            this.panelControl4.Controls.Add(this.lblBondName);
+            this.panelControl4.Controls.Add(this.lblBondType);
+            this.panelControl4.Controls.Add(this.lblIssuedBit);
+            this.panelControl4.Controls.Add(this.labelControl33);
+            this.panelControl4.Controls.Add(this.labelControl2);
+            this.panelControl4.Controls.Add(this.labelControl4);
+            this.panelControl4.Controls.Add(this.labelControl5);
+            this.panelControl4.Controls.Add(this.labelControl9);
+            this.panelControl4.Controls.Add(this.labelControl1);
+            this.panelControl4.Controls.Add(this.labelControl8);
+            this.panelControl4.Controls.Add(this.labelControl3);
+            this.panelControl4.Controls.Add(this.labelControl6);
+            this.panelControl4.Controls.Add(this.labelControl7);
+            this.panelControl4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panelControl4.Location = new System.Drawing.Point(3, 3);
+            this.panelControl4.LookAndFeel.SkinName = "Black";
+            this.panelControl4.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl4.Margin = new System.Windows.Forms.Padding(5);
+            this.panelControl4.Name = "panelControl4";
+            this.panelControl4.Size = new System.Drawing.Size(340, 452);
+            this.panelControl4.TabIndex = 91;
+            // 
+            // grpMergeBond
+            // 
+            this.grpMergeBond.AppearanceCaption.Options.UseTextOptions = true;
+            this.grpMergeBond.AppearanceCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.grpMergeBond.Controls.Add(this.lblMergeBondIssueDate);
+            this.grpMergeBond.Controls.Add(this.lblMergeBondFaceRate);
+            this.grpMergeBond.Controls.Add(this.lblMergeBond);
+            this.grpMergeBond.Controls.Add(this.labelControl36);
+            this.grpMergeBond.Controls.Add(this.labelControl31);
+            this.grpMergeBond.Controls.Add(this.labelControl37);
+            this.grpMergeBond.Controls.Add(this.labelControl39);
+            this.grpMergeBond.Location = new System.Drawing.Point(14, 201);
+            this.grpMergeBond.LookAndFeel.SkinName = "Black";
+            this.grpMergeBond.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.grpMergeBond.Name = "grpMergeBond";
+            this.grpMergeBond.Size = new System.Drawing.Size(313, 75);
+            this.grpMergeBond.TabIndex = 127;
+            this.grpMergeBond.Text = "통합발행 내역";
+            // 
+            // lblMergeBondIssueDate
+            // 
+            this.lblMergeBondIssueDate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblMergeBondIssueDate.Appearance.Options.UseBackColor = true;
+            this.lblMergeBondIssueDate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblMergeBondIssueDate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblMergeBondIssueDate.Location = new System.Drawing.Point(200, 49);
+            this.lblMergeBondIssueDate.LookAndFeel.SkinName = "Black";
+            this.lblMergeBondIssueDate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblMergeBondIssueDate.Name = "lblMergeBondIssueDate";
+            this.lblMergeBondIssueDate.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblMergeBondIssueDate.Size = new System.Drawing.Size(108, 21);
+            this.lblMergeBondIssueDate.TabIndex = 108;
+            this.lblMergeBondIssueDate.Text = "lblMergeBondIssueDate";
+            // 
+            // lblMergeBondFaceRate
+            // 
+            this.lblMergeBondFaceRate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblMergeBondFaceRate.Appearance.Options.UseBackColor = true;
+            this.lblMergeBondFaceRate.Appearance.Options.UseTextOptions = true;
+            this.lblMergeBondFaceRate.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblMergeBondFaceRate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblMergeBondFaceRate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblMergeBondFaceRate.Location = new System.Drawing.Point(78, 49);
+            this.lblMergeBondFaceRate.LookAndFeel.SkinName = "Black";
+            this.lblMergeBondFaceRate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblMergeBondFaceRate.Name = "lblMergeBondFaceRate";
+            this.lblMergeBondFaceRate.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblMergeBondFaceRate.Size = new System.Drawing.Size(60, 21);
+            this.lblMergeBondFaceRate.TabIndex = 127;
+            this.lblMergeBondFaceRate.Text = "lblMergeBondFaceRate";
+            // 
+            // lblMergeBond
+            // 
+            this.lblMergeBond.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblMergeBond.Appearance.Options.UseBackColor = true;
+            this.lblMergeBond.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblMergeBond.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblMergeBond.Location = new System.Drawing.Point(78, 24);
+            this.lblMergeBond.LookAndFeel.SkinName = "Black";
+            this.lblMergeBond.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblMergeBond.Name = "lblMergeBond";
+            this.lblMergeBond.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblMergeBond.Size = new System.Drawing.Size(230, 21);
+            this.lblMergeBond.TabIndex = 127;
+            this.lblMergeBond.Text = "lblMergeBond";
+            // 
+            // labelControl36
+            // 
+            this.labelControl36.Location = new System.Drawing.Point(158, 52);
+            this.labelControl36.LookAndFeel.SkinName = "Black";
+            this.labelControl36.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl36.Name = "labelControl36";
+            this.labelControl36.Size = new System.Drawing.Size(36, 14);
+            this.labelControl36.TabIndex = 33;
+            this.labelControl36.Text = "발행일";
+            // 
+            // labelControl31
+            // 
+            this.labelControl31.Location = new System.Drawing.Point(140, 52);
+            this.labelControl31.LookAndFeel.SkinName = "Black";
+            this.labelControl31.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl31.Name = "labelControl31";
+            this.labelControl31.Size = new System.Drawing.Size(12, 14);
+            this.labelControl31.TabIndex = 32;
+            this.labelControl31.Text = "%";
+            // 
+            // labelControl37
+            // 
+            this.labelControl37.Location = new System.Drawing.Point(17, 52);
+            this.labelControl37.LookAndFeel.SkinName = "Black";
+            this.labelControl37.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl37.Name = "labelControl37";
+            this.labelControl37.Size = new System.Drawing.Size(48, 14);
+            this.labelControl37.TabIndex = 26;
+            this.labelControl37.Text = "표면이율";
+            // 
+            // labelControl39
+            // 
+            this.labelControl39.Location = new System.Drawing.Point(5, 27);
+            this.labelControl39.LookAndFeel.SkinName = "Black";
+            this.labelControl39.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl39.Name = "labelControl39";
+            this.labelControl39.Size = new System.Drawing.Size(60, 14);
+            this.labelControl39.TabIndex = 24;
+            this.labelControl39.Text = "통합채권명";
+            // 
+            // labelControl14
+            // 
+            this.labelControl14.Location = new System.Drawing.Point(152, 161);
+            this.labelControl14.LookAndFeel.SkinName = "Black";
+            this.labelControl14.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl14.Name = "labelControl14";
+            this.labelControl14.Size = new System.Drawing.Size(12, 14);
+            this.labelControl14.TabIndex = 83;
+            this.labelControl14.Text = "%";
+            // 
+            // labelControl13
+            // 
+            this.labelControl13.Location = new System.Drawing.Point(152, 139);
+            this.labelControl13.LookAndFeel.SkinName = "Black";
+            this.labelControl13.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl13.Name = "labelControl13";
+            this.labelControl13.Size = new System.Drawing.Size(12, 14);
+            this.labelControl13.TabIndex = 82;
+            this.labelControl13.Text = "%";
+            // 
+            // grpCredit
+            // 
+            this.grpCredit.AppearanceCaption.Options.UseTextOptions = true;
+            this.grpCredit.AppearanceCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.grpCredit.Controls.Add(this.lblRating3);
+            this.grpCredit.Controls.Add(this.lblRating2);
+            this.grpCredit.Controls.Add(this.lblRating1);
+            this.grpCredit.Controls.Add(this.lblCreditRating3);
+            this.grpCredit.Controls.Add(this.lblCreditRating2);
+            this.grpCredit.Controls.Add(this.lblCreditRating1);
+            this.grpCredit.Controls.Add(this.lblAgency3);
+            this.grpCredit.Controls.Add(this.lblAgency2);
+            this.grpCredit.Controls.Add(this.lblAgency1);
+            this.grpCredit.Controls.Add(this.labelControl24);
+            this.grpCredit.Controls.Add(this.labelControl26);
+            this.grpCredit.Controls.Add(this.labelControl35);
+            this.grpCredit.Location = new System.Drawing.Point(14, 328);
+            this.grpCredit.LookAndFeel.SkinName = "Black";
+            this.grpCredit.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.grpCredit.Name = "grpCredit";
+            this.grpCredit.Size = new System.Drawing.Size(313, 122);
+            this.grpCredit.TabIndex = 81;
+            this.grpCredit.Text = "신용등급";
+            // 
+            // lblRating3
+            // 
+            this.lblRating3.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblRating3.Appearance.Options.UseBackColor = true;
+            this.lblRating3.Appearance.Options.UseTextOptions = true;
+            this.lblRating3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblRating3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblRating3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblRating3.Location = new System.Drawing.Point(191, 94);
+            this.lblRating3.LookAndFeel.SkinName = "Black";
+            this.lblRating3.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblRating3.Name = "lblRating3";
+            this.lblRating3.Size = new System.Drawing.Size(100, 18);
+            this.lblRating3.TabIndex = 85;
+            // 
+            // lblRating2
+            // 
+            this.lblRating2.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblRating2.Appearance.Options.UseBackColor = true;
+            this.lblRating2.Appearance.Options.UseTextOptions = true;
+            this.lblRating2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblRating2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblRating2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblRating2.Location = new System.Drawing.Point(191, 72);
+            this.lblRating2.LookAndFeel.SkinName = "Black";
+            this.lblRating2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblRating2.Name = "lblRating2";
+            this.lblRating2.Size = new System.Drawing.Size(100, 18);
+            this.lblRating2.TabIndex = 84;
+            // 
+            // lblRating1
+            // 
+            this.lblRating1.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblRating1.Appearance.Options.UseBackColor = true;
+            this.lblRating1.Appearance.Options.UseTextOptions = true;
+            this.lblRating1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblRating1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblRating1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblRating1.Location = new System.Drawing.Point(191, 50);
+            this.lblRating1.LookAndFeel.SkinName = "Black";
+            this.lblRating1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblRating1.Name = "lblRating1";
+            this.lblRating1.Size = new System.Drawing.Size(100, 18);
+            this.lblRating1.TabIndex = 83;
+            // 
+            // lblCreditRating3
+            // 
+            this.lblCreditRating3.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblCreditRating3.Appearance.Options.UseBackColor = true;
+            this.lblCreditRating3.Appearance.Options.UseTextOptions = true;
+            this.lblCreditRating3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblCreditRating3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblCreditRating3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblCreditRating3.Location = new System.Drawing.Point(106, 94);
+            this.lblCreditRating3.LookAndFeel.SkinName = "Black";
+            this.lblCreditRating3.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblCreditRating3.Name = "lblCreditRating3";
+            this.lblCreditRating3.Size = new System.Drawing.Size(66, 18);
+            this.lblCreditRating3.TabIndex = 82;
+            // 
+            // lblCreditRating2
+            // 
+            this.lblCreditRating2.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblCreditRating2.Appearance.Options.UseBackColor = true;
+            this.lblCreditRating2.Appearance.Options.UseTextOptions = true;
+            this.lblCreditRating2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblCreditRating2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblCreditRating2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblCreditRating2.Location = new System.Drawing.Point(106, 72);
+            this.lblCreditRating2.LookAndFeel.SkinName = "Black";
+            this.lblCreditRating2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblCreditRating2.Name = "lblCreditRating2";
+            this.lblCreditRating2.Size = new System.Drawing.Size(66, 18);
+            this.lblCreditRating2.TabIndex = 81;
+            // 
+            // lblCreditRating1
+            // 
+            this.lblCreditRating1.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblCreditRating1.Appearance.Options.UseBackColor = true;
+            this.lblCreditRating1.Appearance.Options.UseTextOptions = true;
+            this.lblCreditRating1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblCreditRating1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblCreditRating1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblCreditRating1.Location = new System.Drawing.Point(106, 50);
+            this.lblCreditRating1.LookAndFeel.SkinName = "Black";
+            this.lblCreditRating1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblCreditRating1.Name = "lblCreditRating1";
+            this.lblCreditRating1.Size = new System.Drawing.Size(66, 18);
+            this.lblCreditRating1.TabIndex = 80;
+            // 
+            // lblAgency3
+            // 
+            this.lblAgency3.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAgency3.Appearance.Options.UseBackColor = true;
+            this.lblAgency3.Appearance.Options.UseTextOptions = true;
+            this.lblAgency3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblAgency3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAgency3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAgency3.Location = new System.Drawing.Point(21, 94);
+            this.lblAgency3.LookAndFeel.SkinName = "Black";
+            this.lblAgency3.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAgency3.Name = "lblAgency3";
+            this.lblAgency3.Size = new System.Drawing.Size(66, 18);
+            this.lblAgency3.TabIndex = 79;
+            // 
+            // lblAgency2
+            // 
+            this.lblAgency2.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAgency2.Appearance.Options.UseBackColor = true;
+            this.lblAgency2.Appearance.Options.UseTextOptions = true;
+            this.lblAgency2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblAgency2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAgency2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAgency2.Location = new System.Drawing.Point(21, 72);
+            this.lblAgency2.LookAndFeel.SkinName = "Black";
+            this.lblAgency2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAgency2.Name = "lblAgency2";
+            this.lblAgency2.Size = new System.Drawing.Size(66, 18);
+            this.lblAgency2.TabIndex = 78;
+            // 
+            // lblAgency1
+            // 
+            this.lblAgency1.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAgency1.Appearance.Options.UseBackColor = true;
+            this.lblAgency1.Appearance.Options.UseTextOptions = true;
+            this.lblAgency1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblAgency1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAgency1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAgency1.Location = new System.Drawing.Point(21, 50);
+            this.lblAgency1.LookAndFeel.SkinName = "Black";
+            this.lblAgency1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAgency1.Name = "lblAgency1";
+            this.lblAgency1.Size = new System.Drawing.Size(66, 18);
+            this.lblAgency1.TabIndex = 77;
+            // 
+            // labelControl24
+            // 
+            this.labelControl24.Location = new System.Drawing.Point(17, 30);
+            this.labelControl24.LookAndFeel.SkinName = "Black";
+            this.labelControl24.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl24.Name = "labelControl24";
+            this.labelControl24.Size = new System.Drawing.Size(72, 14);
+            this.labelControl24.TabIndex = 53;
+            this.labelControl24.Text = "신용평가기관";
+            // 
+            // labelControl26
+            // 
+            this.labelControl26.Location = new System.Drawing.Point(217, 30);
+            this.labelControl26.LookAndFeel.SkinName = "Black";
+            this.labelControl26.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl26.Name = "labelControl26";
+            this.labelControl26.Size = new System.Drawing.Size(48, 14);
+            this.labelControl26.TabIndex = 30;
+            this.labelControl26.Text = "평가일자";
+            // 
+            // labelControl35
+            // 
+            this.labelControl35.Location = new System.Drawing.Point(129, 30);
+            this.labelControl35.LookAndFeel.SkinName = "Black";
+            this.labelControl35.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl35.Name = "labelControl35";
+            this.labelControl35.Size = new System.Drawing.Size(24, 14);
+            this.labelControl35.TabIndex = 29;
+            this.labelControl35.Text = "등급";
+            // 
+            // lblWarrantBy
+            // 
+            this.lblWarrantBy.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblWarrantBy.Appearance.Options.UseBackColor = true;
+            this.lblWarrantBy.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblWarrantBy.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblWarrantBy.Location = new System.Drawing.Point(86, 304);
+            this.lblWarrantBy.LookAndFeel.SkinName = "Black";
+            this.lblWarrantBy.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblWarrantBy.Name = "lblWarrantBy";
+            this.lblWarrantBy.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblWarrantBy.Size = new System.Drawing.Size(232, 18);
+            this.lblWarrantBy.TabIndex = 40;
+            this.lblWarrantBy.Text = "lblWarrantBy";
+            // 
+            // lblWarrant
+            // 
+            this.lblWarrant.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblWarrant.Appearance.Options.UseBackColor = true;
+            this.lblWarrant.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblWarrant.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblWarrant.Location = new System.Drawing.Point(86, 280);
+            this.lblWarrant.LookAndFeel.SkinName = "Black";
+            this.lblWarrant.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblWarrant.Name = "lblWarrant";
+            this.lblWarrant.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblWarrant.Size = new System.Drawing.Size(100, 18);
+            this.lblWarrant.TabIndex = 39;
+            this.lblWarrant.Text = "lblWarrant";
+            // 
+            // lblIntType
+            // 
+            this.lblIntType.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblIntType.Appearance.Options.UseBackColor = true;
+            this.lblIntType.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblIntType.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblIntType.Location = new System.Drawing.Point(86, 179);
+            this.lblIntType.LookAndFeel.SkinName = "Black";
+            this.lblIntType.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblIntType.Name = "lblIntType";
+            this.lblIntType.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblIntType.Size = new System.Drawing.Size(100, 18);
+            this.lblIntType.TabIndex = 38;
+            this.lblIntType.Text = "lblIntType";
+            this.lblIntType.Visible = false;
+            // 
+            // lblIssueRate
+            // 
+            this.lblIssueRate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblIssueRate.Appearance.Options.UseBackColor = true;
+            this.lblIssueRate.Appearance.Options.UseTextOptions = true;
+            this.lblIssueRate.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblIssueRate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblIssueRate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblIssueRate.Location = new System.Drawing.Point(86, 159);
+            this.lblIssueRate.LookAndFeel.SkinName = "Black";
+            this.lblIssueRate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblIssueRate.Name = "lblIssueRate";
+            this.lblIssueRate.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblIssueRate.Size = new System.Drawing.Size(60, 18);
+            this.lblIssueRate.TabIndex = 37;
+            this.lblIssueRate.Text = "lblIssueRate";
+            // 
+            // lblFaceRate
+            // 
+            this.lblFaceRate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblFaceRate.Appearance.Options.UseBackColor = true;
+            this.lblFaceRate.Appearance.Options.UseTextOptions = true;
+            this.lblFaceRate.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblFaceRate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblFaceRate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblFaceRate.Location = new System.Drawing.Point(86, 137);
+            this.lblFaceRate.LookAndFeel.SkinName = "Black";
+            this.lblFaceRate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblFaceRate.Name = "lblFaceRate";
+            this.lblFaceRate.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblFaceRate.Size = new System.Drawing.Size(60, 18);
+            this.lblFaceRate.TabIndex = 36;
+            this.lblFaceRate.Text = "lblFaceRate";
+            // 
+            // lblAuctionDisplay
+            // 
+            this.lblAuctionDisplay.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionDisplay.Appearance.Options.UseBackColor = true;
+            this.lblAuctionDisplay.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionDisplay.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionDisplay.Location = new System.Drawing.Point(86, 116);
+            this.lblAuctionDisplay.LookAndFeel.SkinName = "Black";
+            this.lblAuctionDisplay.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionDisplay.Name = "lblAuctionDisplay";
+            this.lblAuctionDisplay.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblAuctionDisplay.Size = new System.Drawing.Size(100, 18);
+            this.lblAuctionDisplay.TabIndex = 35;
+            this.lblAuctionDisplay.Text = "lblAuctionDisplay";
+            // 
+            // lblIssueType
+            // 
+            this.lblIssueType.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblIssueType.Appearance.Options.UseBackColor = true;
+            this.lblIssueType.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblIssueType.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblIssueType.Location = new System.Drawing.Point(86, 94);
+            this.lblIssueType.LookAndFeel.SkinName = "Black";
+            this.lblIssueType.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblIssueType.Name = "lblIssueType";
+            this.lblIssueType.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblIssueType.Size = new System.Drawing.Size(100, 18);
+            this.lblIssueType.TabIndex = 34;
+            this.lblIssueType.Text = "lblIssueType";
+            // 
+            // lblBondName
+            // 
+            this.lblBondName.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblBondName.Appearance.Options.UseBackColor = true;
+            this.lblBondName.Appearance.Options.UseTextOptions = true;
+            this.lblBondName.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.lblBondName.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.lblBondName.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblBondName.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblBondName.Location = new System.Drawing.Point(86, 54);
+            this.lblBondName.LookAndFeel.SkinName = "Black";
+            this.lblBondName.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblBondName.Name = "lblBondName";
+            this.lblBondName.Padding = new System.Windows.Forms.Padding(5);
+            this.lblBondName.Size = new System.Drawing.Size(232, 36);
+            this.lblBondName.TabIndex = 33;
+            this.lblBondName.Text = "lblBondName";
+            // 
+            // lblBondType
+            // 
+            this.lblBondType.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblBondType.Appearance.Options.UseBackColor = true;
+            this.lblBondType.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblBondType.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblBondType.Location = new System.Drawing.Point(86, 32);
+            this.lblBondType.LookAndFeel.SkinName = "Black";
+            this.lblBondType.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblBondType.Name = "lblBondType";
+            this.lblBondType.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblBondType.Size = new System.Drawing.Size(100, 18);
+            this.lblBondType.TabIndex = 32;
+            this.lblBondType.Text = "lblBondType";
+            // 
+            // lblIssuedBit
+            // 
+            this.lblIssuedBit.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblIssuedBit.Appearance.Options.UseBackColor = true;
+            this.lblIssuedBit.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblIssuedBit.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblIssuedBit.Location = new System.Drawing.Point(86, 10);
+            this.lblIssuedBit.LookAndFeel.SkinName = "Black";
+            this.lblIssuedBit.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblIssuedBit.Name = "lblIssuedBit";
+            this.lblIssuedBit.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblIssuedBit.Size = new System.Drawing.Size(100, 18);
+            this.lblIssuedBit.TabIndex = 31;
+            this.lblIssuedBit.Text = "lblIssuedBit";
+            // 
+            // labelControl33
+            // 
+            this.labelControl33.Location = new System.Drawing.Point(26, 12);
+            this.labelControl33.LookAndFeel.SkinName = "Black";
+            this.labelControl33.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl33.Name = "labelControl33";
+            this.labelControl33.Size = new System.Drawing.Size(48, 14);
+            this.labelControl33.TabIndex = 26;
+            this.labelControl33.Text = "발행구분";
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(26, 32);
+            this.labelControl2.LookAndFeel.SkinName = "Black";
+            this.labelControl2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(48, 14);
+            this.labelControl2.TabIndex = 2;
+            this.labelControl2.Text = "채권종류";
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(38, 61);
+            this.labelControl4.LookAndFeel.SkinName = "Black";
+            this.labelControl4.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(36, 14);
+            this.labelControl4.TabIndex = 7;
+            this.labelControl4.Text = "채권명";
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(26, 96);
+            this.labelControl5.LookAndFeel.SkinName = "Black";
+            this.labelControl5.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(48, 14);
+            this.labelControl5.TabIndex = 9;
+            this.labelControl5.Text = "입찰방법";
+            // 
+            // labelControl9
+            // 
+            this.labelControl9.Location = new System.Drawing.Point(26, 306);
+            this.labelControl9.LookAndFeel.SkinName = "Black";
+            this.labelControl9.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Size = new System.Drawing.Size(48, 14);
+            this.labelControl9.TabIndex = 22;
+            this.labelControl9.Text = "보증기관";
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(26, 118);
+            this.labelControl1.LookAndFeel.SkinName = "Black";
+            this.labelControl1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(48, 14);
+            this.labelControl1.TabIndex = 11;
+            this.labelControl1.Text = "입찰표시";
+            // 
+            // labelControl8
+            // 
+            this.labelControl8.Location = new System.Drawing.Point(26, 282);
+            this.labelControl8.LookAndFeel.SkinName = "Black";
+            this.labelControl8.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Size = new System.Drawing.Size(48, 14);
+            this.labelControl8.TabIndex = 20;
+            this.labelControl8.Text = "보증유무";
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(26, 137);
+            this.labelControl3.LookAndFeel.SkinName = "Black";
+            this.labelControl3.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(48, 14);
+            this.labelControl3.TabIndex = 13;
+            this.labelControl3.Text = "표면이율";
+            // 
+            // labelControl6
+            // 
+            this.labelControl6.Location = new System.Drawing.Point(14, 161);
+            this.labelControl6.LookAndFeel.SkinName = "Black";
+            this.labelControl6.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Size = new System.Drawing.Size(60, 14);
+            this.labelControl6.TabIndex = 14;
+            this.labelControl6.Text = "발행수익률";
+            // 
+            // labelControl7
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(26, 181);
+            this.labelControl7.LookAndFeel.SkinName = "Black";
+            this.labelControl7.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(48, 14);
+            this.labelControl7.TabIndex = 17;
+            this.labelControl7.Text = "이자유형";
+            this.labelControl7.Visible = false;
+            // 
+            // panelControl6
+            // 
+            this.panelControl6.Controls.Add(this.labelControl40);
+            this.panelControl6.Controls.Add(this.lblMaxUnit);
+            this.panelControl6.Controls.Add(this.labelControl41);
+            this.panelControl6.Controls.Add(this.lblAuctionTarget);
+            this.panelControl6.Controls.Add(this.lblUnlimitedMax);
+            this.panelControl6.Controls.Add(this.groupControl2);
+            this.panelControl6.Controls.Add(this.lblAuctionTimeOffset);
+            this.panelControl6.Controls.Add(this.lblFileName2);
+            this.panelControl6.Controls.Add(this.lblFileName1);
+            this.panelControl6.Controls.Add(this.lblAuctionTime);
+            this.panelControl6.Controls.Add(this.lblAuctionDate);
+            this.panelControl6.Controls.Add(this.lblMaturityDate);
+            this.panelControl6.Controls.Add(this.lblIssueDate);
+            this.panelControl6.Controls.Add(this.lblSaleDate);
+            this.panelControl6.Controls.Add(this.lblMaturity);
+            this.panelControl6.Controls.Add(this.lblBestMaxUnit);
+            this.panelControl6.Controls.Add(this.lblBidUnit);
+            this.panelControl6.Controls.Add(this.lblAuctionMax);
+            this.panelControl6.Controls.Add(this.lblAuctionMin);
+            this.panelControl6.Controls.Add(this.lblAuctionAmount);
+            this.panelControl6.Controls.Add(this.labelControl38);
+            this.panelControl6.Controls.Add(this.labelControl16);
+            this.panelControl6.Controls.Add(this.labelControl15);
+            this.panelControl6.Controls.Add(this.labelControl17);
+            this.panelControl6.Controls.Add(this.labelControl18);
+            this.panelControl6.Controls.Add(this.labelControl34);
+            this.panelControl6.Controls.Add(this.labelControl11);
+            this.panelControl6.Controls.Add(this.labelControl19);
+            this.panelControl6.Controls.Add(this.labelControl32);
+            this.panelControl6.Controls.Add(this.labelControl20);
+            this.panelControl6.Controls.Add(this.labelControl21);
+            this.panelControl6.Controls.Add(this.labelControl22);
+            this.panelControl6.Controls.Add(this.labelControl23);
+            this.panelControl6.Controls.Add(this.labelControl12);
+            this.panelControl6.Controls.Add(this.labelControl10);
+            this.panelControl6.Controls.Add(this.labelControl27);
+            this.panelControl6.Controls.Add(this.labelControl28);
+            this.panelControl6.Controls.Add(this.labelControl29);
+            this.panelControl6.Controls.Add(this.labelControl30);
+            this.panelControl6.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panelControl6.Location = new System.Drawing.Point(336, 3);
+            this.panelControl6.LookAndFeel.SkinName = "Black";
+            this.panelControl6.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl6.Margin = new System.Windows.Forms.Padding(5);
+            this.panelControl6.Name = "panelControl6";
+            this.panelControl6.Size = new System.Drawing.Size(340, 452);
+            this.panelControl6.TabIndex = 90;
+            // 
+            // labelControl40
+            // 
+            this.labelControl40.Location = new System.Drawing.Point(201, 98);
+            this.labelControl40.LookAndFeel.SkinName = "Black";
+            this.labelControl40.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl40.Name = "labelControl40";
+            this.labelControl40.Size = new System.Drawing.Size(24, 14);
+            this.labelControl40.TabIndex = 118;
+            this.labelControl40.Text = "최대";
+            this.labelControl40.Visible = false;
+            // 
+            // lblMaxUnit
+            // 
+            this.lblMaxUnit.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblMaxUnit.Appearance.Options.UseBackColor = true;
+            this.lblMaxUnit.Appearance.Options.UseTextOptions = true;
+            this.lblMaxUnit.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblMaxUnit.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblMaxUnit.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblMaxUnit.Location = new System.Drawing.Point(231, 94);
+            this.lblMaxUnit.LookAndFeel.SkinName = "Black";
+            this.lblMaxUnit.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblMaxUnit.Name = "lblMaxUnit";
+            this.lblMaxUnit.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblMaxUnit.Size = new System.Drawing.Size(60, 18);
+            this.lblMaxUnit.TabIndex = 117;
+            this.lblMaxUnit.Text = "labelControl11";
+            this.lblMaxUnit.Visible = false;
+            // 
+            // labelControl41
+            // 
+            this.labelControl41.Location = new System.Drawing.Point(297, 98);
+            this.labelControl41.LookAndFeel.SkinName = "Black";
+            this.labelControl41.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl41.Name = "labelControl41";
+            this.labelControl41.Size = new System.Drawing.Size(12, 14);
+            this.labelControl41.TabIndex = 116;
+            this.labelControl41.Text = "억";
+            this.labelControl41.Visible = false;
+            // 
+            // lblAuctionTarget
+            // 
+            this.lblAuctionTarget.Location = new System.Drawing.Point(43, 351);
+            this.lblAuctionTarget.LookAndFeel.SkinName = "Black";
+            this.lblAuctionTarget.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionTarget.Name = "lblAuctionTarget";
+            this.lblAuctionTarget.Size = new System.Drawing.Size(148, 14);
+            this.lblAuctionTarget.TabIndex = 110;
+            this.lblAuctionTarget.Text = "※ 동일종목 기 응찰자 대상";
+            // 
+            // lblUnlimitedMax
+            // 
+            this.lblUnlimitedMax.Location = new System.Drawing.Point(198, 69);
+            this.lblUnlimitedMax.LookAndFeel.SkinName = "Black";
+            this.lblUnlimitedMax.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblUnlimitedMax.Name = "lblUnlimitedMax";
+            this.lblUnlimitedMax.Size = new System.Drawing.Size(93, 14);
+            this.lblUnlimitedMax.TabIndex = 109;
+            this.lblUnlimitedMax.Text = "(*상향조정 가능)";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.AppearanceCaption.Options.UseTextOptions = true;
+            this.groupControl2.AppearanceCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.groupControl2.Controls.Add(this.lblDescript);
+            this.groupControl2.Location = new System.Drawing.Point(14, 371);
+            this.groupControl2.LookAndFeel.SkinName = "Black";
+            this.groupControl2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(311, 84);
+            this.groupControl2.TabIndex = 105;
+            this.groupControl2.Text = "전달사항";
+            // 
+            // lblDescript
+            // 
+            this.lblDescript.Location = new System.Drawing.Point(5, 24);
+            this.lblDescript.Name = "lblDescript";
+            this.lblDescript.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblDescript.Properties.Appearance.Options.UseBackColor = true;
+            this.lblDescript.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblDescript.Properties.LookAndFeel.SkinName = "Black";
+            this.lblDescript.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblDescript.Properties.ReadOnly = true;
+            this.lblDescript.Size = new System.Drawing.Size(301, 55);
+            this.lblDescript.TabIndex = 38;
+            // 
+            // lblAuctionTimeOffset
+            // 
+            this.lblAuctionTimeOffset.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionTimeOffset.Appearance.Options.UseBackColor = true;
+            this.lblAuctionTimeOffset.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionTimeOffset.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionTimeOffset.Location = new System.Drawing.Point(205, 274);
+            this.lblAuctionTimeOffset.LookAndFeel.SkinName = "Black";
+            this.lblAuctionTimeOffset.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionTimeOffset.Name = "lblAuctionTimeOffset";
+            this.lblAuctionTimeOffset.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblAuctionTimeOffset.Size = new System.Drawing.Size(80, 18);
+            this.lblAuctionTimeOffset.TabIndex = 104;
+            this.lblAuctionTimeOffset.Text = "lblAuctionTimeOffset";
+            // 
+            // lblFileName2
+            // 
+            this.lblFileName2.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblFileName2.Appearance.Options.UseBackColor = true;
+            this.lblFileName2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblFileName2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblFileName2.Location = new System.Drawing.Point(114, 326);
+            this.lblFileName2.LookAndFeel.SkinName = "Black";
+            this.lblFileName2.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblFileName2.Name = "lblFileName2";
+            this.lblFileName2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblFileName2.Size = new System.Drawing.Size(206, 18);
+            this.lblFileName2.TabIndex = 101;
+            this.lblFileName2.Text = "lblFileName2";
+            // 
+            // lblFileName1
+            // 
+            this.lblFileName1.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblFileName1.Appearance.Options.UseBackColor = true;
+            this.lblFileName1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblFileName1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblFileName1.Location = new System.Drawing.Point(114, 300);
+            this.lblFileName1.LookAndFeel.SkinName = "Black";
+            this.lblFileName1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblFileName1.Name = "lblFileName1";
+            this.lblFileName1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblFileName1.Size = new System.Drawing.Size(206, 18);
+            this.lblFileName1.TabIndex = 100;
+            this.lblFileName1.Text = "lblFileName1";
+            // 
+            // lblAuctionTime
+            // 
+            this.lblAuctionTime.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionTime.Appearance.Options.UseBackColor = true;
+            this.lblAuctionTime.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionTime.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionTime.Location = new System.Drawing.Point(114, 274);
+            this.lblAuctionTime.LookAndFeel.SkinName = "Black";
+            this.lblAuctionTime.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionTime.Name = "lblAuctionTime";
+            this.lblAuctionTime.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblAuctionTime.Size = new System.Drawing.Size(80, 18);
+            this.lblAuctionTime.TabIndex = 99;
+            this.lblAuctionTime.Text = "lblAuctionTime";
+            // 
+            // lblAuctionDate
+            // 
+            this.lblAuctionDate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionDate.Appearance.Options.UseBackColor = true;
+            this.lblAuctionDate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionDate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionDate.Location = new System.Drawing.Point(114, 248);
+            this.lblAuctionDate.LookAndFeel.SkinName = "Black";
+            this.lblAuctionDate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionDate.Name = "lblAuctionDate";
+            this.lblAuctionDate.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblAuctionDate.Size = new System.Drawing.Size(100, 18);
+            this.lblAuctionDate.TabIndex = 98;
+            this.lblAuctionDate.Text = "lblAuctionDate";
+            // 
+            // lblMaturityDate
+            // 
+            this.lblMaturityDate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblMaturityDate.Appearance.Options.UseBackColor = true;
+            this.lblMaturityDate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblMaturityDate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblMaturityDate.Location = new System.Drawing.Point(114, 222);
+            this.lblMaturityDate.LookAndFeel.SkinName = "Black";
+            this.lblMaturityDate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblMaturityDate.Name = "lblMaturityDate";
+            this.lblMaturityDate.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblMaturityDate.Size = new System.Drawing.Size(100, 18);
+            this.lblMaturityDate.TabIndex = 97;
+            this.lblMaturityDate.Text = "lblMaturityDate";
+            // 
+            // lblIssueDate
+            // 
+            this.lblIssueDate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblIssueDate.Appearance.Options.UseBackColor = true;
+            this.lblIssueDate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblIssueDate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblIssueDate.Location = new System.Drawing.Point(114, 196);
+            this.lblIssueDate.LookAndFeel.SkinName = "Black";
+            this.lblIssueDate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblIssueDate.Name = "lblIssueDate";
+            this.lblIssueDate.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblIssueDate.Size = new System.Drawing.Size(100, 18);
+            this.lblIssueDate.TabIndex = 96;
+            this.lblIssueDate.Text = "lblIssueDate";
+            // 
+            // lblSaleDate
+            // 
+            this.lblSaleDate.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblSaleDate.Appearance.Options.UseBackColor = true;
+            this.lblSaleDate.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblSaleDate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblSaleDate.Location = new System.Drawing.Point(114, 171);
+            this.lblSaleDate.LookAndFeel.SkinName = "Black";
+            this.lblSaleDate.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblSaleDate.Name = "lblSaleDate";
+            this.lblSaleDate.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.lblSaleDate.Size = new System.Drawing.Size(100, 18);
+            this.lblSaleDate.TabIndex = 95;
+            this.lblSaleDate.Text = "lblSaleDate";
+            // 
+            // lblMaturity
+            // 
+            this.lblMaturity.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblMaturity.Appearance.Options.UseBackColor = true;
+            this.lblMaturity.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblMaturity.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblMaturity.Location = new System.Drawing.Point(114, 145);
+            this.lblMaturity.LookAndFeel.SkinName = "Black";
+            this.lblMaturity.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblMaturity.Name = "lblMaturity";
+            this.lblMaturity.Padding = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.lblMaturity.Size = new System.Drawing.Size(90, 18);
+            this.lblMaturity.TabIndex = 94;
+            this.lblMaturity.Text = "lblMaturity";
+            // 
+            // lblBestMaxUnit
+            // 
+            this.lblBestMaxUnit.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblBestMaxUnit.Appearance.Options.UseBackColor = true;
+            this.lblBestMaxUnit.Appearance.Options.UseTextOptions = true;
+            this.lblBestMaxUnit.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblBestMaxUnit.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblBestMaxUnit.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblBestMaxUnit.Location = new System.Drawing.Point(114, 119);
+            this.lblBestMaxUnit.LookAndFeel.SkinName = "Black";
+            this.lblBestMaxUnit.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblBestMaxUnit.Name = "lblBestMaxUnit";
+            this.lblBestMaxUnit.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblBestMaxUnit.Size = new System.Drawing.Size(60, 18);
+            this.lblBestMaxUnit.TabIndex = 93;
+            this.lblBestMaxUnit.Text = "lblBestMaxUnit";
+            // 
+            // lblBidUnit
+            // 
+            this.lblBidUnit.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblBidUnit.Appearance.Options.UseBackColor = true;
+            this.lblBidUnit.Appearance.Options.UseTextOptions = true;
+            this.lblBidUnit.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblBidUnit.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblBidUnit.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblBidUnit.Location = new System.Drawing.Point(114, 93);
+            this.lblBidUnit.LookAndFeel.SkinName = "Black";
+            this.lblBidUnit.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblBidUnit.Name = "lblBidUnit";
+            this.lblBidUnit.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblBidUnit.Size = new System.Drawing.Size(60, 18);
+            this.lblBidUnit.TabIndex = 92;
+            this.lblBidUnit.Text = "lblBidUnit";
+            // 
+            // lblAuctionMax
+            // 
+            this.lblAuctionMax.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionMax.Appearance.Options.UseBackColor = true;
+            this.lblAuctionMax.Appearance.Options.UseTextOptions = true;
+            this.lblAuctionMax.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblAuctionMax.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionMax.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionMax.Location = new System.Drawing.Point(114, 67);
+            this.lblAuctionMax.LookAndFeel.SkinName = "Black";
+            this.lblAuctionMax.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionMax.Name = "lblAuctionMax";
+            this.lblAuctionMax.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblAuctionMax.Size = new System.Drawing.Size(60, 18);
+            this.lblAuctionMax.TabIndex = 91;
+            this.lblAuctionMax.Text = "lblAuctionMax";
+            // 
+            // lblAuctionMin
+            // 
+            this.lblAuctionMin.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionMin.Appearance.Options.UseBackColor = true;
+            this.lblAuctionMin.Appearance.Options.UseTextOptions = true;
+            this.lblAuctionMin.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblAuctionMin.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionMin.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionMin.Location = new System.Drawing.Point(114, 42);
+            this.lblAuctionMin.LookAndFeel.SkinName = "Black";
+            this.lblAuctionMin.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionMin.Name = "lblAuctionMin";
+            this.lblAuctionMin.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblAuctionMin.Size = new System.Drawing.Size(60, 18);
+            this.lblAuctionMin.TabIndex = 90;
+            this.lblAuctionMin.Text = "lblAuctionMin";
+            // 
+            // lblAuctionAmount
+            // 
+            this.lblAuctionAmount.Appearance.BackColor = System.Drawing.Color.White;
+            this.lblAuctionAmount.Appearance.Options.UseBackColor = true;
+            this.lblAuctionAmount.Appearance.Options.UseTextOptions = true;
+            this.lblAuctionAmount.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblAuctionAmount.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblAuctionAmount.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.lblAuctionAmount.Location = new System.Drawing.Point(114, 16);
+            this.lblAuctionAmount.LookAndFeel.SkinName = "Black";
+            this.lblAuctionAmount.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.lblAuctionAmount.Name = "lblAuctionAmount";
+            this.lblAuctionAmount.Padding = new System.Windows.Forms.Padding(0, 0, 5, 0);
+            this.lblAuctionAmount.Size = new System.Drawing.Size(60, 18);
+            this.lblAuctionAmount.TabIndex = 65;
+            this.lblAuctionAmount.Text = "lblAuctionAmount";
+            // 
+            // labelControl38
+            // 
+            this.labelControl38.Location = new System.Drawing.Point(43, 328);
+            this.labelControl38.LookAndFeel.SkinName = "Black";
+            this.labelControl38.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl38.Name = "labelControl38";
+            this.labelControl38.Size = new System.Drawing.Size(55, 14);
+            this.labelControl38.TabIndex = 86;
+            this.labelControl38.Text = "첨부파일2";
+            // 
+            // labelControl16
+            // 
+            this.labelControl16.Location = new System.Drawing.Point(26, 44);
+            this.labelControl16.LookAndFeel.SkinName = "Black";
+            this.labelControl16.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Size = new System.Drawing.Size(72, 14);
+            this.labelControl16.TabIndex = 27;
+            this.labelControl16.Text = "발행최소수량";
+            // 
+            // labelControl15
+            // 
+            this.labelControl15.Location = new System.Drawing.Point(26, 18);
+            this.labelControl15.LookAndFeel.SkinName = "Black";
+            this.labelControl15.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl15.Name = "labelControl15";
+            this.labelControl15.Size = new System.Drawing.Size(72, 14);
+            this.labelControl15.TabIndex = 26;
+            this.labelControl15.Text = "발행예정수량";
+            // 
+            // labelControl17
+            // 
+            this.labelControl17.Location = new System.Drawing.Point(26, 69);
+            this.labelControl17.LookAndFeel.SkinName = "Black";
+            this.labelControl17.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl17.Name = "labelControl17";
+            this.labelControl17.Size = new System.Drawing.Size(72, 14);
+            this.labelControl17.TabIndex = 28;
+            this.labelControl17.Text = "발행최대수량";
+            // 
+            // labelControl18
+            // 
+            this.labelControl18.Location = new System.Drawing.Point(26, 95);
+            this.labelControl18.LookAndFeel.SkinName = "Black";
+            this.labelControl18.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl18.Name = "labelControl18";
+            this.labelControl18.Size = new System.Drawing.Size(72, 14);
+            this.labelControl18.TabIndex = 29;
+            this.labelControl18.Text = "입찰단위수량";
+            // 
+            // labelControl34
+            // 
+            this.labelControl34.Location = new System.Drawing.Point(43, 302);
+            this.labelControl34.LookAndFeel.SkinName = "Black";
+            this.labelControl34.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl34.Name = "labelControl34";
+            this.labelControl34.Size = new System.Drawing.Size(55, 14);
+            this.labelControl34.TabIndex = 85;
+            this.labelControl34.Text = "첨부파일1";
+            // 
+            // labelControl11
+            // 
+            this.labelControl11.Location = new System.Drawing.Point(180, 121);
+            this.labelControl11.LookAndFeel.SkinName = "Black";
+            this.labelControl11.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Size = new System.Drawing.Size(12, 14);
+            this.labelControl11.TabIndex = 83;
+            this.labelControl11.Text = "억";
+            // 
+            // labelControl19
+            // 
+            this.labelControl19.Location = new System.Drawing.Point(180, 18);
+            this.labelControl19.LookAndFeel.SkinName = "Black";
+            this.labelControl19.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl19.Name = "labelControl19";
+            this.labelControl19.Size = new System.Drawing.Size(12, 14);
+            this.labelControl19.TabIndex = 34;
+            this.labelControl19.Text = "억";
+            // 
+            // labelControl32
+            // 
+            this.labelControl32.Location = new System.Drawing.Point(14, 121);
+            this.labelControl32.LookAndFeel.SkinName = "Black";
+            this.labelControl32.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl32.Name = "labelControl32";
+            this.labelControl32.Size = new System.Drawing.Size(84, 14);
+            this.labelControl32.TabIndex = 81;
+            this.labelControl32.Text = "최우선대량호가";
+            // 
+            // labelControl20
+            // 
+            this.labelControl20.Location = new System.Drawing.Point(180, 45);
+            this.labelControl20.LookAndFeel.SkinName = "Black";
+            this.labelControl20.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl20.Name = "labelControl20";
+            this.labelControl20.Size = new System.Drawing.Size(12, 14);
+            this.labelControl20.TabIndex = 35;
+            this.labelControl20.Text = "억";
+            // 
+            // labelControl21
+            // 
+            this.labelControl21.Location = new System.Drawing.Point(180, 69);
+            this.labelControl21.LookAndFeel.SkinName = "Black";
+            this.labelControl21.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl21.Name = "labelControl21";
+            this.labelControl21.Size = new System.Drawing.Size(12, 14);
+            this.labelControl21.TabIndex = 36;
+            this.labelControl21.Text = "억";
+            // 
+            // labelControl22
+            // 
+            this.labelControl22.Location = new System.Drawing.Point(179, 98);
+            this.labelControl22.LookAndFeel.SkinName = "Black";
+            this.labelControl22.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl22.Name = "labelControl22";
+            this.labelControl22.Size = new System.Drawing.Size(12, 14);
+            this.labelControl22.TabIndex = 37;
+            this.labelControl22.Text = "억";
+            // 
+            // labelControl23
+            // 
+            this.labelControl23.Appearance.Options.UseTextOptions = true;
+            this.labelControl23.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl23.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl23.Location = new System.Drawing.Point(14, 147);
+            this.labelControl23.LookAndFeel.SkinName = "Black";
+            this.labelControl23.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl23.Name = "labelControl23";
+            this.labelControl23.Size = new System.Drawing.Size(84, 14);
+            this.labelControl23.TabIndex = 38;
+            this.labelControl23.Text = "발행만기";
+            // 
+            // labelControl12
+            // 
+            this.labelControl12.Location = new System.Drawing.Point(195, 274);
+            this.labelControl12.LookAndFeel.SkinName = "Black";
+            this.labelControl12.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl12.Name = "labelControl12";
+            this.labelControl12.Size = new System.Drawing.Size(9, 14);
+            this.labelControl12.TabIndex = 60;
+            this.labelControl12.Text = "~";
+            // 
+            // labelControl10
+            // 
+            this.labelControl10.Location = new System.Drawing.Point(50, 276);
+            this.labelControl10.LookAndFeel.SkinName = "Black";
+            this.labelControl10.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl10.Name = "labelControl10";
+            this.labelControl10.Size = new System.Drawing.Size(48, 14);
+            this.labelControl10.TabIndex = 53;
+            this.labelControl10.Text = "입찰시간";
+            // 
+            // labelControl27
+            // 
+            this.labelControl27.Location = new System.Drawing.Point(62, 173);
+            this.labelControl27.LookAndFeel.SkinName = "Black";
+            this.labelControl27.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl27.Name = "labelControl27";
+            this.labelControl27.Size = new System.Drawing.Size(36, 14);
+            this.labelControl27.TabIndex = 45;
+            this.labelControl27.Text = "결제일";
+            // 
+            // labelControl28
+            // 
+            this.labelControl28.Appearance.Options.UseTextOptions = true;
+            this.labelControl28.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.labelControl28.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl28.Location = new System.Drawing.Point(13, 198);
+            this.labelControl28.LookAndFeel.SkinName = "Black";
+            this.labelControl28.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl28.Name = "labelControl28";
+            this.labelControl28.Size = new System.Drawing.Size(85, 14);
+            this.labelControl28.TabIndex = 46;
+            this.labelControl28.Text = "발행일";
+            // 
+            // labelControl29
+            // 
+            this.labelControl29.Location = new System.Drawing.Point(62, 224);
+            this.labelControl29.LookAndFeel.SkinName = "Black";
+            this.labelControl29.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl29.Name = "labelControl29";
+            this.labelControl29.Size = new System.Drawing.Size(36, 14);
+            this.labelControl29.TabIndex = 47;
+            this.labelControl29.Text = "만기일";
+            // 
+            // labelControl30
+            // 
+            this.labelControl30.Location = new System.Drawing.Point(62, 250);
+            this.labelControl30.LookAndFeel.SkinName = "Black";
+            this.labelControl30.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.labelControl30.Name = "labelControl30";
+            this.labelControl30.Size = new System.Drawing.Size(36, 14);
+            this.labelControl30.TabIndex = 48;
+            this.labelControl30.Text = "입찰일";
+            // 
+            // FormConfirmAuctionCP
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(679, 519);
+            this.Controls.Add(this.panelControl3);
+            this.Controls.Add(this.pnlNotice);
+            this.Controls.Add(this.panelControl1);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MaximumSize = new System.Drawing.Size(695, 557);
+            this.MinimumSize = new System.Drawing.Size(695, 537);
+            this.Name = "FormConfirmAuctionCP";
+            this.Text = "개시확인-CP";
+            this.Load += new System.EventHandler(this.FormConfirmAuctionCP_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlNotice)).EndInit();
+            this.pnlNotice.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            this.panelControl3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            this.panelControl4.ResumeLayout(false);
+            this.panelControl4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpMergeBond)).EndInit();
+            this.grpMergeBond.ResumeLayout(false);
+            this.grpMergeBond.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpCredit)).EndInit();
+            this.grpCredit.ResumeLayout(false);
+            this.grpCredit.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl6)).EndInit();
+            this.panelControl6.ResumeLayout(false);
+            this.panelControl6.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).EndInit();
+            this.groupControl2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.lblDescript.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+		}
+        #endregion
+
+        /// <summary>
+        /// This leaves auctionID at 0 and frmMain null. Load then rejects the form before anything
+        /// uses frmMain.
+        /// </summary>
+        public FormConfirmAuctionCP()
+        {
+            //
+            // Windows Form 디자이너 지원에 필요합니다.
+            //
+            InitializeComponent();
+        }
+
+        /// <param name="auctID">입찰일련번호</param>
+        public FormConfirmAuctionCP(int auctID, IFormMain formMain)
+        {
+            InitializeComponent();
+
+            auctionID = auctID;
+            frmMain = formMain;
+        }
+
+        /// <summary>
+        /// The height is pinned to fit the notice panel that Load shows when addSale is true. The
+        /// two-argument constructor keeps the designer's 537–557 range instead.
+        /// </summary>
+        public FormConfirmAuctionCP(int auctID, IFormMain formMain, bool addSale)
+        {
+            InitializeComponent();
+
+            auctionID = auctID;
+            frmMain = formMain;
+
+            this.addSale = addSale;
+            // 557 leaves room for the notice panel. 537 fits the form without it.
+            if (addSale == true)
+            {
+                this.Size = new Size(695, 557);
+                this.MaximumSize = new Size(695, 557);
+                this.MinimumSize = new Size(695, 557);
+            }
+            else
+            {
+                this.Size = new Size(695, 537);
+                this.MaximumSize = new Size(695, 537);
+                this.MinimumSize = new Size(695, 537);
+            }
+        }
+
+        /// <summary>
+        /// btnCancel also carries DialogResult.Cancel. Close here covers a non-modal show.
+        /// </summary>
+        private void btnCancel_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
+        #region Form Load 시
+        /// <summary>
+        /// 폼 Load 시에
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void FormConfirmAuctionCP_Load(object sender, System.EventArgs e)
+        {
+            // The edit button and the notice panel appear only for an additional sale. The notice
+            // panel is 21 pixels tall, which is why the two-step height is 537 or 557.
+            if (addSale == true)
+            {
+                btnEditAuction.Visible = true;
+                pnlNotice.Visible = true;
+            }
+            else
+            {
+                btnEditAuction.Visible = false;
+                pnlNotice.Visible = false;
+            }
+            // An auctionID of 0 means no auction was given, as with the parameterless constructor.
+            if (auctionID == 0)
+            {
+                MessageBox.Show("선택된 입찰정보가 정확하지 않습니다.", "입찰정보오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
+
+            IssuerHelper issuerHelper = new IssuerHelper();
+            try
+            {
+                // An empty first table throws when Rows[0] is read below. That is caught here, the
+                // server error is shown and the form closes.
+                ds = issuerHelper.GetAuctionInfo(auctionID);
+
+                // 이미 개시확인이 진행된 경우
+                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals("2"))
+                {
+                    MessageBox.Show("이미 개시확인이 완료되었습니다.", "개시확인 완료"
+                        , MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.Close();
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류" , MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.Close();
+                return;
+            }
+
+            btnAccept.Visible = true;
+            lblTitle.Text = "개시확인 - 기업어음";
+            this.Text = "개시확인 - 기업어음(" + ds.Tables[0].Rows[0]["BONDNAME"].ToString() + ")";
+            InitializeViewData();
+        }
+        #endregion
+
+        #region 개시확인 전자서명
+        /// <summary>
+        /// 개시확인 전자서명
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAccept_Click(object sender, System.EventArgs e)
+        {
+            // Only an auction starting later today can be confirmed. It must be after today's
+            // midnight and no later than tomorrow's midnight, by the local clock. If today is day
+            // D, an AUCTIONDATE of D 10:00 passes, while D-1 10:00 and D+1 10:00 are both
+            // rejected. Either rejection closes the dialog before the user is asked to sign.
+            DateTime beginTime = (DateTime)ds.Tables[0].Rows[0]["AUCTIONDATE"];
+            if(beginTime <= DateTime.Today)
+            {
+                MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.",
+                    "개시확인 시간경과오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
+            // 당일 입찰만 개시확인 가능
+            else if (beginTime > DateTime.Today.AddDays(1))
+            {
+                MessageBox.Show("현재 선택된 입찰은 입찰시간이 당일이 아니라서 입찰개시확인을 할 수 없습니다.",
+                    "개시확인 시간오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
+
+            // This exact text is what gets signed. The field order, the labels and the "\n"
+            // separators are part of the signed content, so any change alters what the server
+            // receives as the signed confirmation.
+            StringBuilder res = new StringBuilder();
+            res.Append(String.Format("발행자:{0}\n", ds.Tables[0].Rows[0]["ISSUERID"].ToString()));
+            res.Append(String.Format("입찰번호:{0}\n", auctionID.ToString()));
+            res.Append( String.Format("채권명:{0}\n", (string)ds.Tables[0].Rows[0]["BONDNAME"]));
+            // The confirmation time comes from frmMain.NowTime, not the local clock used for the
+            // date check above.
+            res.Append(String.Format("개시확인일자:{0}\n", frmMain.NowTime.ToString("yyyy-MM-dd HH:mm:ss")));           
+
+            // The prompt comes after the date checks, so a stale auction is rejected without
+            // asking. Cancelling leaves the dialog open with nothing signed or sent.
+            if(MessageBox.Show("개시확인을 하시겠습니까?", "개시확인", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+                return;
+    
+            // This signs with the certificate of the logged-in user. A non-zero errorCode means no
+            // signature exists, so nothing is sent and the dialog stays open.
+            CertResult result = CommonLib.CertifyData(frmMain.Login.CertDN, res.ToString());
+            if(result.errorCode != 0)
+            {
+                MessageBox.Show(result.errorMsg, "전자서명오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+     
+            IssuerHelper issuerHelper = new IssuerHelper();
+            try
+            {
+                // Only the auction number and the signed data go to the server. On failure the
+                // dialog stays open so the user can try again.
+                issuerHelper.ConfirmAuctionNotice(auctionID, result.signData);
+            }
+            catch(Exception e1)
+            {
+                MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + e1.Message, "오류" , MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            MessageBox.Show("개시확인이 완료되었습니다.", "개시 확인 완료", MessageBoxButtons.OK, MessageBoxIcon.None);
+            this.Close();
+        }
+        #endregion
+
+        #region 초기화
+        /// <summary>
+        /// 초기화
+        /// </summary>
+        private void InitializeViewData()
+        {
+            DataRow dr = ds.Tables[0].Rows[0];
+
+            // 기본사항
+            lblIssuedBit.Text = CommonLib.GetIssuedBitName(dr["ISSUEDBIT"].ToString());
+
+            // Only "N" and "M" change the captions and the merge-bond group. Any other code leaves
+            // them as the designer set them.
+            switch(dr["ISSUEDBIT"].ToString())
+            {
+                case "N":
+                    labelControl28.Text = "발행일";
+                    labelControl23.Text = "발행만기";
+                    grpMergeBond.Enabled = false;
+                    lblMergeBond.Text = "";
+                    lblMergeBondFaceRate.Text = "";
+                    lblMergeBondIssueDate.Text = "";
+                    break;
+                case "M":
+                    labelControl28.Text = "통합발행일";
+                    labelControl23.Text = "통합발행만기";
+                    grpMergeBond.Enabled = true;
+                    lblMergeBond.Text = dr["MERGEBOND"].ToString();
+                    // This uses the same FACERATE column as lblFaceRate. "#0.00" turns 3.456 into
+                    // "3.46" and 0.5 into "0.50". DBNull gives a blank.
+                    lblMergeBondFaceRate.Text = dr["FACERATE"].Equals(System.DBNull.Value) ? "" : decimal.Parse(dr["FACERATE"].ToString()).ToString("#0.00");
+                    lblMergeBondIssueDate.Text = dr["MERGEBONDISSUEDATE"].Equals(System.DBNull.Value) ? "" : ((DateTime)dr["MERGEBONDISSUEDATE"]).ToString("yyyy-MM-dd");
+                    break;
+            }
+
+            lblBondType.Text = "기업어음";
+            lblIssueType.Text = CommonLib.GetIssueTypeName(dr["ISSUETYPE"].ToString());
+            // SL and TL issues hide the maximum quantity, best-max-unit and display fields. The
+            // planned-quantity caption is renamed to read as the maximum.
+            if (dr["ISSUETYPE"].ToString().Equals("SL") || dr["ISSUETYPE"].ToString().Equals("TL"))
+            {
+                labelControl17.Visible = false;
+                lblAuctionMax.Visible = false;
+                labelControl21.Visible = false;
+                lblUnlimitedMax.Visible = false;
+                labelControl15.Text = "발행최대수량";
+                lblBestMaxUnit.Visible = labelControl32.Visible = labelControl11.Visible = false;
+                labelControl1.Visible = false;
+                lblAuctionDisplay.Visible = false;
+            }
+            else
+            {
+                labelControl17.Visible = true;
+                lblAuctionMax.Visible = true;
+                labelControl21.Visible = true;
+                labelControl15.Text = "발행예정수량";
+                lblUnlimitedMax.Visible = (dr["ISUNLIMITEDMAX"].ToString().Equals("Y"));
+                // The best-max-unit row shows unless AUCTIONDISPLAY is "N".
+                lblBestMaxUnit.Visible = labelControl32.Visible = labelControl11.Visible = !dr["AUCTIONDISPLAY"].ToString().Equals("N");
+            }
+            lblAuctionDisplay.Text = CommonLib.GetAuctionDisplayName(dr["AUCTIONDISPLAY"].ToString());
+            lblFaceRate.Text = dr["FACERATE"].Equals(System.DBNull.Value) ? "" : decimal.Parse(dr["FACERATE"].ToString()).ToString("#0.00");
+            lblIssueRate.Text = dr["ISSUERATE"].Equals(System.DBNull.Value) ? "" : decimal.Parse(dr["ISSUERATE"].ToString()).ToString("#0.00");
+            lblBondName.Text = dr["BONDNAME"].ToString();
+            lblIntType.Text = CommonLib.GetIntTypeName(dr["INTTYPE"].ToString());
+            lblWarrant.Text = CommonLib.GetWarrantName(dr["WARRANT"].ToString());
+            lblWarrantBy.Text = dr["WARRANTBY"].ToString();
+
+            // realIndex packs the non-blank agencies into the top rows. If AGENCY1 is blank and
+            // AGENCY2 and AGENCY3 are set, those two fill rows 1 and 2, and row 3 stays empty.
+            // RATINGDATE must be non-null wherever its agency is set, or the cast throws.
+            int realIndex = 0;
+            for (int i = 1; i <= 3; i++)
+            {
+                if (	!dr["AGENCY"+i].ToString().Trim().Equals("")
+                    &&	dr["AGENCY"+i].ToString() != null
+                    )
+                {
+                    AddCreditRating(dr["AGENCY"+i].ToString().Trim(), realIndex, dr["CREDITRATING"+i].ToString().Trim(), (DateTime)dr["RATINGDATE"+i]);
+                    realIndex ++;
+                }
+            }
+			
+
+            // 입찰사항
+            lblAuctionAmount.Text = ((int)dr["AUCTIONAMOUNT"]).ToString("#,##0");
+            // These casts require int columns. "#,##0" turns 1500 into "1,500".
+            lblAuctionMin.Text = ((int)dr["AUCTIONMIN"]).ToString("#,##0");
+            lblAuctionMax.Text = ((int)dr["AUCTIONMAX"]).ToString("#,##0");
+            lblBidUnit.Text = ((int)dr["BIDUNIT"]).ToString("#,##0");
+            lblBestMaxUnit.Text = ((int)dr["BESTMAXUNIT"]).ToString("#,##0");
+            lblMaturity.Text = dr["MATURITY"].ToString();
+            lblSaleDate.Text = ((DateTime)dr["SALEDATE"]).ToString("yyyy-MM-dd");
+            lblIssueDate.Text = ((DateTime)dr["ISSUEDATE"]).ToString("yyyy-MM-dd");
+            lblMaturityDate.Text = ((DateTime)dr["MATURITYDATE"]).ToString("yyyy-MM-dd");
+            lblAuctionDate.Text = ((DateTime)dr["AUCTIONDATE"]).ToString("yyyy-MM-dd");
+            lblAuctionTime.Text = ((DateTime)dr["AUCTIONDATE"]).ToString("HH시 mm분");
+            // The end time is AUCTIONDATE plus AUCTIONTIME minutes. For example, 10:00 plus 30
+            // shows "10시 30분".
+            lblAuctionTimeOffset.Text = ((DateTime)dr["AUCTIONDATE"]).AddMinutes((int)dr["AUCTIONTIME"]).ToString("HH시 mm분");
+            lblFileName1.Text = dr["FILENAME1"].ToString();
+            lblFileName2.Text = dr["FILENAME2"].ToString();
+            lblDescript.Text = dr["DESCRIPT"].ToString();
+            lblAuctionTarget.Visible = (dr["AUCTIONTARGET"].ToString().Equals("B"));
+        }
+
+        /// <summary>
+        /// Fills one of the three fixed credit-rating rows. Indexes other than 0, 1 and 2 are
+        /// ignored. "rating" is the rating date, not the grade.
+        /// </summary>
+        private void AddCreditRating(string creditComp, int realIndex, string creditRating, DateTime rating)
+        {
+            if (realIndex == 0)
+            {
+                lblAgency1.Text = creditComp;
+                lblCreditRating1.Text = creditRating;
+                lblRating1.Text = rating.ToString("yyyy-MM-dd");
+            }
+            else if (realIndex == 1)
+            {
+                lblAgency2.Text = creditComp;
+                lblCreditRating2.Text = creditRating;
+                lblRating2.Text = rating.ToString("yyyy-MM-dd");
+            }
+            else if (realIndex == 2)
+            {
+                lblAgency3.Text = creditComp;
+                lblCreditRating3.Text = creditRating;
+                lblRating3.Text = rating.ToString("yyyy-MM-dd");
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// The print re-fetches from the server instead of reusing ds, so it shows the current
+        /// server state.
+        /// </summary>
+        private void btnPrint_Click(object sender, System.EventArgs e)
+        {
+            IssuerHelper issuerHelper = new IssuerHelper();
+            DataSet dataSet;
+            try
+            {
+                dataSet = issuerHelper.GetAuctionInfo(auctionID);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            using (ReportAuctionInfo rpt = new ReportAuctionInfo(dataSet))
+            {
+                rpt.CreateDocument();
+
+                using (MemoryStream memStream = new MemoryStream())
+                {
+                    rpt.PrintingSystem.SaveDocument(memStream);
+
+                    // The preview dialog is modal inside the using blocks, so the stream stays
+                    // open for as long as it is shown.
+                    FormPrinting formPrinting = new FormPrinting(memStream, "입찰상세정보");
+                    formPrinting.ShowDialog();
+                }
+            }
+        }
+
+        /// <summary>
+        /// ds is loaded by the time this runs, because Load closes the form when loading fails. The
+        /// button is shown only for an additional sale.
+        /// </summary>
+        private void btnEditAuction_Click(object sender, System.EventArgs e)
+        {
+            frmMain.EditAddSaleAuction(auctionID,
+                ds.Tables[0].Rows[0]["BIDMETHOD"].ToString());
+            this.Close();
+        }
+
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Configuration.Assemblies;
+using Microsoft.VisualC;
+using System.Media;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
+using System.Runtime.Versioning;
+using System.Runtime.ConstrainedExecution;
+using System.Security;
+using System.Security.Permissions;
+using System.Security.Policy;
+using System.Timers;
+
+using System.CodeDom;
+
+namespace TalmeVik
+{
+    public class RA
+    {
+        private unsafe InterfaceType._USER_INFO m_userinfo;
+
+        private unsafe InterfaceType._CERT_STATUS m_certstatus;
+
+        private unsafe InterfaceType._USER_REQUEST_INFO m_user_requestinfo;
+
+        /// <summary>
+        /// ret_dn is never read or assigned, so the caller's string comes back unchanged.
+        /// </summary>
+        public unsafe int RevokeUser(string pPasswd, string pUserDN, ref string ret_dn)
+        {
+            sbyte* ptr;
+            // StringToHGlobalAnsi converts to the system ANSI code page, so characters outside it
+            // arrive altered. The password buffer is allocated before the DN buffer, and each
+            // needs its own FreeHGlobal.
+            sbyte* ptr2 = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            ptr = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pUserDN);
+            // The native call must finish before either buffer is freed, since it reads both
+            // through raw pointers.
+            int result = Module1.sk_raif_RevokeUser(ptr2, ptr);
+            IntPtr intPtr;
+            IntPtr ptr3 = new IntPtr(ptr2);
+            // Both buffers are freed on every path that reaches here, but an exception thrown by
+            // the native call would skip these frees.
+            Marshal.FreeHGlobal(ptr3);
+            intPtr = (IntPtr)ptr;
+            Marshal.FreeHGlobal(intPtr);
+            return result;
+        }
+    }
+}
