@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 
-using LormeRel.GarvaNia.Server.Remoting.Data;
 
 using LormeRel.GarvaNia.Server.Remoting.Auction;
 using LormeRel.GarvaNia.Server.Remoting.Bidder;

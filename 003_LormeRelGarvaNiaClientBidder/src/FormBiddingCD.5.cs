@@ -6,7 +6,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Server.Remoting.Bidder;
-using SKC.Common;
 
 namespace LormeRel.GarvaNia.Client.Bidder
 {
@@ -22,14 +21,6 @@ namespace LormeRel.GarvaNia.Client.Bidder
         /// trigger it again.
         /// </summary>
         private bool bCheckSize = true;
-
-        public FormBiddingCD()
-		{
-			//
-			// Windows 폼 디자이너 지원에 필요합니다.
-			//
-			InitializeComponent();
-		}
 
         /// <summary>
         /// auctionID must be set before Load, which closes the form when it is 0.

@@ -1,6 +1,4 @@
 namespace LormeRel.GarvaNia.Client.Bidder {
-    using LormeRel.GarvaNia.Server.Remoting.Admin.Extensions;
-    using LormeRel.GarvaNia.Server.Remoting.Admin.Extensions.Bidder;
     using LormeRel.GarvaNia.Server.Remoting.Auction;
     using DevExpress.XtraEditors;
 

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using SKCOMMONCTRLLib;
 
 using LormeRel.GarvaNia.Client.Common;
 

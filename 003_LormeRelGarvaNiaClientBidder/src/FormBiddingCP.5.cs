@@ -28,7 +28,6 @@ using LormeRel.GarvaNia.Server.Remoting.Admin;
 using LormeRel.GarvaNia.Server.Remoting.Bidder;
 using LormeRel.GarvaNia.Server.Remoting.Auction;
 
-using Common;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 
 using LormeRel.GarvaNia.Client.Common;
-using LormeRel.GarvaNia.Common;
 using LormeRel.GarvaNia.Server.Remoting.Bidder;
 
 namespace LormeRel.GarvaNia.Client.Bidder

@@ -7,8 +7,6 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 
 using LormeRel.GarvaNia.Client.Common;
-using LormeRel.GarvaNia.Server.Remoting.Auction.Data;
-using LormeRel.GarvaNia.Server.Remoting.Admin.Data;
 
 namespace LormeRel.GarvaNia.Client.Bidder
 {

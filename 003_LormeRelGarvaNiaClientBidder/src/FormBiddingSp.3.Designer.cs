@@ -10,7 +10,6 @@ namespace LormeRel.GarvaNia.Client.Bidder {
     using DevExpress.XtraGrid.Views;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraEditors;
-    using LormeRel.GarvaNia.Common;
     using LormeRel.GarvaNia.Client.Common;
     public partial class FormBiddingSp : FormBaseBidding {
         private void InitializeComponentPart3() {
