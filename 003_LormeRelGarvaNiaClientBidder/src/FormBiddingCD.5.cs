@@ -492,9 +492,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
                     return;
             }
 
-            // orderNo keeps the server order number for each slot. Edit and cancel use it to
+            // k keeps the server order number for each slot. Edit and cancel use it to
             // identify the order.
-            this.orderNo[seqNo - 1] = (int)drWork["ORDERNO"];
+            k[seqNo - 1] = (int)drWork["ORDERNO"];
             lblOffer.Text = string.Format("{0:0.00}", drWork["OFFER"]); 
             lblAmount.Text = string.Format("{0:#,##0}", drWork["AMOUNT"]);
 
@@ -626,7 +626,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             }
 
             // Zero marks an empty slot with no server order.
-            this.orderNo[seqNo - 1] = 0;
+            k[seqNo - 1] = 0;
 
             lblOffer.Text = "";
             lblAmount.Text = "";

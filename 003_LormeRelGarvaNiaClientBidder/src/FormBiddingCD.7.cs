@@ -94,10 +94,10 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 int beforeAmount = 0;
                 int afterAmount = 0;
 
-                // orderInfo is indexed from 0 while procSeq starts at 1, so row 1 maps to
-                // orderInfo[0]. The value taken is the order number that is sent to the server and
+                // k is indexed from 0 while procSeq starts at 1, so row 1 maps to
+                // k[0]. The value taken is the order number that is sent to the server and
                 // shown in messages.
-                nOrderOwner = (int)orderInfo[procSeq-1];
+                nOrderOwner = (int)k[procSeq-1];
 
                 beforeOffer = Decimal.Parse(((System.Windows.Forms.Control)lblOffer).Text);
                 // The stored amount is displayed with thousands separators, such as "1,500". The
@@ -237,8 +237,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
             		
             // procSeq must still hold the chosen row at this point. It is reset only after the
-            // order number has been read from orderInfo.
-            if (CancelOrder((int)orderInfo[procSeq-1]))
+            // order number has been read from k.
+            if (CancelOrder((int)k[procSeq-1]))
             {
                 // lastWork records what the last action was: "C" for cancel, "I" for insert, "E"
                 // for edit, and "N" when nothing was accepted. The order list is reloaded from the
@@ -374,7 +374,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             int amount = int.Parse(((System.Windows.Forms.Control)(lblEdit_Amount)).Text.Replace("억", "").Replace(",", ""));
 
             // The order number is looked up with procSeq before that value is reset.
-            if (ChangeOrder((int)orderInfo[procSeq - 1], offer, amount))
+            if (ChangeOrder((int)k[procSeq - 1], offer, amount))
             {
                 lastWork = "E";
                 procSeq = 0;

@@ -108,8 +108,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
 					return;
 			}
 
-			// inputAmountBalance is zero-based, so row 1 maps to index 0.
-			this.inputAmountBalance[seqNo-1] = 0;
+			// k is zero-based, so row 1 maps to index 0.
+			this.k[seqNo-1] = 0;
 			lblOffer.Text    ="";
 			lblAmount.Text   ="";
 			lblSumAmount.Text="";

@@ -170,7 +170,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 // procSeq is 1 to 5 here; the default case above resets it to 0, which makes this
                 // index -1 and throws, and the catch below shows that error instead of sending an
                 // edit.
-                DataRow dr = dtOrder.Rows[procSeq - 1];
+                var dr = k[procSeq - 1];
                 // The stored offer and amount are read from the labels of the existing order, and
                 // the requested values from the spin editors, so an edit compares the old order
                 // against the new one.
@@ -260,7 +260,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             SimpleButton sbtn = (SimpleButton)sender;
             // Same naming rule as the edit buttons; the digit becomes procSeq, which selects the
-            // row in dtOrder that gets cancelled.
+            // order in k that gets cancelled.
             procSeq = Int32.Parse(sbtn.Name.Substring(sbtn.Name.Length - 1));
 
             ViewCancelOrder(procSeq);
@@ -298,7 +298,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             // procSeq must still hold the number chosen on the cancel button, because it selects
             // the row to cancel; it is cleared only after the call returns.
-            if (CancelOrder(dtOrder.Rows[procSeq - 1]))
+            if (CancelOrder(k[procSeq - 1]))
             {
                 lastWork = "C";
                 procSeq = 0;
@@ -439,7 +439,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             decimal reqBidOffer = Decimal.Parse(lblEdit_Offer.Text.Replace("%", ""));
             int reqBidAmount = Int32.Parse(lblEdit_Amount.Text.Replace("억", "").Replace(",", ""));
             // procSeq picks the row being changed and must not be reset before this call.
-            if (ChangeOrder(dtOrder.Rows[procSeq - 1], reqBidOffer, reqBidAmount))
+            if (ChangeOrder(k[procSeq - 1], reqBidOffer, reqBidAmount))
             {
                 lastWork = "E";
                 procSeq = 0;

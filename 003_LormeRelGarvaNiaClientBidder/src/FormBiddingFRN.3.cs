@@ -73,7 +73,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 						speAmount = speAmount5;
 						break;
 					// An unknown slot resets the editor, but execution still falls through to
-					// htOrders[procSeq-1] with procSeq 0, so the outer catch ends up reporting the
+					// k[procSeq-1] with procSeq 0, so the outer catch ends up reporting the
 					// error.
 					default:
 						btnEditCancel_Click(sender, e);
@@ -86,8 +86,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				int intOld_Amount = 0;
 				int intNew_Amount = 0;
 
-				// htOrders is zero-based while slot numbers start at 1; slot 1 reads element 0.
-				Hashtable htInfo = (Hashtable)this.htOrders[procSeq-1];
+				// k is zero-based while slot numbers start at 1; slot 1 reads element 0.
+				var htInfo = k[procSeq-1];
 
 				// The old values are read back from the display labels, so the amount label's
 				// thousands separators are stripped before parsing, e.g. "1,500" becomes 1500.
@@ -176,7 +176,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			DevExpress.XtraEditors.SimpleButton tmpBtn = (DevExpress.XtraEditors.SimpleButton)sender ;
 			// Same naming rule as the edit buttons: the cancel buttons must end in 1 to 5, and
-			// that digit becomes procSeq, which indexes htOrders as procSeq-1.
+			// that digit becomes procSeq, which indexes k as procSeq-1.
 			procSeq = int.Parse( tmpBtn.Name.Substring(tmpBtn.Name.Length-1) );
 			
 			ViewCancelOrder(procSeq);
@@ -208,7 +208,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";				
 			}
 
-			Hashtable htInfo = (Hashtable)this.htOrders[procSeq-1];
+			var htInfo = k[procSeq-1];
 			// On success the bid info is reloaded from the server, and lastWork records the action
 			// ("C", "I", "E"). On failure only the local list is redrawn, with lastWork set to
 			// "N".
@@ -364,7 +364,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			decimal decOffer = decimal.Parse(lblEdit_Offer.Text.Replace("bp",""));
 			int intAmount = int.Parse(lblEdit_Amount.Text.Replace("억","").Replace(",",""));
 
-			Hashtable htInfo = (Hashtable)this.htOrders[procSeq-1];
+			var htInfo = k[procSeq-1];
 			if(ChangeOrder(htInfo, decOffer,intAmount) )
 			{
 				this.lastWork = "E";

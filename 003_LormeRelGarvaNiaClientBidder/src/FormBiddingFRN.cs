@@ -575,7 +575,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 					return;
 			}
 
-			arrOrderNo[seqNo-1]		= (int)row["ORDERNO"];
+			k[seqNo-1]		= (int)row["ORDERNO"];
 			lblOffer.Text			= string.Format("{0:#,##0}", row["OFFER"]);
 			lblAmount.Text			= string.Format("{0:#,##0}", row["AMOUNT"]);
 			// The running total is correct only when ViewOrder is called in ascending seqNo order
@@ -708,7 +708,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 
 
-			arrOrderNo[seqNo-1] = 0;
+			k[seqNo-1] = 0;
 
 			lblOffer.Text = "";
 			lblAmount.Text = "";

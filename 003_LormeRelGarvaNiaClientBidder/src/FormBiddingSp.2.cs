@@ -561,8 +561,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				int	oldAmount	= 0;
 				int	newAmount	= 0;
 
-				// procSeq is 1-based while orders is indexed from 0.
-				Order order	= this.orders[procSeq-1];
+				// procSeq is 1-based while k is indexed from 0.
+				var order	= k[procSeq-1];
 				// The old offer is parsed from the label text without stripping anything, so the
 				// label must hold a bare number. The amount label may contain commas, which are
 				// removed.
@@ -680,7 +680,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// procSeq must still hold the order chosen by btnCancelOrders_Click, which requires a
 			// value from 1 to 5.
-			if (this.CancelOrder(this.orders[procSeq-1]))
+			if (this.CancelOrder(k[procSeq-1]))
 			{
 				// On success, the bid info is reloaded from the server. On failure, only the local
 				// list is redrawn.

@@ -44,7 +44,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// procSeq is 1-based here, so procSeq 0 would index -1 and throw; ChangeOrder
 			// returning false falls through to state checks.
-			if (ChangeOrder (orderNo [procSeq - 1], offer, amount)) {
+			if (ChangeOrder (k [procSeq - 1], offer, amount)) {
 				lastWork = "E";
 				procSeq = 0;
 				bOrdering = true;

@@ -403,7 +403,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			default:
 				return;
 			}
-			this.orderID[seqNo - 1] = (int)dataRow["ORDERNO"];
+			k[seqNo - 1] = (int)dataRow["ORDERNO"];
 			offerLabel.Text = string.Format("{0:#,##0}", dataRow["OFFER"]);
 			amountLabel.Text = string.Format("{0:#,##0}", dataRow["AMOUNT"]);
 			this.procSum += (int)dataRow["AMOUNT"];
@@ -521,7 +521,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			default:
 				return;
 			}
-			this.orderID[seqNo - 1] = 0;
+			k[seqNo - 1] = 0;
 			offerLabel.Text = "";
 			amountLabel.Text = "";
 			sumLabel.Text = "";
