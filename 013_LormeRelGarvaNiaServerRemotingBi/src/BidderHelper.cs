@@ -536,7 +536,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Bidder
                 if (retry <= 2 && ex.Message.Contains("잠금 리소스에서 다른 프로세스와의 교착 상태가 발생하여 실행이 중지되었습니다."))
                 {
                     CommonManager.SetLog("ERR", "[Remoting_Bidder:ChangeOrder(다시시도)]" + ex.Message);
-                    rslt = ChangeOrder(orderNo, auctionID, userID, offer, amount, signData, retry + 1);
+                    rslt = ChangeOrder(orderNo, auctionID, userID, orderDate, offer, amount, signData, retry + 1);
                 }
                 else
                 {

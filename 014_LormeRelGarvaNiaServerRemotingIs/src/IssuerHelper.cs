@@ -1913,7 +1913,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					if(!dr["COMPANY2"].Equals(System.DBNull.Value))
 						database.AddInParameter(dbCommand, "COMPANY2", DbType.Decimal, (decimal)dr["COMPANY2"]);
 					if(!dr["CREDITRATING"].Equals(System.DBNull.Value))
-						database.AddInParameter(dbCommand, "CREDITRATING", DbType.String, (string)dr["RATINGCODE"]);
+						database.AddInParameter(dbCommand, "CREDITRATING", DbType.String, (string)dr["CREDITRATING"]);
 					if(!dr["CREDITRATING1"].Equals(System.DBNull.Value))
 		        database.AddInParameter(dbCommand, "CREDITRATING1", DbType.Decimal, (decimal)dr["CREDITRATING1"]);
 					if(!dr["CREDITRATING2"].Equals(System.DBNull.Value))
@@ -2225,7 +2225,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					database.AddInParameter(dbCommand, "MESSAGE", DbType.String, message);
 					database.AddInParameter(dbCommand, "STARTDATE", DbType.DateTime, startDate);
 					database.AddInParameter(dbCommand, "ENDDATE", DbType.DateTime, endDate);
-					database.AddInParameter(dbCommand, "BVIEW ", DbType.String, bView);
+					database.AddInParameter(dbCommand, "BVIEW", DbType.String, bView);
 					
 					database.ExecuteNonQuery(dbCommand);
 
@@ -2262,12 +2262,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(dsIssuerMsg != null && dsIssuerMsg.Tables[0].Rows.Count > 0)
 						{
               int nMessageID = int.Parse(dsIssuerMsg.Tables[0].Rows[0]["MSGNO"].ToString());
-							CommonManager.EditIssuerMsg(nMessageID, userID, startDate, msgNo, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록되었습니다.|" + msgNo, msgNo);
+							CommonManager.EditIssuerMsg(nMessageID, userID, startDate, 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록되었습니다.|" + msgNo, msgNo);
 						}
 						else
 						{
 							// 모두에게 발송
-              CommonManager.SetIssuerMessageAll("I", userID, startDate, msgNo, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
+              CommonManager.SetIssuerMessageAll("I", userID, startDate, 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
 						}
 					}
 					else

@@ -143,6 +143,22 @@ namespace ElriTor
         private InterfaceType._SD_API_CONTEXT_NEW m_sdApiContext;
         private InterfaceType._SD_API_CONTEXT m_sdContext;
 
+        /// <summary>
+        /// The commands CertManager accepts, in its order: issue, key renewal, cert renewal, suspend,
+        /// revoke, backup, recover (copy from removable media) and password change.
+        /// </summary>
+        public enum CertManagerType : uint
+        {
+            CERTMANAGER_ISSUE = 1,
+            CERTMANAGER_KEYNEW = 2,
+            CERTMANAGER_CERTNEW = 3,
+            CERTMANAGER_SUSPEND = 4,
+            CERTMANAGER_VALIDATE = 5,
+            CERTMANAGER_BACKUP = 6,
+            CERTMANAGER_PS_COPY_NPKI = 7,
+            CERTMANAGER_PWDCHANGE = 8
+        }
+
         // C# interface map functions	
         [return: MarshalAs(UnmanagedType.U1)]
         public bool CertManager(uint nContextType)

@@ -18,7 +18,7 @@ using System.CodeDom;
 
 namespace TalmeVik
 {
-    public class RA
+    public partial class RA
     {
         private unsafe InterfaceType._USER_INFO m_userinfo;
 
