@@ -1,0 +1,737 @@
+// Stand-in for the DevExpress WinForms library, written from the project's callers.
+// XtraEditors: plain WinForms controls that hold and show their value and raise the editors' events.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum LineLocation { Default, Top, Bottom, Left, Right, Center }
+    public enum LineOrientation { Default, Horizontal, Vertical }
+
+    public class XtraForm : Form
+    {
+        public XtraForm() { LookAndFeel = new UserLookAndFeel(); }
+        public UserLookAndFeel LookAndFeel { get; private set; }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public XtraUserControl() { LookAndFeel = new UserLookAndFeel(); }
+        public UserLookAndFeel LookAndFeel { get; private set; }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
+    }
+
+    /// <summary>Base of the stand-in controls: look-and-feel, border style and tool tips.</summary>
+    public class BaseControl : Control, ISupportInitialize
+    {
+        private static readonly ToolTip tips = new ToolTip();
+        private string toolTip; private SuperToolTip superTip;
+        public BaseControl() { LookAndFeel = new UserLookAndFeel(); }
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public virtual BorderStyles BorderStyle { get; set; }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; tips.SetToolTip(this, value); } }
+        public string ToolTipTitle { get; set; }
+        public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; tips.SetToolTip(this, value == null ? null : value.ToString()); } }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+        internal static void SetTip(Control c, string text) { tips.SetToolTip(c, text); }
+    }
+
+    public class BaseStyleControl : BaseControl
+    {
+        public BaseStyleControl()
+        {
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => { OnAppearanceChanged(); };
+        }
+        public AppearanceObject Appearance { get; private set; }
+        protected virtual void OnAppearanceChanged() { Appearance.ApplyTo(this); Invalidate(); }
+    }
+
+    /// <summary>A label that paints its text with the appearance's alignment.</summary>
+    public class LabelControl : BaseStyleControl
+    {
+        private LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
+        public LabelControl()
+        {
+            SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
+            BackColor = Color.Transparent;
+        }
+        public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitSize(); } }
+        public LineLocation LineLocation { get; set; }
+        public bool LineVisible { get; set; }
+        public LineOrientation LineOrientation { get; set; }
+        public bool AllowHtmlString { get; set; }
+        public ImageAlignToText ImageAlignToText { get; set; }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitSize(); Invalidate(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitSize(); }
+        private void FitSize()
+        {
+            if (Dock != DockStyle.None || !IsHandleCreated && Parent == null) return;
+            if (autoSizeMode == LabelAutoSizeMode.Default || autoSizeMode == LabelAutoSizeMode.Horizontal)
+            {
+                Size s = TextRenderer.MeasureText(Text ?? "", Font);
+                Size = new Size(s.Width + Padding.Horizontal, Math.Max(Height, s.Height + Padding.Vertical));
+            }
+        }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); FitSize(); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
+            if (Appearance.Image != null) e.Graphics.DrawImage(Appearance.Image, r.Left, r.Top + (r.Height - Appearance.Image.Height) / 2);
+            if (LineVisible) using (var p = new Pen(ForeColor)) e.Graphics.DrawLine(p, r.Left, r.Top + r.Height / 2, r.Right, r.Top + r.Height / 2);
+            var to = Appearance.TextOptions;
+            if (to.WordWrap == WordWrap.Default && (autoSizeMode == LabelAutoSizeMode.Vertical)) to.WordWrap = WordWrap.Wrap;
+            using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            using (var f = to.ToStringFormat())
+                e.Graphics.DrawString(Text, Font, b, r, f);
+        }
+    }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+
+    /// <summary>A push button: paints itself, raises Click on mouse or Space/Enter, can be a form's accept button.</summary>
+    public class SimpleButton : BaseStyleControl, IButtonControl
+    {
+        private bool isDefault, pressed; private Image image; private bool allowFocus = true;
+        public SimpleButton()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.Selectable, true);
+            SetStyle(ControlStyles.StandardDoubleClick, false);
+        }
+        public Image Image { get { return image; } set { image = value; Invalidate(); } }
+        public ImageLocation ImageLocation { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public bool AllowFocus { get { return allowFocus; } set { allowFocus = value; SetStyle(ControlStyles.Selectable, value); } }
+        public DialogResult DialogResult { get; set; }
+        public ButtonStyle ButtonStyle { get; set; }
+        public void NotifyDefault(bool value) { isDefault = value; Invalidate(); }
+        public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
+        protected override void OnClick(EventArgs e)
+        {
+            Form f = FindForm();
+            if (f != null && DialogResult != DialogResult.None) f.DialogResult = DialogResult;
+            base.OnClick(e);
+        }
+        protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (e.KeyCode == Keys.Space) OnClick(EventArgs.Empty); }
+        protected override bool IsInputKey(Keys keyData) { return keyData == Keys.Enter || base.IsInputKey(keyData); }
+        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (e.KeyCode == Keys.Enter) OnClick(EventArgs.Empty); }
+        protected override void OnMouseDown(MouseEventArgs e) { pressed = true; Invalidate(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); Invalidate(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var r = ClientRectangle;
+            using (var b = new SolidBrush(Appearance.Options.UseBackColor && Appearance.BackColor != Color.Empty ? Appearance.BackColor : SystemColors.Control))
+                e.Graphics.FillRectangle(b, r);
+            ControlPaint.DrawBorder3D(e.Graphics, r, pressed ? Border3DStyle.Sunken : Border3DStyle.Raised);
+            if (isDefault || Focused) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(r, -3, -3));
+            int textLeft = 0;
+            if (image != null)
+            {
+                int x = ImageLocation == ImageLocation.MiddleLeft ? 4 : string.IsNullOrEmpty(Text) ? (r.Width - image.Width) / 2 : 4;
+                e.Graphics.DrawImage(image, x, (r.Height - image.Height) / 2, image.Width, image.Height);
+                textLeft = x + image.Width;
+            }
+            if (!string.IsNullOrEmpty(Text))
+                TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(textLeft, 0, r.Width - textLeft, r.Height),
+                    Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+    }
+    public enum ButtonStyle { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+
+    /// <summary>A container panel with an optional content image.</summary>
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        private Image contentImage;
+        public PanelControl()
+        {
+            LookAndFeel = new UserLookAndFeel(); Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => { Appearance.ApplyTo(this); Invalidate(); };
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public Image ContentImage { get { return contentImage; } set { contentImage = value; Invalidate(); } }
+        public ContentAlignment ContentImageAlignement { get; set; }
+        public ContentAlignment ContentImageAlignment { get { return ContentImageAlignement; } set { ContentImageAlignement = value; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (contentImage != null)
+            {
+                int y = (Height - contentImage.Height) / 2;
+                e.Graphics.DrawImage(contentImage, 0, Math.Max(0, y), contentImage.Width, contentImage.Height);
+            }
+            if (BorderStyle != BorderStyles.NoBorder)
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
+    }
+
+    /// <summary>A panel with a caption bar.</summary>
+    public class GroupControl : PanelControl
+    {
+        public GroupControl()
+        {
+            AppearanceCaption = new AppearanceObject(); AppearanceCaption.Changed += (s, e) => { UpdatePad(); Invalidate(); };
+            ShowCaption = true; UpdatePad();
+        }
+        public AppearanceObject AppearanceCaption { get; private set; }
+        public bool ShowCaption { get; set; }
+        public Locations CaptionLocation { get; set; }
+        private int CaptionHeight { get { return ShowCaption ? (AppearanceCaption.Font ?? Font).Height + 6 : 0; } }
+        private void UpdatePad() { Padding = new Padding(2, CaptionHeight + 1, 2, 2); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); UpdatePad(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        public override Rectangle DisplayRectangle { get { var r = base.DisplayRectangle; return r; } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!ShowCaption) return;
+            var r = new Rectangle(0, 0, Width, CaptionHeight);
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, r);
+            var fmt = AppearanceCaption.TextOptions.ToStringFormat(); fmt.LineAlignment = StringAlignment.Center;
+            using (var b = new SolidBrush(AppearanceCaption.ForeColor != Color.Empty ? AppearanceCaption.ForeColor : ForeColor))
+                e.Graphics.DrawString(Text, AppearanceCaption.Font ?? Font, b, new Rectangle(4, 0, Width - 8, r.Height), fmt);
+        }
+    }
+
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+    public class SplitGroupPanel : GroupControl { public SplitGroupPanel() { ShowCaption = false; BorderStyle = BorderStyles.NoBorder; } }
+
+    /// <summary>Two panels side by side (or stacked) with a movable splitter.</summary>
+    public class SplitContainerControl : BaseControl
+    {
+        private readonly SplitContainer split = new SplitContainer();
+        public SplitContainerControl()
+        {
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill }; Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            split.Dock = DockStyle.Fill; split.Panel1.Controls.Add(Panel1); split.Panel2.Controls.Add(Panel2);
+            Controls.Add(split);
+        }
+        public SplitGroupPanel Panel1 { get; private set; }
+        public SplitGroupPanel Panel2 { get; private set; }
+        public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition { get { return split.SplitterDistance; } set { try { split.SplitterDistance = value; } catch (Exception) { } } }
+        public SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)split.FixedPanel; } set { split.FixedPanel = (FixedPanel)value; } }
+        public SplitPanelVisibility PanelVisibility
+        {
+            get { return split.Panel1Collapsed ? SplitPanelVisibility.Panel2 : split.Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
+            set { split.Panel1Collapsed = value == SplitPanelVisibility.Panel2; split.Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
+        }
+        public bool Collapsed { get; set; }
+    }
+
+    /// <summary>Base of the editors: one inner WinForms control shows the value; EditValue holds it.</summary>
+    public class BaseEdit : BaseControl
+    {
+        private object editValue; private bool syncing;
+        protected RepositoryItem properties;
+        protected Control inner;
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public event EventHandler Modified;
+
+        public BaseEdit()
+        {
+            properties = CreateRepositoryItem();
+            properties.PropertiesChanged += (s, e) => ApplyProperties();
+            inner = CreateInner();
+            inner.Dock = DockStyle.Fill;
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(e);
+            inner.MouseUp += (s, e) => OnMouseUp(e);
+            inner.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            inner.GotFocus += (s, e) => OnInnerFocus(true);
+            inner.LostFocus += (s, e) => OnInnerFocus(false);
+            Controls.Add(inner);
+            Size = new Size(100, 20);
+        }
+        protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+        protected virtual Control CreateInner() { return new TextBox(); }
+        public RepositoryItem Properties { get { return properties; } }
+        internal Control InnerControl { get { return inner; } }
+        public string EditorTypeName { get { return GetType().Name; } }
+
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+        public object OldEditValue { get; private set; }
+        public bool IsModified { get; set; }
+        public string ErrorText { get; set; }
+
+        /// <summary>Stores a new value, shows it (when it came from code) and raises the change events.</summary>
+        protected void SetEditValue(object value, bool show)
+        {
+            if (syncing) return;
+            if (Equals(editValue, value) && !(value == null && editValue == null && show)) { if (show) { syncing = true; try { ShowValue(); } finally { syncing = false; } } return; }
+            var ch = new ChangingEventArgs(editValue, value);
+            EditValueChanging?.Invoke(this, ch);
+            if (ch.Cancel) { syncing = true; try { ShowValue(); } finally { syncing = false; } return; }
+            OldEditValue = editValue;
+            editValue = ch.NewValue;
+            syncing = true;
+            try { if (show) ShowValue(); } finally { syncing = false; }
+            if (!show) { IsModified = true; Modified?.Invoke(this, EventArgs.Empty); }
+            OnEditValueChanged();
+        }
+        protected bool Syncing { get { return syncing; } }
+        protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Puts the current value into the inner control.</summary>
+        protected virtual void ShowValue() { inner.Text = properties.FormatDisplay(editValue); }
+        /// <summary>Called when the user changed the inner control.</summary>
+        protected void UserChanged(object newValue) { if (!syncing) SetEditValue(newValue, false); }
+
+        protected virtual void ApplyProperties()
+        {
+            var ap = properties.ReadOnly && properties.AppearanceReadOnly.Options.UseBackColor ? properties.AppearanceReadOnly : properties.Appearance;
+            if (properties.Appearance.BackColor != Color.Empty) inner.BackColor = properties.Appearance.BackColor;
+            if (properties.ReadOnly && properties.AppearanceReadOnly.BackColor != Color.Empty) inner.BackColor = properties.AppearanceReadOnly.BackColor;
+            if (properties.Appearance.ForeColor != Color.Empty) inner.ForeColor = properties.Appearance.ForeColor;
+            if (properties.Appearance.Font != null) inner.Font = properties.Appearance.Font;
+        }
+        protected virtual void OnInnerFocus(bool got) { }
+
+        public override string Text { get { return inner == null ? base.Text : inner.Text; } set { if (inner != null) inner.Text = value; else base.Text = value; } }
+        public new bool Focus() { return inner.Focus(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (inner.CanFocus) inner.Focus(); }
+        public virtual void SelectAll() { }
+        public override void EndInit() { ApplyProperties(); ShowValueSafe(); }
+        protected void ShowValueSafe() { syncing = true; try { ShowValue(); } finally { syncing = false; } }
+        public bool DoValidate() { return true; }
+        public virtual void Reset() { EditValue = null; }
+    }
+
+    /// <summary>A text box editor; a display format applies while it does not have focus.</summary>
+    public class TextEdit : BaseEdit
+    {
+        private bool focused;
+        public TextEdit()
+        {
+            inner.TextChanged += (s, e) => { if (!Syncing) UserChanged(ValueFromText(inner.Text)); OnTextChanged(e); };
+        }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
+        public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)properties; } }
+        internal TextBoxBase Box { get { return inner as TextBoxBase; } }
+
+        /// <summary>Turns typed text into the value: numbers for a numeric mask, the text otherwise.</summary>
+        protected virtual object ValueFromText(string text)
+        {
+            if (Properties.Mask.MaskType == Mask.MaskType.Numeric)
+            {
+                decimal d;
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return d;
+                return string.IsNullOrEmpty(text) ? null : (object)text;
+            }
+            return text;
+        }
+        protected override void ShowValue()
+        {
+            object v = EditValue;
+            string s;
+            if (!focused && Properties.Mask.MaskType == Mask.MaskType.Numeric && Properties.Mask.UseMaskAsDisplayFormat && IsNumber(v))
+                s = FormatMask(v);
+            else if (!focused && Properties.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(Properties.DisplayFormat.FormatString))
+                s = Properties.DisplayFormat.GetDisplayText(v);
+            else if (focused && Properties.EditFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(Properties.EditFormat.FormatString))
+                s = Properties.EditFormat.GetDisplayText(v);
+            else s = v == null || v is DBNull ? "" : Convert.ToString(v);
+            if (inner.Text != s) inner.Text = s;
+        }
+        private static bool IsNumber(object v) { return v is decimal || v is double || v is int || v is long || v is float || v is short; }
+        private string FormatMask(object v)
+        {
+            string m = Properties.Mask.EditMask;
+            try { return ((IFormattable)v).ToString(string.IsNullOrEmpty(m) ? "G" : m, CultureInfo.CurrentCulture); } catch (FormatException) { return Convert.ToString(v); }
+        }
+        protected override void OnInnerFocus(bool got) { focused = got; ShowValueSafe(); }
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var tb = inner as TextBox;
+            if (tb != null)
+            {
+                tb.ReadOnly = Properties.ReadOnly;
+                tb.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+                tb.PasswordChar = Properties.PasswordChar;
+                tb.CharacterCasing = Properties.CharacterCasing;
+                tb.TextAlign = properties.Appearance.TextOptions.ToHorizontal();
+            }
+        }
+        public override void SelectAll() { var tb = inner as TextBoxBase; if (tb != null) tb.SelectAll(); var cb = inner as ComboBox; if (cb != null) cb.SelectAll(); }
+        public int SelectionStart { get { var tb = inner as TextBoxBase; return tb != null ? tb.SelectionStart : 0; } set { var tb = inner as TextBoxBase; if (tb != null) tb.SelectionStart = value; } }
+        public int SelectionLength { get { var tb = inner as TextBoxBase; return tb != null ? tb.SelectionLength : 0; } set { var tb = inner as TextBoxBase; if (tb != null) tb.SelectionLength = value; } }
+        public string SelectedText { get { var tb = inner as TextBoxBase; return tb != null ? tb.SelectedText : ""; } set { var tb = inner as TextBoxBase; if (tb != null) tb.SelectedText = value; } }
+        public void Select(int start, int length) { var tb = inner as TextBoxBase; if (tb != null) tb.Select(start, length); }
+        public new void Select() { Focus(); }
+        public void DeselectAll() { var tb = inner as TextBoxBase; if (tb != null) tb.DeselectAll(); }
+    }
+
+    /// <summary>A text box with buttons; clicking one raises ButtonClick.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        private FlowLayoutPanel buttonPanel;
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)properties; } }
+        protected virtual bool ShowsOwnButtons { get { return true; } }
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var tb = inner as TextBox;
+            if (tb != null && Properties.TextEditStyle != TextEditStyles.Standard) tb.ReadOnly = true;
+            if (!ShowsOwnButtons) return;
+            if (buttonPanel == null) { buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty }; Controls.Add(buttonPanel); buttonPanel.SendToBack(); inner.BringToFront(); }
+            buttonPanel.Controls.Clear();
+            foreach (EditorButton eb in Properties.Buttons)
+            {
+                if (!eb.Visible) continue;
+                EditorButton b0 = eb;
+                var b = new Button { Text = eb.Caption ?? (eb.Kind == ButtonPredefines.Ellipsis ? "..." : eb.Kind == ButtonPredefines.Close ? "x" : eb.Kind == ButtonPredefines.Right ? ">" : "v"), Width = eb.Width > 0 ? eb.Width : 20, Height = Height, Margin = Padding.Empty, Enabled = eb.Enabled && !Properties.ReadOnly, Image = eb.Image };
+                b.Click += (s, e) => { var a = new ButtonPressedEventArgs(b0); ButtonPressed?.Invoke(this, a); ButtonClick?.Invoke(this, a); };
+                buttonPanel.Controls.Add(b);
+            }
+        }
+        public void PerformClick(EditorButton button) { ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button)); }
+    }
+
+    public class PopupBaseEdit : ButtonEdit
+    {
+        protected override bool ShowsOwnButtons { get { return false; } }
+        public virtual void ShowPopup() { }
+        public virtual void ClosePopup() { }
+        public bool IsPopupOpen { get { return false; } }
+    }
+
+    /// <summary>A combo box editor over Properties.Items.</summary>
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        public ComboBoxEdit()
+        {
+            var cb = (ComboBox)inner;
+            cb.SelectedIndexChanged += (s, e) => { if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
+        }
+        protected override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false }; }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
+        public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)properties; } }
+        private ComboBox Combo { get { return (ComboBox)inner; } }
+        protected override object ValueFromText(string text)
+        {
+            int i = Combo.FindStringExact(text);
+            return i >= 0 ? Properties.Items[i] : text;
+        }
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var cb = Combo;
+            bool wasSync = Syncing;
+            object v = EditValue;
+            cb.BeginUpdate();
+            try
+            {
+                if (!ItemsMatch())
+                {
+                    SyncGuard(() => { cb.Items.Clear(); foreach (object o in Properties.Items) cb.Items.Add(o); });
+                }
+                cb.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                cb.Enabled = true;
+                cb.MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
+            }
+            finally { cb.EndUpdate(); }
+            ShowValueSafe();
+        }
+        private void SyncGuard(Action a) { bool s = inSync; inSync = true; try { a(); } finally { inSync = s; } }
+        private bool inSync;
+        private bool ItemsMatch()
+        {
+            var cb = Combo;
+            if (cb.Items.Count != Properties.Items.Count) return false;
+            for (int i = 0; i < cb.Items.Count; i++) if (!ReferenceEquals(cb.Items[i], Properties.Items[i])) return false;
+            return true;
+        }
+        protected override void ShowValue()
+        {
+            var cb = Combo; object v = EditValue;
+            int i = v == null ? -1 : Properties.Items.IndexOf(v);
+            if (i < 0 && v != null) for (int k = 0; k < Properties.Items.Count; k++) if (Convert.ToString(Properties.Items[k]) == Convert.ToString(v)) { i = k; break; }
+            if (i >= 0 && i < cb.Items.Count) { if (cb.SelectedIndex != i) cb.SelectedIndex = i; }
+            else
+            {
+                if (cb.SelectedIndex != -1) cb.SelectedIndex = -1;
+                if (cb.DropDownStyle != ComboBoxStyle.DropDownList) cb.Text = v == null || v is DBNull ? "" : Convert.ToString(v);
+            }
+        }
+        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); if (Properties.ReadOnly) e.Handled = true; }
+        public int SelectedIndex
+        {
+            get { return Properties.Items.IndexOf(EditValue) >= 0 ? Properties.Items.IndexOf(EditValue) : Combo.SelectedIndex; }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+        }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
+    }
+
+    /// <summary>A date editor over a DateTimePicker; EditValue is a DateTime (or null).</summary>
+    public class DateEdit : PopupBaseEdit
+    {
+        public event EventHandler DateTimeChanged;
+        public DateEdit()
+        {
+            var p = (DateTimePicker)inner;
+            p.ValueChanged += (s, e) => { if (!Syncing) UserChanged(p.Value.Date); };
+        }
+        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd" }; }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
+        public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)properties; } }
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void ShowValue()
+        {
+            var p = (DateTimePicker)inner;
+            object v = EditValue;
+            if (v is string) { DateTime d; if (DateTime.TryParse((string)v, out d)) v = d; }
+            string fmt = !string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.Mask.EditMask
+                : !string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? Properties.DisplayFormat.FormatString : "yyyy-MM-dd";
+            if (fmt == "d") fmt = "yyyy-MM-dd";
+            if (v is DateTime)
+            {
+                var d = (DateTime)v;
+                if (d < p.MinDate) d = p.MinDate; if (d > p.MaxDate) d = p.MaxDate;
+                p.CustomFormat = fmt; p.Value = d;
+            }
+            else p.CustomFormat = " ";
+        }
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var p = (DateTimePicker)inner;
+            p.Enabled = !Properties.ReadOnly || true;
+            ShowValueSafe();
+        }
+        protected override void OnKeyDown(KeyEventArgs e) { if (Properties.ReadOnly) e.Handled = true; base.OnKeyDown(e); }
+    }
+
+    public class BaseSpinEdit : ButtonEdit
+    {
+        protected override bool ShowsOwnButtons { get { return false; } }
+    }
+
+    /// <summary>A numeric editor: Value is a decimal kept within MinValue..MaxValue; Up/Down and the wheel step by Increment.</summary>
+    public class SpinEdit : BaseSpinEdit
+    {
+        public event EventHandler ValueChanged;
+        public SpinEdit() { base.EditValue = 0m; inner.Leave += (s, e) => ShowValueSafe(); }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
+        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)properties; } }
+        public decimal Value
+        {
+            get { decimal d; return EditValue != null && !(EditValue is DBNull) && decimal.TryParse(Convert.ToString(EditValue, CultureInfo.CurrentCulture), NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? d : 0m; }
+            set { EditValue = value; }
+        }
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { object v = value; if (v != null && !(v is DBNull)) { try { v = Clamp(Convert.ToDecimal(v, CultureInfo.CurrentCulture)); } catch (FormatException) { } } base.EditValue = v; }
+        }
+        private decimal Clamp(decimal d)
+        {
+            if (!Properties.IsFloatValue) d = Math.Round(d);
+            if (Properties.MaxValue != Properties.MinValue || Properties.MaxValue != 0)
+            { if (d < Properties.MinValue) d = Properties.MinValue; if (d > Properties.MaxValue) d = Properties.MaxValue; }
+            return d;
+        }
+        protected override object ValueFromText(string text)
+        {
+            decimal d;
+            string t = (text ?? "").Replace(",", "").Trim();
+            if (Properties.Mask.EditMask.StartsWith("p", StringComparison.OrdinalIgnoreCase)) t = t.Replace("%", "").Trim();
+            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return d;
+            return t.Length == 0 ? 0m : EditValue;
+        }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        private void Step(int sign)
+        {
+            if (Properties.ReadOnly) return;
+            Value = Clamp(Value + sign * Properties.Increment);
+        }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled) return;
+            if (e.KeyCode == Keys.Up) { Step(1); e.Handled = true; } else if (e.KeyCode == Keys.Down) { Step(-1); e.Handled = true; }
+        }
+        protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); Step(Math.Sign(e.Delta)); }
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (!e.Handled && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != '-' && e.KeyChar != ',') e.Handled = true;
+        }
+        protected override void ShowValue()
+        {
+            object v = EditValue;
+            string s;
+            string mask = Properties.Mask.EditMask;
+            if (v == null || v is DBNull) s = "";
+            else if (!string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) && !inner.Focused) s = Properties.DisplayFormat.GetDisplayText(v);
+            else if (!string.IsNullOrEmpty(mask)) { try { s = Convert.ToDecimal(v).ToString(mask, CultureInfo.CurrentCulture); } catch (FormatException) { s = Convert.ToString(v); } }
+            else s = Convert.ToString(v);
+            if (inner.Text != s) inner.Text = s;
+        }
+        protected override void ApplyProperties() { base.ApplyProperties(); ((TextBox)inner).TextAlign = HorizontalAlignment.Right; if (properties.Appearance.TextOptions.HAlignment != HorzAlignment.Default) ((TextBox)inner).TextAlign = properties.Appearance.TextOptions.ToHorizontal(); }
+    }
+
+    /// <summary>A time editor over a DateTimePicker showing the time.</summary>
+    public class TimeEdit : BaseSpinEdit
+    {
+        public TimeEdit()
+        {
+            var p = (DateTimePicker)inner;
+            p.ValueChanged += (s, e) => { if (!Syncing) UserChanged(p.Value); };
+        }
+        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm:ss", ShowUpDown = true }; }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)properties; } }
+        public DateTime Time { get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; } set { EditValue = value; } }
+        protected override void ShowValue()
+        {
+            var p = (DateTimePicker)inner;
+            string fmt = !string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.Mask.EditMask : !string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? Properties.DisplayFormat.FormatString : "HH:mm:ss";
+            if (EditValue is DateTime) { var d = (DateTime)EditValue; if (d < p.MinDate) d = p.MinDate.Date + d.TimeOfDay; p.CustomFormat = fmt; p.Value = d; }
+            else if (EditValue is TimeSpan) { p.CustomFormat = fmt; p.Value = DateTime.Today + (TimeSpan)EditValue; }
+            else p.CustomFormat = " ";
+        }
+    }
+
+    /// <summary>A multi-line text editor.</summary>
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { var tb = (TextBox)inner; tb.Multiline = true; tb.AcceptsReturn = true; tb.ScrollBars = ScrollBars.Vertical; tb.WordWrap = true; Size = new Size(100, 96); }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)properties; } }
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var tb = (TextBox)inner; tb.ScrollBars = Properties.ScrollBars; tb.WordWrap = Properties.WordWrap; tb.AcceptsTab = Properties.AcceptsTab;
+        }
+        public string[] Lines { get { return ((TextBox)inner).Lines; } set { ((TextBox)inner).Lines = value; } }
+    }
+
+    /// <summary>A check box; EditValue is the checked state (or ValueChecked/ValueUnchecked).</summary>
+    public class CheckEdit : BaseEdit
+    {
+        public event EventHandler CheckedChanged;
+        public event EventHandler CheckStateChanged;
+        public CheckEdit()
+        {
+            var cb = (CheckBox)inner;
+            base.EditValue = false;
+            cb.CheckedChanged += (s, e) => { if (!Syncing) UserChanged(cb.Checked ? Properties.ValueChecked : Properties.ValueUnchecked); };
+            cb.Text = Properties.Caption;
+        }
+        protected override Control CreateInner() { return new CheckBox { AutoSize = false }; }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
+        public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)properties; } }
+        public bool Checked { get { return Equals(EditValue, Properties.ValueChecked) || (EditValue is bool && (bool)EditValue); } set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; } }
+        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void ShowValue() { ((CheckBox)inner).Checked = Checked; }
+        protected override void ApplyProperties() { base.ApplyProperties(); inner.Text = Properties.Caption; ((CheckBox)inner).AutoCheck = !Properties.ReadOnly; }
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
+    }
+
+    /// <summary>Radio buttons for Properties.Items; EditValue is the chosen item's Value.</summary>
+    public class RadioGroup : BaseEdit
+    {
+        public event EventHandler SelectedIndexChanged;
+        protected override Control CreateInner() { return new TableLayoutPanel(); }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
+        public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)properties; } }
+        public int SelectedIndex
+        {
+            get { return Properties.Items.GetItemIndexByValue(EditValue); }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+        }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            var p = (TableLayoutPanel)inner;
+            p.SuspendLayout();
+            p.Controls.Clear(); p.ColumnStyles.Clear(); p.RowStyles.Clear();
+            int n = Properties.Items.Count;
+            int cols = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, n);
+            int rows = Math.Max(1, (n + cols - 1) / cols);
+            p.ColumnCount = cols; p.RowCount = rows;
+            for (int c = 0; c < cols; c++) p.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / cols));
+            for (int r = 0; r < rows; r++) p.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / rows));
+            for (int i = 0; i < n; i++)
+            {
+                int idx = i;
+                var rb = new RadioButton { Text = Properties.Items[i].Description, AutoSize = false, Dock = DockStyle.Fill, Margin = Padding.Empty, Enabled = Properties.Items[i].Enabled, AutoCheck = !Properties.ReadOnly };
+                rb.CheckedChanged += (s, e) => { if (rb.Checked && !Syncing) UserChanged(Properties.Items[idx].Value); };
+                rb.KeyPress += (s, e) => OnKeyPress(e);
+                rb.Click += (s, e) => OnClick(e);
+                p.Controls.Add(rb, i % cols, i / cols);
+            }
+            p.ResumeLayout();
+            ShowValueSafe();
+        }
+        protected override void ShowValue()
+        {
+            int sel = SelectedIndex;
+            var p = (TableLayoutPanel)inner;
+            for (int i = 0; i < p.Controls.Count; i++) ((RadioButton)p.Controls[i]).Checked = i == sel;
+        }
+        public override string Text { get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i].Description : ""; } set { } }
+    }
+
+    /// <summary>A progress bar; Position is the value.</summary>
+    public class ProgressBarControl : BaseEdit
+    {
+        protected override Control CreateInner() { return new ProgressBar(); }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
+        public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)properties; } }
+        public int Position { get { return EditValue is int ? (int)EditValue : 0; } set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); } }
+        public void PerformStep() { Position += Properties.Step; }
+        public void Increment(int value) { Position += value; }
+        protected override void ShowValue() { var p = (ProgressBar)inner; p.Minimum = Properties.Minimum; p.Maximum = Math.Max(Properties.Minimum, Properties.Maximum); p.Value = Math.Max(p.Minimum, Math.Min(p.Maximum, Position)); }
+        protected override void ApplyProperties() { base.ApplyProperties(); ShowValueSafe(); }
+    }
+}
