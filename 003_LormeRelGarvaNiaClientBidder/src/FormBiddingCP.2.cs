@@ -133,7 +133,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// Once bidding is closed, the row's inputs are emptied and locked, and no focus is
 			// moved.
-			if(this.stateAuction == ((int)LormeRel.GarvaNia.Server.Remoting.Common.BidStateType.CLOSE)) // 입찰마감
+			if(this.stateAuction == ((int)AState.End)) // 입찰마감
 			{
 				speOffer.Enabled=false;
 				speAmount.Enabled=false;
@@ -190,7 +190,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			this.btnInsertOrder.Visible=true;
 			this.btnEditOrder.Visible=false;
 			this.btnEditCancel.Visible=false;
-			if(this.stateAuction == ((int)LormeRel.GarvaNia.Server.Remoting.Common.BidStateType.CLOSE)) // 입찰마감
+			if(this.stateAuction == ((int)AState.End)) // 입찰마감
 			{
 				this.btnInsertOrder.Enabled=false;
 				if(this.pnlOrderInsert.Visible==false)
@@ -271,7 +271,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// pnlHigh is set only while the auction is in AUCTION state. It switches the confirm
 			// panel to the layout with the best-offer notices.
 			bool pnlHigh = false;
-			if(this.stateAuction == ((int)LormeRel.GarvaNia.Server.Remoting.Common.BidStateType.AUCTION)) // 낙찰호가조정중이면서
+			if(this.stateAuction == ((int)AState.PartView)) // 낙찰호가조정중이면서
 			{
 				// The direction of "best" depends on the issue type. For 환매 issues a higher offer
 				// is better, so offer >= bestOffer counts as best. For others a lower offer is
@@ -359,7 +359,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void ViewEditOrder(int orderSeq, decimal oldOffer, int oldAmount, decimal newOffer, int newAmount)
 		{
 			bool pnlHigh = false;
-			if(this.stateAuction == ((int)LormeRel.GarvaNia.Server.Remoting.Common.BidStateType.AUCTION)) // 낙찰호가조정중이면서
+			if(this.stateAuction == ((int)AState.PartView)) // 낙찰호가조정중이면서
 			{
 				if(this.bidInfo.issueType.Contains("환매")) // 환매인 경우
 				{
@@ -676,7 +676,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// In AUCTION state, an order holding the best offer cannot be cancelled. The same
 			// direction rule applies as on insert: >= bestOffer for 환매, <= bestOffer otherwise.
-			if(this.stateAuction == ((int)LormeRel.GarvaNia.Server.Remoting.Common.BidStateType.AUCTION)) // 낙찰호가조정중이면서
+			if(this.stateAuction == ((int)AState.PartView)) // 낙찰호가조정중이면서
 			{
 				if(this.bidInfo.issueType.Contains("환매")) // 환매인 경우
 				{

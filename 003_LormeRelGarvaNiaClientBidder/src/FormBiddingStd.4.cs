@@ -20,7 +20,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		{
 			bool bOnMessage = false;
 
-			if (stateAuction == StateAuction.경쟁입찰)	// 경쟁입찰시만 최우선호가 안내창
+			if (stateAuction == (int)AState.PartView)	// 경쟁입찰시만 최우선호가 안내창
 			{
 				if (bidInfo.issueType.Contains("환매"))	// 환(Buy)
 				{
@@ -281,7 +281,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// A best order cannot be cancelled at all during competitive bidding. This is stricter
 			// than editing, and the refusal returns to the order list with the selection cleared.
-			if (stateAuction == StateAuction.경쟁입찰)	// 경쟁입찰시만 최우선호가 안내창
+			if (stateAuction == (int)AState.PartView)	// 경쟁입찰시만 최우선호가 안내창
 			{
 				if (bidInfo.issueType.Contains("환매"))	// 환(Buy)
 				{
@@ -398,7 +398,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// the reason as grid focus handling.
 			btnInsertOrder.Focus();	// 버튼에서 포커스있어야 그리드에서 포커스 이동처리됨.
 
-			if (stateAuction == StateAuction.입찰마감)
+			if (stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -474,7 +474,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		{
 			btnEditOrder.Focus();	// 버튼 포커스 있어야 그리드 위치이동이 처리됨.
 
-			if (stateAuction == StateAuction.입찰마감)
+			if (stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -484,7 +484,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// In sealed bidding, both edits and cancels are blocked once the state has switched to
 			// 비공개로전환.
-			if (stateAuction == StateAuction.비공개로전환)
+			if (stateAuction == (int)AState.NotView)
 			{
 				MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -597,7 +597,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 		private void btnCancelOrders_Click(object sender, EventArgs e)
 		{
-			if (stateAuction == StateAuction.입찰마감)
+			if (stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -605,7 +605,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return;
 			}
 
-			if (stateAuction == StateAuction.비공개로전환)
+			if (stateAuction == (int)AState.NotView)
 			{
 				MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
