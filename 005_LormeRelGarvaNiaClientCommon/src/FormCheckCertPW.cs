@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using SKCOMMONCSLib;
 
 namespace LormeRel.GarvaNia.Client.Common
 {

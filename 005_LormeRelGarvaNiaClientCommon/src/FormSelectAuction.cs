@@ -185,6 +185,7 @@ namespace LormeRel.GarvaNia.Client.Common {
             auction.AuctionID = (int)dt["AUCTIONID"];
             auction.BondClass = (string)dt["BONDCLASS"];
             auction.IssueType = (string)dt["ISSUETYPE"];
+            auction.BidMethod = (string)dt["BIDMETHOD"];
         }
         private void btnMBS8Select_Click(object sender, EventArgs e) {
             // Setting None cancels the button's designer DialogResult, so the dialog does not
@@ -210,10 +211,10 @@ namespace LormeRel.GarvaNia.Client.Common {
             auction.AuctionID = (int)dtOne["AUCTIONID"];
             auction.BondClass = (string)dtOne["BONDCLASS"];
             auction.IssueType = (string)dtOne["ISSUETYPE"];
+            auction.BidMethod = (string)dtOne["BIDMETHOD"];
         }
         /// <summary>
-        /// Of the three selection paths, only this one fills BidMethod, and only this one closes
-        /// the dialog itself.
+        /// Of the three selection paths, only this one closes the dialog itself.
         /// </summary>
         private void grvNoticeList_DoubleClick(object sender, EventArgs e) {
             if ( btnSelect.Enabled ) {

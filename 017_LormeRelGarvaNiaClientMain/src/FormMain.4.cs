@@ -14,6 +14,7 @@ using LormeRel.GarvaNia.Server.Remoting.Issuer;
 using ElriTor;
 using System.Data;
 using DevExpress.XtraReports.UI;
+using FormAuctionResult = LormeRel.GarvaNia.Client.Auction.FormAuctionResult;
 
 namespace LormeRel.GarvaNia.Client.Main 
 {

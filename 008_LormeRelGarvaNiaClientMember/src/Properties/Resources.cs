@@ -1,0 +1,28 @@
+using System.Drawing;
+using System.Resources;
+
+namespace LormeRel.GarvaNia.Client.Member.Properties
+{
+	/// <summary>
+	/// 리소스 (Properties/Resources.resx)
+	/// </summary>
+	internal class Resources
+	{
+		private static ResourceManager resourceMan;
+
+		internal static ResourceManager ResourceManager
+		{
+			get
+			{
+				if (resourceMan == null)
+					resourceMan = new ResourceManager("LormeRel.GarvaNia.Client.Member.Properties.Resources", typeof(Resources).Assembly);
+				return resourceMan;
+			}
+		}
+
+		internal static Bitmap title_bg
+		{
+			get { return (Bitmap)ResourceManager.GetObject("title_bg"); }
+		}
+	}
+}
