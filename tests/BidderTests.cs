@@ -57,16 +57,24 @@ namespace LormeRel.GarvaNia.Tests
         static T Open<T>(Main main, T form) where T : Form
         {
             main.Show();
+            Application.DoEvents();
             form.MdiParent = main;
             form.Show();
             Application.DoEvents();
             return form;
         }
 
+        /// <summary>Calls the form's handler (declared on the form or a base form) as the button would.</summary>
         static void Click(Form f, string handler, string button = null)
         {
             object sender = button == null ? (object)f : TestEnv.Field<Control>(f, button);
-            TestEnv.Call(f, handler, sender, EventArgs.Empty);
+            Type t = f.GetType();
+            while(t.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            try {
+                t.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly).Invoke(f, new[] { sender, EventArgs.Empty });
+            } catch(System.Reflection.TargetInvocationException e) {
+                throw e.InnerException;
+            }
             Application.DoEvents();
         }
 
@@ -108,6 +116,190 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.Equal(1L, Db("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID = @p0 AND ORDERSTATUS = 'C'", id));
                 Assert.Empty(modal.Texts);
                 f.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData("Sale", "R")]
+        [InlineData("SaleSp", "S")]
+        public void SaleFormsTakeAnAmountAtTheIssueRate(string type, string bidMethod)
+        {
+            int id = Auction("N", "SL", "N", bidMethod);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, (Form)Activator.CreateInstance(typeof(FormBaseBidding).Assembly.GetType("LormeRel.GarvaNia.Client.Bidder.FormBidding" + type), id, main));
+                Spin(f, "speAmount", 300);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");
+                Click(f, "btnInsert_OK_Click", "btnInsert_OK");
+                Assert.Equal(3.5m, Convert.ToDecimal(Db("SELECT OFFER FROM TB_BIDDING WHERE AUCTIONID = @p0 AND AMOUNT = 300 AND ORDERSTATUS = 'N'", id)));
+                Assert.Equal("700억", TestEnv.Field<Control>(f, "lblBestOffer").Text);
+                Assert.Empty(modal.Texts);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OrdersOutsideTheRulesAreRefusedBeforeSending()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            int cd = Auction("C", "ID", "N", "R");
+            int ended = Auction("N", "ID", "N", "R", 0);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormBiddingStd(id, main));
+                Spin(f, "speAmount1", 200);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");            // empty offer
+                Spin(f, "speOffer1", 3.5m);
+                Spin(f, "speAmount1", 150);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");            // not a multiple of the bid unit
+                Spin(f, "speAmount1", 0);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");            // empty amount
+                f.Close();
+
+                Form c = Open(main, new FormBiddingCD(cd, main));
+                Spin(c, "speOffer1", 2.8m);
+                Spin(c, "speAmount1", 400);
+                Click(c, "btnInsertOrder_Click", "btnInsertOrder");            // over the CD maximum (300)
+                c.Close();
+
+                Form e = Open(main, new FormBiddingStd(ended, main));
+                Spin(e, "speOffer1", 3.5m);
+                Spin(e, "speAmount1", 200);
+                Click(e, "btnInsertOrder_Click", "btnInsertOrder");            // after the end time
+                e.Close();
+
+                Assert.True(modal.Saw("1번 주문의 호가가 허용범위가 아닙니다"), string.Join(" | ", modal.Texts));
+                Assert.True(modal.Saw("1번 주문의 수량이 입찰단위수량의 정수배가 아닙니다"));
+                Assert.True(modal.Saw("1번 주문의 수량이 허용범위가 아닙니다"));
+                Assert.True(modal.Saw("입찰 수량 300억을 넘었습니다"));
+                Assert.True(modal.Saw("입찰시간이 종료되어 주문이 접수되지 못했습니다"));
+                Assert.Equal(0L, TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID IN (@p0, @p1, @p2)", id, cd, ended));
+            }
+        }
+
+        /// <summary>Places an order through BidderHelper as a bidding form would.</summary>
+        static int Order(int auctionID, decimal offer, int amount)
+        {
+            return new LormeRel.GarvaNia.Server.Remoting.Bidder.BidderHelper().InsertOrder(auctionID, BidderID, DateTime.Now, offer, amount, "sign").errorCode;
+        }
+
+        [Fact]
+        public void OrderStatusListsTodaysOwnOrdersAndPrintsThem()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            Assert.Equal(0, Order(id, 3.3m, 200));
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormOrderStatus(main));
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.True(row >= 0);
+                grv.FocusedRowHandle = row;
+                Click(f, "grvBid_Click");
+                var detail = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail");
+                Assert.Equal(1, detail.RowCount);
+                Assert.Equal(3.3m, Convert.ToDecimal(detail.GetRowCellValue(0, "OFFER")));
+                Click(f, "btnPrint_Click", "btnPrint");
+                Assert.True(modal.Saw("자기주문현황"), string.Join(" | ", modal.Texts));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OrderResultsListTheRangePrintAndExportToExcel()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            Assert.Equal(0, Order(id, 3.2m, 300));
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormOrderResultStatus(main.Login));
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddDays(1);
+                Click(f, "btnSearch_Click", "btnSearch");
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.True(row >= 0);
+                grv.FocusedRowHandle = row;
+                Click(f, "grvBid_Click");
+                Assert.Equal(1, TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail").RowCount);
+                Click(f, "btnPrint_Click", "btnPrint");
+                Assert.True(modal.Saw("과거입찰결과"), string.Join(" | ", modal.Texts));
+                string file = System.IO.Path.Combine(Environment.CurrentDirectory, "자기입찰결과_" + TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(f, "tabList").SelectedTabPage.Text + "_" + DateTime.Today.ToString("yyyy-MM-dd"));
+                System.IO.File.Delete(file);
+                Click(f, "btnToExcel_Click", "btnToExcel");
+                Assert.True(System.IO.File.Exists(file) && new System.IO.FileInfo(file).Length > 0, string.Join(" | ", modal.Texts));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void SelfTestShowsMemberDataSignsAndPlacesATestOrder()
+        {
+            TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID) VALUES (@p0, @p1, 'A', @p0)", IssuerID, BidderID);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormSelfTest(main.Login));
+                Assert.Equal("2030-12-31", TestEnv.Field<Control>(f, "lblCertExpDate").Text);
+                Click(f, "btnCertTest_Click", "btnCertTest");
+                Assert.True(modal.Saw("전자서명에 성공하였습니다"), string.Join(" | ", modal.Texts));
+
+                var info = TestEnv.Field<System.Data.DataSet>(f, "BidJoinCompInfo").Tables[0];
+                var cmb = TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbIssuer");
+                for(int i = 0; i < info.Rows.Count; i++)
+                    if((string)info.Rows[i]["ISSUERID"] == IssuerID) cmb.SelectedIndex = i;
+                Assert.Equal("[ 응찰가능 ]", TestEnv.Field<Control>(f, "txtStatus").Text);
+                long before = (long)TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDINGTEST WHERE BIDDERID = @p0", BidderID);
+                Spin(f, "speOffer", 3.25m);
+                Spin(f, "speAmount", 100);
+                Click(f, "btnBidding_Click", "btnBidding");
+                Assert.True(modal.Saw("주문입력 테스트가 완료되었습니다"), string.Join(" | ", modal.Texts));
+                Assert.Equal(before + 1, TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDINGTEST WHERE BIDDERID = @p0", BidderID));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void BidJoinRequestReachesTheIssuer()
+        {
+            TestEnv.Sql("DELETE FROM TB_BIDDER WHERE ISSUERID = @p0 AND BIDDERID = @p1", IssuerID, BidderID);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormRequestBidJoin(main.Login));
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvIssuer");
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((string)grv.GetRowCellValue(i, "ISSUERID") == IssuerID) grv.FocusedRowHandle = i;
+                Assert.Contains("입찰테스트공사", TestEnv.Field<Control>(f, "memAgreement").Text);
+                Click(f, "btnRequest_Click", "btnRequest");
+                Assert.True(modal.Saw("약관에 동의하셔야"));
+                TestEnv.Field<DevExpress.XtraEditors.CheckEdit>(f, "chkAgree").Checked = true;
+                Click(f, "btnRequest_Click", "btnRequest");
+                Assert.True(modal.Saw("입찰참가 신청이 완료되었습니다"), string.Join(" | ", modal.Texts));
+                Assert.Equal("W", TestEnv.Sql("SELECT STATUS FROM TB_BIDDER WHERE ISSUERID = @p0 AND BIDDERID = @p1", IssuerID, BidderID));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void SelectBidOffersTodaysOpenAuctions()
+        {
+            int id = Auction("F", "ID", "S", "S");
+            using(Main main = new Main())
+            using(FormSelectBid f = new FormSelectBid(main.Login)) {
+                f.Show();
+                Application.DoEvents();
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.True(row >= 0);
+                grv.FocusedRowHandle = row;
+                Click(f, "btnSelect_Click", "btnSelect");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal(id, f.auction.AuctionID);
+                Assert.Equal("F", f.auction.BondClass);
             }
         }
     }
