@@ -210,8 +210,8 @@ namespace LormeRel.GarvaNia.Client.Auction
 			// 
 			// colAUCTIONRESULT
 			// 
-			this.colAUCTIONRESULT.Caption = "결과";
-			this.colAUCTIONRESULT.FieldName = "AUCTIONRESULT";
+			this.colAUCTIONRESULT.Caption = "상태";
+			this.colAUCTIONRESULT.FieldName = "AUCTIONSTATUSVALUE";
 			this.colAUCTIONRESULT.Name = "colAUCTIONRESULT";
 			this.colAUCTIONRESULT.Visible = true;
 			this.colAUCTIONRESULT.VisibleIndex = 3;
@@ -334,18 +334,19 @@ namespace LormeRel.GarvaNia.Client.Auction
 		{
 			if (e.RowHandle < 0) return;
 
-			// Same rules as FormAuctionResult: 유찰 rows show no amounts or rate; spread bids
-			// (BIDMETHOD "S", not a buyback) show the rate in bp, the rest in percent.
+			// Amounts and rate are shown once the auction is awarded (낙찰); before that, or when
+			// it failed (유찰), they stay blank. Spread bids (BIDMETHOD "S", not a buyback) show the
+			// rate in bp, the rest in percent, as in FormAuctionResult.
 			DataRow curRow = grvAuction.GetDataRow(e.RowHandle);
-			bool failed = curRow["AUCTIONRESULT"].ToString().Equals("유찰");
+			bool awarded = curRow["AUCTIONSTATUSVALUE"].ToString().Equals("낙찰");
 			if (e.Column.Equals(colISSUEAMOUNT) || e.Column.Equals(colTOTALAMOUNT))
 			{
-				e.DisplayText = failed ? "" : string.Format("{0:#,##0}억", curRow[e.Column.FieldName]);
+				e.DisplayText = awarded ? string.Format("{0:#,##0}억", curRow[e.Column.FieldName]) : "";
 			}
 			if (e.Column.Equals(colISSUERATE))
 			{
 				string issueType = curRow["ISSUETYPE"].ToString();
-				if (failed || curRow["ISSUERATE"].Equals(DBNull.Value))
+				if (!awarded || curRow["ISSUERATE"].Equals(DBNull.Value))
 					e.DisplayText = "";
 				else if (!issueType.StartsWith("B") && !issueType.Equals("TC") && !issueType.Equals("TD") && curRow["BIDMETHOD"].ToString().Equals("S"))
 					e.DisplayText = string.Format("{0:#,##0}bp", curRow["ISSUERATE"]);

@@ -1,0 +1,289 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using LormeRel.GarvaNia.Client.Auction;
+using LormeRel.GarvaNia.Client.Common;
+using LormeRel.GarvaNia.Client.Member;
+using Xunit;
+
+namespace LormeRel.GarvaNia.Tests
+{
+    /// <summary>
+    /// Client Common (005), Member (008) and Auction (002): the CommonLib rules the other parts rest
+    /// on, and the jobs of their forms, driven in code through the server host and the database.
+    /// </summary>
+    public class CommonTests
+    {
+        /// <summary>FormMain as these forms see it; records the detail views asked for.</summary>
+        class Main : IFormMain
+        {
+            public LoginUser Login { get; set; }
+            public DateTime NowTime { get { return DateTime.Now; } }
+            public bool Connected { get { return true; } }
+            public readonly List<AuctionSet> Details = new List<AuctionSet>();
+            public void StartBidding(AuctionSet a) { }
+            public void ViewAuctionDetail(AuctionSet a) { Details.Add(a); }
+            public void ViewAuctionResult(AuctionSet a) { }
+            public void ViewAuctionResult(string g, string i, DateTime d, string b) { }
+            public void ViewDecideResult(AuctionSet a) { }
+            public void EditAddSaleAuction(int id, string b) { }
+            public void ViewAuctionAnalysis(int id, bool b) { }
+            public void ConfirmAddSaleAuction(int id, string b) { }
+            public void ViewBiddingMgmt(string g, DateTime d) { }
+        }
+
+        public CommonTests() { TestEnv.Remoting(); }
+
+        /// <summary>The login of the first member of a type, as FormMain fills it.</summary>
+        static LoginUser User(string userType)
+        {
+            LoginUser u = new LoginUser();
+            u.UserID = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = @p0 AND USERSTATUS <> 'E' ORDER BY USERID LIMIT 1", userType);
+            u.UserType = userType;
+            u.UserName = (string)TestEnv.Sql("SELECT USERNAME FROM TB_MEMBER WHERE USERID = @p0", u.UserID);
+            u.CertDN = (string)TestEnv.Sql("SELECT IFNULL(CERTDN, '') FROM TB_MEMBER WHERE USERID = @p0", u.UserID);
+            return u;
+        }
+
+        static T Show<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static void Click(object f, string handler) { TestEnv.Call(f, handler, f, EventArgs.Empty); }
+
+        static bool Focus(GridView v, string field, object value)
+        {
+            for(int i = 0; i < v.RowCount; i++)
+                if(Convert.ToString(v.GetRowCellValue(i, field)) == Convert.ToString(value)) {
+                    v.FocusedRowHandle = i;
+                    return true;
+                }
+            return false;
+        }
+
+        [Fact]
+        public void EncryptedTokensDecryptBackAndForeignStringsGiveEmpty()
+        {
+            foreach(string s in new[] { "bidder1", "T", "cn=bidder1,ou=AUCTION,o=LormeRel,c=KR", "한글 아이디" }) {
+                string token = CommonLib.Encrypt(s);
+                Assert.NotEqual(s, token);
+                Assert.DoesNotContain(" ", token);   // three tokens go on one command line
+                Assert.Equal(s, CommonLib.Decrypt(token));
+            }
+            Assert.Equal("", CommonLib.Decrypt("bidder1"));
+            Assert.Equal("", CommonLib.Decrypt("QUJDRA=="));
+            Assert.Equal("", CommonLib.Decrypt(null));
+        }
+
+        [Fact]
+        public void EachBondClassCodeHasTheNameFormMainSwitchesOn()
+        {
+            string[] codes = { "N", "F", "B", "L", "C", "P" };
+            string[] names = { "일반채권", "FRN", "MBS", "MBB", "CD", "CP" };
+            for(int i = 0; i < codes.Length; i++) {
+                Assert.Equal(names[i], CommonLib.GetBondClassName(codes[i]));
+                Assert.Equal(codes[i], CommonLib.GetBondClassCode(names[i]));
+            }
+            Assert.Equal("BD", CommonLib.GetIssueTypeCode(CommonLib.GetIssueTypeName("BD")));
+            Assert.Equal("S", CommonLib.GetBidMethodCode(CommonLib.GetBidMethodName("S")));
+            Assert.Equal(6, CommonLib.GetIntPeriodValue(CommonLib.GetIntPeriodIndex(6)));
+            Assert.Equal("토", CommonLib.DayOfWeek(new DateTime(2024, 6, 1)));
+        }
+
+        [Fact]
+        public void PreventDupliteFormIsTrueOnlyWhileSuchAWindowIsOpen()
+        {
+            using(Form owner = Show(new Form())) {
+                Assert.False(CommonLib.PreventDupliteForm(typeof(FormLoading), owner));
+                using(FormLoading open = Show(new FormLoading())) {
+                    Assert.True(CommonLib.PreventDupliteForm(typeof(FormLoading), owner));
+                    open.Close();
+                }
+                Assert.False(CommonLib.PreventDupliteForm(typeof(FormLoading), owner));
+            }
+        }
+
+        [Fact]
+        public void SigningAsksThePasswordWhenNoneIsGivenAndStopsOnCancel()
+        {
+            using(Modal modal = new Modal()) {
+                modal.OnShown = d => TestEnv.Field<TextEdit>(d, "txtCertPW").Text = "certpw";
+                CertResult ok = CommonLib.CertifyData("cn=bidder1,ou=AUCTION,o=LormeRel,c=KR", "주문");
+                Assert.Equal(0, ok.errorCode);
+                Assert.Equal("certpw", ok.certPW);
+                Assert.False(string.IsNullOrEmpty(ok.signData));
+                Assert.True(modal.Saw("공인인증서 전자서명비밀번호 확인"));
+
+                modal.Answer = DialogResult.Cancel;
+                Assert.NotEqual(0, CommonLib.CertifyData("cn=bidder1,ou=AUCTION,o=LormeRel,c=KR", "", "주문").errorCode);
+            }
+        }
+
+        /// <summary>
+        /// 입찰상세정보 of each kind of auction (what IFormMain.ViewAuctionDetail opens): the form
+        /// loads the auction and its print button shows the document in FormPrinting.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(FormAuctionDetail), "N", "R")]
+        [InlineData(typeof(FormAuctionDetailSp), "N", "S")]
+        [InlineData(typeof(FormAuctionDetailFRN), "F", null)]
+        [InlineData(typeof(FormAuctionDetailMBS), "B", null)]
+        [InlineData(typeof(FormAuctionDetailCD), "C", null)]
+        [InlineData(typeof(FormAuctionDetailCP), "P", null)]
+        [InlineData(typeof(FormAuctionDetailBuyback), null, null)]
+        public void AuctionDetailShowsTheAuctionAndPrintsIt(Type formType, string bondClass, string bidMethod)
+        {
+            int auctionID = Convert.ToInt32(bondClass == null
+                ? TestEnv.Sql("SELECT MIN(AUCTIONID) FROM TB_AUCTION WHERE ISSUETYPE IN ('BC','BD','TC','TD')")
+                : TestEnv.Sql("SELECT MIN(AUCTIONID) FROM TB_AUCTION WHERE BONDCLASS = @p0 AND BIDMETHOD = IFNULL(@p1, BIDMETHOD) AND ISSUETYPE NOT IN ('BC','BD','TC','TD')", bondClass, bidMethod));
+            string bondName = (string)TestEnv.Sql("SELECT BONDNAME FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID);
+
+            using(Modal modal = new Modal())
+            using(Form f = Show((Form)Activator.CreateInstance(formType, auctionID))) {
+                Assert.Empty(modal.Texts);
+                Assert.True(TestEnv.Field<Control>(f, "lblBondName").Text.Contains(bondName));
+
+                int pages = 0;
+                modal.OnShown = d => { if(d is FormPrinting) pages = TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem").PageCount; };
+                Click(f, "btnPrint_Click");
+                Assert.True(modal.Saw("입찰상세정보"));
+                Assert.True(pages > 0);
+            }
+        }
+
+        [Fact]
+        public void SelectAuctionReturnsTheChosenRowAndNullOnCancel()
+        {
+            LoginUser admin = User("A");
+            int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT MAX(AUCTIONID) FROM TB_AUCTION WHERE AUCTIONSTATUS = '5'"));
+            using(Modal modal = new Modal()) {
+                modal.OnShown = d => {
+                    Assert.True(Focus(TestEnv.Field<GridView>(d, "grvNoticeList"), "AUCTIONID", auctionID));
+                    Click(d, "btnSelect_Click");
+                };
+                AuctionSet a = CommonLib.SelectedAuctionNo("낙찰결과정보", admin);
+                Assert.Equal(auctionID, a.AuctionID);
+                Assert.Equal(TestEnv.Sql("SELECT BIDMETHOD FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID), a.BidMethod);
+                Assert.False(a.Mbs8Trench);
+
+                modal.OnShown = null;
+                modal.Answer = DialogResult.Cancel;
+                Assert.Null(CommonLib.SelectedAuctionNo("낙찰결과정보", admin));
+            }
+        }
+
+        [Fact]
+        public void MemberInfoShowsThePendingChangeAndPrintsTheApplication()
+        {
+            // bidder2 has a pending contact change (seed)
+            LoginUser bidder = new LoginUser();
+            bidder.UserID = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBERHISTORY WHERE STATUS = 'W' ORDER BY USERID LIMIT 1");
+            bidder.UserType = "B";
+            string newPart = (string)TestEnv.Sql("SELECT WORKPART FROM TB_MEMBERHISTORY WHERE USERID = @p0 AND STATUS = 'W'", bidder.UserID);
+
+            using(Modal modal = new Modal())
+            using(FormMemInfo f = Show(new FormMemInfo(bidder))) {
+                Assert.Equal(newPart, TestEnv.Field<Control>(f, "lblModWorkPart").Text);
+                Click(f, "btnReport_Click");
+                Assert.True(modal.Saw("변경신청서"));
+            }
+        }
+
+        [Fact]
+        public void PasswordChangeNeedsTheCurrentPasswordThenSavesTheNewOne()
+        {
+            string userID = User("B").UserID;
+            string old = (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID);
+            try {
+                using(Modal modal = new Modal())
+                using(FormPasswdChange f = Show(new FormPasswdChange(userID, userID, false))) {
+                    TestEnv.Field<TextEdit>(f, "txtOldPasswd").Text = "wrong";
+                    TestEnv.Field<TextEdit>(f, "txtNewPasswd").Text = TestEnv.Field<TextEdit>(f, "txtNewPasswd2").Text = "new1234";
+                    Click(f, "btnAccept_Click");
+                    Assert.True(modal.Saw("현재 비밀번호가 틀립니다"));
+                    Assert.Equal(old, TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID));
+
+                    TestEnv.Field<TextEdit>(f, "txtOldPasswd").Text = old;
+                    Click(f, "btnAccept_Click");
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
+                    Assert.Equal("new1234", TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID));
+                }
+            } finally {
+                TestEnv.Sql("UPDATE TB_MEMBER SET PASSWORD = @p1 WHERE USERID = @p0", userID, old);
+            }
+        }
+
+        [Fact]
+        public void ObserverWithdrawalChecksTheLoginPasswordAndEndsTheMembership()
+        {
+            LoginUser observer = User("O");
+            string password = (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", observer.UserID);
+            string status = (string)TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", observer.UserID);
+            try {
+                using(Modal modal = new Modal())
+                using(FormMemInfo f = Show(new FormMemInfo(observer))) {
+                    // Yes to the question, OK to the password dialog (filled in) and the notices
+                    modal.OnShown = d => {
+                        modal.Answer = d.Text == "회원탈퇴" ? DialogResult.Yes : DialogResult.OK;
+                        if(d is FormCheckPasswd) TestEnv.Field<TextEdit>(d, "txtPasswd").Text = password;
+                    };
+                    Click(f, "btnExpire_Click");
+                    Assert.True(modal.Saw("정상적으로 회원 탈퇴"));
+                    Assert.Equal("E", TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", observer.UserID));
+                }
+            } finally {
+                TestEnv.Sql("UPDATE TB_MEMBER SET USERSTATUS = @p1 WHERE USERID = @p0", observer.UserID, status);
+            }
+        }
+
+        [Fact]
+        public void TodaysAuctionsListAndOpenTheDetail()
+        {
+            Main main = new Main();
+            main.Login = User("A");
+            using(Modal modal = new Modal())
+            using(FormAuctionToday f = Show(new FormAuctionToday(main))) {
+                GridView v = TestEnv.Field<GridView>(f, "grvAuction");
+                Assert.Equal(Convert.ToInt32(TestEnv.Sql("SELECT COUNT(*) FROM TB_AUCTION WHERE DATE(AUCTIONDATE) = CURDATE()")), v.RowCount);
+                v.FocusedRowHandle = 0;
+                Click(f, "grvAuction_DoubleClick");
+                Assert.Equal((int)v.GetRowCellValue(0, "AUCTIONID"), main.Details[0].AuctionID);
+                Assert.Empty(modal.Texts);
+            }
+        }
+
+        [Fact]
+        public void PastResultsListAndExportToExcel()
+        {
+            Main main = new Main();
+            main.Login = User("A");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "past-results-" + Guid.NewGuid().ToString("N") + ".xls");
+            using(Modal modal = new Modal())
+            using(FormAuctionResult f = Show(new FormAuctionResult(main))) {
+                GridView v = TestEnv.Field<GridView>(f, "grvAuction");
+                Assert.True(v.RowCount > 0);
+                modal.OnShown = d => { if(d.Text == "Microsoft Excel Document") SaveAs(d, file); };
+                Click(f, "btnToExcel_Click");
+                Assert.True(System.IO.File.Exists(file));
+                System.IO.File.Delete(file);
+            }
+        }
+
+        /// <summary>Types the file name into a save dialog and presses its Save button.</summary>
+        static void SaveAs(Control dialog, string file)
+        {
+            foreach(Control c in dialog.Controls) {
+                if(c is ComboBox) c.Text = file;
+                SaveAs(c, file);
+            }
+            foreach(Control c in dialog.Controls)
+                if(c is Button && (c.Text.Contains("Save") || c.Text.Contains("저장"))) ((Button)c).PerformClick();
+        }
+    }
+}
