@@ -196,6 +196,41 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void ChangeRequestOfTheContactNameWaitsForApprovalAndOffersTheApplication()
+        {
+            LoginUser bidder = User("B");
+            bidder.CertDN = (string)TestEnv.Sql("SELECT CERTDN FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID);
+            string password = (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID);
+            string newName = "변경" + DateTime.Now.ToString("HHmmss");
+            try {
+                using(Modal modal = new Modal())
+                using(FormMemInfo f = Show(new FormMemInfo(bidder))) {
+                    modal.OnShown = d => {
+                        modal.Answer = d.Text == "관리자 승인 항목 변경" || d.Text == "처리확인" ? DialogResult.Yes : DialogResult.OK;
+                        if(d is FormCheckPasswd) TestEnv.Field<TextEdit>(d, "txtPasswd").Text = password;
+                        if(d is FormCheckCertPW) TestEnv.Field<TextEdit>(d, "txtCertPW").Text = "certpw";
+                        if(d is FormMemInfoUpdate) {
+                            // left open; saved once this sweep is over, so its question is answered too
+                            modal.Answer = DialogResult.None;
+                            TestEnv.Field<TextEdit>(d, "txtUserName").Text = newName;
+                            d.BeginInvoke((Action)(() => Click(d, "btnSave_Click")));
+                        }
+                    };
+                    Click(f, "btnModify_Click");
+                    Assert.Equal(newName, TestEnv.Field<Control>(f, "lblModUserName").Text);
+
+                    Click(f, "btnAccept_Click");
+                    Assert.True(modal.Saw("변경요청되었습니다"), string.Join(" | ", modal.Texts));
+                    Assert.True(modal.Saw("변경신청서"));
+                    Assert.Equal(newName, TestEnv.Sql("SELECT USERNAME FROM TB_MEMBERHISTORY WHERE USERID = @p0 AND STATUS = 'W'", bidder.UserID));
+                    Assert.NotEqual(newName, TestEnv.Sql("SELECT USERNAME FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID));
+                }
+            } finally {
+                TestEnv.Sql("DELETE FROM TB_MEMBERHISTORY WHERE USERID = @p0 AND STATUS = 'W'", bidder.UserID);
+            }
+        }
+
+        [Fact]
         public void PasswordChangeNeedsTheCurrentPasswordThenSavesTheNewOne()
         {
             string userID = User("B").UserID;

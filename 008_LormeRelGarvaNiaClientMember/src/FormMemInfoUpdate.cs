@@ -433,7 +433,7 @@ namespace LormeRel.GarvaNia.Client.Member
             comRow["ZIPNO"] = int.Parse(txtZipNo);
             comRow["ADDRESS"] = txtAddress.Text.Trim();
             comRow["ADDRESSDETAIL"] = txtAddrDetail.Text.Trim();
-            comRow["UNDERWRITABLE"] = radUnderwrite.Text.Trim();
+            comRow["UNDERWRITABLE"] = radUnderwrite.EditValue.ToString().Trim();
             comRow["PROCID"] = _userID;
             comRow["SIGNDATA"] = "";
 
