@@ -185,7 +185,7 @@ namespace LormeRel.GarvaNia.Client.CommManager
       {
 
         ipClient.DataToSend = String.Format("{0}::{1}::{2}{3}",
-          strType, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), strSend);
+          strType, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), strSend, ipClient.EOL);
         recvTime = DateTime.Now;
       }
       catch
