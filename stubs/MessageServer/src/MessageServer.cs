@@ -268,7 +268,7 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
                 Database database = DatabaseFactory.CreateDatabase();
                 DbCommand cmd = database.GetStoredProcCommand(s.Alarm ? "UP_MEMBERALRAMCONNECT_INSERT" : "UP_MEMBERCONNECT_INSERT");
                 database.AddInParameter(cmd, "USERID", DbType.String, userID);
-                database.AddInParameter(cmd, "CONNECTIP", DbType.String, s.Address.Split(':')[0]);
+                database.AddInParameter(cmd, "IPADDRESS", DbType.String, s.Address.Split(':')[0]);
                 database.ExecuteNonQuery(cmd);
             }
             catch (Exception ex)
