@@ -188,10 +188,12 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
             Close(s);
         }
 
+        // drops the ALIVE probes and the byte order mark a client's StreamWriter puts first
         static string StripAlive(string text)
         {
+            text = text.TrimStart('\uFEFF');
             while (text.StartsWith(ALIVE, StringComparison.Ordinal))
-                text = text.Substring(ALIVE.Length);
+                text = text.Substring(ALIVE.Length).TrimStart('\uFEFF');
             return text;
         }
 
