@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Threading;
+using LormeRel.GarvaNia.Client.Alarm;
+using LormeRel.GarvaNia.Client.Common;
+using CommonManager = LormeRel.GarvaNia.Server.Common.CommonManager;
+using MsgType = LormeRel.GarvaNia.Server.Common.MsgType;
+using Microsoft.Win32;
+using Xunit;
+
+namespace LormeRel.GarvaNia.Tests
+{
+    /// <summary>
+    /// The alarm program (016 FormAlarm) against the message server stand-in (bin/MessageServer.exe,
+    /// alarm clients on 127.0.0.1:8003, started by .ci/run).
+    /// </summary>
+    public class AlarmTests
+    {
+        const string REG = @"SOFTWARE\LORMEREL\AUCTIONSYSTEM";
+        readonly string userID, passwd;
+
+        public AlarmTests()
+        {
+            userID = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'I' ORDER BY USERID LIMIT 1");
+            passwd = (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID);
+        }
+
+        static bool Pump(Func<bool> done, int seconds)
+        {
+            for(DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(20)) {
+                Application.DoEvents();
+                if(done()) return true;
+            }
+            return false;
+        }
+
+        static bool Shows(FormAlarm f, string part)
+        {
+            foreach(DataRow dr in TestEnv.Field<DataSet>(f, "ds").Tables[0].Rows)
+                if(dr["RECVMSG"].ToString().Contains(part)) return true;
+            return false;
+        }
+
+        static void SaveLogin(string id, string pw)
+        {
+            RegistryKey rk = Registry.CurrentUser.CreateSubKey(REG);
+            rk.SetValue("UserID", CommonLib.Encrypt(id));
+            rk.SetValue("UserPW", CommonLib.Encrypt(pw));
+            rk.Close();
+        }
+
+        [Fact]
+        public void TypedLoginIsRefusedWithWrongPasswordThenAccepted()
+        {
+            SaveLogin("", "");
+            using(Modal modal = new Modal())
+            using(FormAlarm f = new FormAlarm(new string[0])) {
+                f.Show();
+                Application.DoEvents();
+                TestEnv.Field<Control>(f, "txtID").Text = userID;
+                TestEnv.Field<Control>(f, "txtPasswd").Text = passwd + "x";
+                TestEnv.Call(f, "btnLogin_Click", null, EventArgs.Empty);
+                Assert.True(Pump(() => modal.Saw("비밀번호가 틀립니다"), 10));
+                Assert.True(TestEnv.Field<Control>(f, "grpLogin").Visible);
+
+                TestEnv.Field<Control>(f, "txtPasswd").Text = passwd;
+                TestEnv.Call(f, "btnLogin_Click", null, EventArgs.Empty);
+                Assert.True(Pump(() => Shows(f, "서버에 연결되었습니다"), 10));
+                Assert.False(TestEnv.Field<Control>(f, "grpLogin").Visible);
+                Assert.True(Pump(() => Convert.ToInt32(TestEnv.Sql("SELECT COUNT(*) FROM TB_MEMBERALRAMCONNECT WHERE USERID = @p0 AND DISCONNDATE IS NULL", userID)) == 1, 5));
+                f.Hide();
+            }
+        }
+
+        [Fact]
+        public void SavedLoginReceivesPushedMessageAndExitCloses()
+        {
+            SaveLogin(userID, passwd);
+            string text = "알람메시지 " + Guid.NewGuid().ToString("N");
+            using(Modal modal = new Modal()) {
+                FormAlarm f = new FormAlarm(new string[0]);
+                f.Show();
+                Assert.True(Pump(() => Shows(f, "서버에 연결되었습니다"), 10));
+
+                CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userID, DateTime.Now, 0, MsgCmd.MSG, text);
+                Assert.True(Pump(() => Shows(f, text), 10));
+                Assert.NotEmpty(Application.OpenForms.OfType<FormPopup>());
+                foreach(FormPopup p in Application.OpenForms.OfType<FormPopup>().ToList()) p.Close();
+
+                CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userID, DateTime.Now, 0, MsgCmd.EXIT, "점검종료");
+                Assert.True(Pump(() => f.IsDisposed, 10));
+                Assert.True(modal.Saw("점검종료"));
+            }
+        }
+    }
+}
