@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Threading;
 using LormeRel.GarvaNia.Client.Alarm;
 using LormeRel.GarvaNia.Client.Common;
+using LormeRel.GarvaNia.Client.CommManager;
 using CommonManager = LormeRel.GarvaNia.Server.Common.CommonManager;
 using MsgType = LormeRel.GarvaNia.Server.Common.MsgType;
 using Microsoft.Win32;
@@ -13,8 +14,9 @@ using Xunit;
 namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
-    /// The alarm program (016 FormAlarm) against the message server stand-in (bin/MessageServer.exe,
-    /// alarm clients on 127.0.0.1:8003, started by .ci/run).
+    /// The alarm program (016 FormAlarm) and the communication form (004 FormComm) against the message
+    /// server stand-in (bin/MessageServer.exe: main clients on 127.0.0.1:8002, alarm clients on 8003,
+    /// started by .ci/run).
     /// </summary>
     public class AlarmTests
     {
@@ -92,6 +94,24 @@ namespace LormeRel.GarvaNia.Tests
                 CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userID, DateTime.Now, 0, MsgCmd.EXIT, "점검종료");
                 Assert.True(Pump(() => f.IsDisposed, 10));
                 Assert.True(modal.Saw("점검종료"));
+            }
+        }
+
+        [Fact]
+        public void FormCommSendsLoginAndLogsAReceivedMessage()
+        {
+            string user = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'B' ORDER BY USERID DESC LIMIT 1");
+            string text = "통신관리자 " + Guid.NewGuid().ToString("N");
+            using(Form main = new Form())
+            using(FormComm comm = new FormComm(main.Handle.ToInt32(), user, "B")) {
+                comm.Show();
+                Assert.True(comm.Connected);
+                // the server kept the connection row of the user the LOGIN named
+                Assert.True(Pump(() => CommonManager.LoginedUser(user), 10));
+
+                CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", user, DateTime.Now, 0, MsgCmd.MSG, text);
+                ListBox log = TestEnv.Field<ListBox>(comm, "lstLog");
+                Assert.True(Pump(() => log.Items.Cast<object>().Any(i => i.ToString().Contains(text)), 10));
             }
         }
     }
