@@ -34,6 +34,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
             // 
             // lblMessage
             // 
+            this.lblMessage.AutoSizeMode = LabelAutoSizeMode.Vertical;
             this.lblMessage.Dock = DockStyle.Fill;
             this.lblMessage.Name = "lblMessage";
             this.lblMessage.Padding = new Padding(10);
