@@ -215,8 +215,12 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
             else
                 parts = new string[] { frame };
 
-            Log(string.Format("{0} <- {1}", s, frame.Replace('\x03', '|')));
-            if (parts[0] != MsgCmd.LOGIN || parts.Length < 3) return;
+            if (parts[0] != MsgCmd.LOGIN || parts.Length < 3)
+            {
+                Log(string.Format("{0} <- {1}", s, frame.Replace('\x03', '|')));
+                return;
+            }
+            Log(string.Format("{0} <- LOGIN {1}", s, parts[2]));   // the alarm's password stays out of the log
 
             lock (db)
             {
