@@ -9,7 +9,7 @@ start_db() {
   rm -rf "$RUN_DIR/db"; mkdir -p "$RUN_DIR"
   mariadb-install-db --no-defaults --datadir="$RUN_DIR/db" --user=root >"$RUN_DIR/db-install.log" 2>&1
   mariadbd --no-defaults --user=root --datadir="$RUN_DIR/db" --socket="$DB_SOCKET" --port=3306 \
-    --bind-address=127.0.0.1 --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci \
+    --bind-address=127.0.0.1 --tmpdir="$RUN_DIR" --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci \
     --log-error="$RUN_DIR/mariadb.log" >"$RUN_DIR/mariadbd.out" 2>&1 &
   echo $! > "$RUN_DIR/mariadb.pid"
   for i in $(seq 1 60); do [ -S "$DB_SOCKET" ] && mariadb -S "$DB_SOCKET" -e 'select 1' >/dev/null 2>&1 && break; sleep 0.5; done
