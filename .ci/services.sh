@@ -31,7 +31,8 @@ start_server() {
   for p in MessageServer WebServer; do
     if [ -f "$ROOT/bin/$p.exe" ]; then start_program $p.exe; fi
   done
-  if [ -f "$ROOT/bin/MessageServer.exe" ]; then wait_port 8002; fi
+  if [ -f "$ROOT/bin/MessageServer.exe" ]; then wait_port 8002; wait_port 8003; fi
+  if [ -f "$ROOT/bin/WebServer.exe" ]; then wait_port 80; fi
 }
 
 stop_all() {
