@@ -16,8 +16,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace LormeRel.GarvaNia.Client.Issuer

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using DevExpress.Utils;
 
-using LormeRel.GarvaNia.Client.Framework;
 using LormeRel.GarvaNia.Client.Common;
 
 namespace LormeRel.GarvaNia.Client.Issuer

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 
-using LormeRel.GarvaNia.Server.BaseModule;
 
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 

@@ -11,10 +11,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Data;
 
 
-using LormeRel.GarvaNia.Client.Common.Utilities;
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 using LormeRel.GarvaNia.Server.Remoting.Auction;
-using LormeRel.GarvaNia.Client.Common.Contexts;
 
 namespace LormeRel.GarvaNia.Client.Issuer
 {

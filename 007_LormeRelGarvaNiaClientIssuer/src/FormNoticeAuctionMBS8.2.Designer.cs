@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using LormeRel.GarvaNia.Client.Common;
-using LormeRel.GarvaNia.Client.Common.Toolkit;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 

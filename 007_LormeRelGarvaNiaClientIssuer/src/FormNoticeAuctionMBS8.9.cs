@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 using LormeRel.GarvaNia.Server.Remoting.Auction;
-using LormeRel.GarvaNia.Client.Common.Class;
 
 namespace LormeRel.GarvaNia.Client.Issuer
 {

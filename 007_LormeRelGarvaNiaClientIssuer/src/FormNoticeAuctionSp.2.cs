@@ -14,16 +14,6 @@ namespace LormeRel.GarvaNia.Client.Issuer
     /// </summary>
     public partial class FormNoticeAuctionSp : LormeRel.GarvaNia.Client.Issuer.FormBaseNotice
     {
-        private DevExpress.XtraEditors.GroupControl grpMergeBond;
-        private DevExpress.XtraEditors.SpinEdit speMergeBondFaceRate;
-        private DevExpress.XtraEditors.DateEdit dteMergeBondIssueDate;
-        private DevExpress.XtraEditors.TextEdit txtMergeBond;
-        private DevExpress.XtraEditors.TextEdit txtBaseRate;
-        private DevExpress.XtraEditors.TextEdit txtBaseRateRule;
-        private DevExpress.XtraEditors.SpinEdit speIssueRate;
-        private DevExpress.XtraEditors.CheckEdit chkAuctionTarget;
-        private DevExpress.XtraEditors.DateEdit dteAuctionEndDate;
-
         /// <summary>
         /// Holds SALESTATUS as an integer once an existing notice is loaded, and 0 before that.
         /// </summary>

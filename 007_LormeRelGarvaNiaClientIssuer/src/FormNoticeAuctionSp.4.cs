@@ -5,12 +5,7 @@ namespace LormeRel.GarvaNia.Client.Issuer {
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class FormNoticeAuctionSp : FormBaseNotice {
-        private DateEdit dteMergeBondIssueDate;
-        private SpinEdit speIssueRate;
-        private CheckEdit chkAuctionTarget;
-        private DateEdit dteAuctionEndDate;
-        private DataTable dt;
+    public partial class FormNoticeAuctionSp : FormBaseNotice {
 
         protected override void CheckIssueType()
         {

@@ -36,11 +36,6 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
 		#endregion
 
-		private int bAddSale;
-		private bool addSaleModifyForm;
-		private DataTable dt;
-		private bool transSale;
-
 		protected override void Dispose(bool disposing)
 		{
 			// Components are released only on an explicit Dispose, never from the finalizer, and

@@ -10,7 +10,6 @@ namespace LormeRel.GarvaNia.Client.Issuer {
     using DevExpress.Utils;
     using System.IO;
     using DevExpress.XtraPrinting;
-    using LormeRel.GarvaNia.Client.Common.Report;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
