@@ -1,0 +1,144 @@
+using System.Data;
+
+namespace LormeRel.GarvaNia.Client.Issuer
+{
+	/// <summary>
+	/// cmbIssueType 항목 순서 (입찰 DUTCH / 입찰 CONV / 매출)
+	/// </summary>
+	public enum EnumIssueType { BOND_TYPE_NEW = 0, BOND_TYPE_RE = 1, BOND_TYPE_SALE = 2 }
+
+	/// <summary>
+	/// radAuctionDisplay 항목 순서 (0: 부분공개 - 대표수익율고정방식)
+	/// </summary>
+	public enum EnumMarketType { AUCTION_FIX = 0 }
+
+	/// <summary>
+	/// cmbIssuedBit 항목 순서 (1: 통합발행 - 표면이율은 통합내역의 값)
+	/// </summary>
+	public enum IssuedBit { ISSUED_WON = 1 }
+
+	partial class FormNoticeAuctionStd
+	{
+		private DevExpress.XtraEditors.LabelControl lblMergeBond;
+		private DevExpress.XtraEditors.TextEdit txtMergeBond;
+		private DevExpress.XtraEditors.LabelControl lblMergeBondIssueDate;
+		private DevExpress.XtraEditors.DateEdit dteMergeBondIssueDate;
+		private DevExpress.XtraEditors.LabelControl lblMergeBondFaceRate;
+		private DevExpress.XtraEditors.SpinEdit speMergeBondFaceRate;
+		private DevExpress.XtraEditors.LabelControl lblFaceRate;
+		private DevExpress.XtraEditors.SpinEdit speFaceRate;
+		private DevExpress.XtraEditors.LabelControl lblIssueRate;
+		private DevExpress.XtraEditors.SpinEdit speIssueRate;
+		private DevExpress.XtraEditors.CheckEdit chkAuctionTarget;
+
+		private int bAddSale = 0;
+		private bool addSaleModifyForm = false;
+		private string strKRCode = string.Empty;
+		private DataTable dt = null;
+		private bool transSale = false;
+		private string PopupTxt;
+
+		private void InitializeComponent()
+		{
+			this.lblMergeBond = new DevExpress.XtraEditors.LabelControl();
+			this.txtMergeBond = new DevExpress.XtraEditors.TextEdit();
+			this.lblMergeBondIssueDate = new DevExpress.XtraEditors.LabelControl();
+			this.dteMergeBondIssueDate = new DevExpress.XtraEditors.DateEdit();
+			this.lblMergeBondFaceRate = new DevExpress.XtraEditors.LabelControl();
+			this.speMergeBondFaceRate = new DevExpress.XtraEditors.SpinEdit();
+			this.lblFaceRate = new DevExpress.XtraEditors.LabelControl();
+			this.speFaceRate = new DevExpress.XtraEditors.SpinEdit();
+			this.lblIssueRate = new DevExpress.XtraEditors.LabelControl();
+			this.speIssueRate = new DevExpress.XtraEditors.SpinEdit();
+			this.chkAuctionTarget = new DevExpress.XtraEditors.CheckEdit();
+			this.SuspendLayout();
+			// 
+			// cmbIssuedBit / cmbBondType / cmbIssueType
+			// 
+			this.cmbIssuedBit.Properties.Items.AddRange(new object[] { "신규발행", "통합발행" });
+			this.cmbIssuedBit.SelectedIndexChanged += new System.EventHandler(this.cmbIssuedBit_SelectedIndexChanged);
+			this.cmbBondType.Properties.Items.AddRange(new object[] { "특수채", "금융채", "회사채" });
+			this.cmbIssueType.Properties.Items.AddRange(new object[] { "입찰(DUTCH)", "입찰(CONV)", "매출" });
+			this.cmbIssueType.EditValueChanged += new System.EventHandler(this.cmbIssueType_EditValueChanged);
+			this.txtBondName.EditValueChanged += new System.EventHandler(this.txtBondName_EditValueChanged);
+			this.dteSaleDate.EditValueChanged += new System.EventHandler(this.dteSaleDate_EditValueChanged);
+			// 
+			// 통합발행 (pnlLeft)
+			// 
+			this.lblMergeBond.Location = new System.Drawing.Point(20, 338);
+			this.lblMergeBond.Name = "lblMergeBond";
+			this.lblMergeBond.Text = "통합채권명";
+			this.txtMergeBond.Location = new System.Drawing.Point(78, 335);
+			this.txtMergeBond.Name = "txtMergeBond";
+			this.txtMergeBond.Size = new System.Drawing.Size(225, 21);
+			this.lblMergeBondIssueDate.Location = new System.Drawing.Point(20, 363);
+			this.lblMergeBondIssueDate.Name = "lblMergeBondIssueDate";
+			this.lblMergeBondIssueDate.Text = "통합발행일";
+			this.dteMergeBondIssueDate.Location = new System.Drawing.Point(78, 360);
+			this.dteMergeBondIssueDate.Name = "dteMergeBondIssueDate";
+			this.dteMergeBondIssueDate.Size = new System.Drawing.Size(100, 21);
+			this.dteMergeBondIssueDate.DateTimeChanged += new System.EventHandler(this.dteMergeBondIssueDate_DateTimeChanged);
+			this.lblMergeBondFaceRate.Location = new System.Drawing.Point(185, 363);
+			this.lblMergeBondFaceRate.Name = "lblMergeBondFaceRate";
+			this.lblMergeBondFaceRate.Text = "표면이율";
+			this.speMergeBondFaceRate.Location = new System.Drawing.Point(238, 360);
+			this.speMergeBondFaceRate.Name = "speMergeBondFaceRate";
+			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speMergeBondFaceRate.Properties.Increment = 0.01M;
+			this.speMergeBondFaceRate.Properties.IsFloatValue = true;
+			this.speMergeBondFaceRate.Properties.MaxValue = 100M;
+			this.speMergeBondFaceRate.Size = new System.Drawing.Size(65, 21);
+			this.pnlLeft.Controls.Add(this.lblMergeBond);
+			this.pnlLeft.Controls.Add(this.txtMergeBond);
+			this.pnlLeft.Controls.Add(this.lblMergeBondIssueDate);
+			this.pnlLeft.Controls.Add(this.dteMergeBondIssueDate);
+			this.pnlLeft.Controls.Add(this.lblMergeBondFaceRate);
+			this.pnlLeft.Controls.Add(this.speMergeBondFaceRate);
+			// 
+			// 표면이율 / 발행수익률 / 추가매출대상 (pnlRight)
+			// 
+			this.lblFaceRate.Location = new System.Drawing.Point(17, 428);
+			this.lblFaceRate.Name = "lblFaceRate";
+			this.lblFaceRate.Text = "표면이율(%)";
+			this.speFaceRate.Location = new System.Drawing.Point(111, 425);
+			this.speFaceRate.Name = "speFaceRate";
+			this.speFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speFaceRate.Properties.Increment = 0.01M;
+			this.speFaceRate.Properties.IsFloatValue = true;
+			this.speFaceRate.Properties.MaxValue = 100M;
+			this.speFaceRate.Size = new System.Drawing.Size(100, 21);
+			this.speFaceRate.Enabled = false;
+			this.lblIssueRate.Location = new System.Drawing.Point(17, 453);
+			this.lblIssueRate.Name = "lblIssueRate";
+			this.lblIssueRate.Text = "발행수익률(%)";
+			this.speIssueRate.Location = new System.Drawing.Point(111, 450);
+			this.speIssueRate.Name = "speIssueRate";
+			this.speIssueRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speIssueRate.Properties.Increment = 0.01M;
+			this.speIssueRate.Properties.IsFloatValue = true;
+			this.speIssueRate.Properties.MaxValue = 100M;
+			this.speIssueRate.Size = new System.Drawing.Size(100, 21);
+			this.speIssueRate.Enabled = false;
+			this.chkAuctionTarget.Location = new System.Drawing.Point(15, 477);
+			this.chkAuctionTarget.Name = "chkAuctionTarget";
+			this.chkAuctionTarget.Properties.Caption = "추가매출 대상";
+			this.chkAuctionTarget.Size = new System.Drawing.Size(150, 19);
+			this.chkAuctionTarget.Visible = false;
+			this.pnlRight.Controls.Add(this.lblFaceRate);
+			this.pnlRight.Controls.Add(this.speFaceRate);
+			this.pnlRight.Controls.Add(this.lblIssueRate);
+			this.pnlRight.Controls.Add(this.speIssueRate);
+			this.pnlRight.Controls.Add(this.chkAuctionTarget);
+			// 
+			// FormNoticeAuctionStd
+			// 
+			this.ClientSize = new System.Drawing.Size(654, 545);
+			this.Name = "FormNoticeAuctionStd";
+			this.Text = "신규공시[일반공시]";
+			this.lblTitle.Text = "신규공시[일반공시]";
+			this.Load += new System.EventHandler(this.FormNoticeAuctionStd_Load);
+			this.Shown += new System.EventHandler(this.FormNoticeAuctionStd_Shown);
+			this.ResumeLayout(false);
+		}
+	}
+}
