@@ -1,0 +1,14 @@
+using LormeRel.GarvaNia.Client.Common;
+
+namespace LormeRel.GarvaNia.Client.Issuer
+{
+    /// <summary>
+    /// 낙찰결과 (환매): shown like the general result (rates in %).
+    /// </summary>
+    public class FormViewResultBuyBack : FormViewResult
+    {
+        public FormViewResultBuyBack(AuctionSet auctionSet, IFormMain formMain) : base(auctionSet, formMain)
+        {
+        }
+    }
+}
