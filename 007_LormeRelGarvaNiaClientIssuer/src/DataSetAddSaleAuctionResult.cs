@@ -6,17 +6,17 @@ namespace LormeRel.GarvaNia.Client.Issuer
     /// 추가매출 결과 리포트의 데이터 (ReportAuctionAddSaleResultSp). Every column holds text. The
     /// report copies the rows of IssuerHelper.GetAuctionAddSaleResultRpt by position, so the
     /// column order of TB_AUCTION and TB_BIDDING is the order of that procedure's result sets
-    /// (ADDAMOUNT and ADDACPTAMOUNT follow the bid columns and are filled by the report).
+    /// (the report fills ADDAMOUNT and ADDACPTAMOUNT).
     /// </summary>
     public class DataSetAddSaleAuctionResult : DataSet
     {
         private static readonly string[] auctionColumns = {
-            "AUCTIONID", "BONDNAME", "COMPANYNAME", "ISSUETYPE", "AUCTIONDATE", "ISSUEDATE", "MATURITYDATE", "MATURITY",
-            "AUCTIONAMOUNT", "AUCTIONMIN", "AUCTIONMAX", "ISUNLIMITEDMAX", "AUCTIONSTATUS", "ISSUEAMOUNT", "BIDTOTALAMOUNT",
-            "BIDDINGACPTAMOUNT", "ACPTRATE", "MINOFFER", "MAXOFFER", "BASERATE", "BASERATERULE", "ACPTSEC" };
+            "BONDNAME", "AUCTIONDATE", "ISSUEDATE", "MATURITYDATE", "MATURITY", "ISSUETYPE", "COMPANYNAME", "AUCTIONAMOUNT",
+            "AUCTIONMIN", "AUCTIONMAX", "ISUNLIMITEDMAX", "BASERATE", "BASERATERULE", "ISSUEAMOUNT", "ACPTRATE", "ACPTSEC",
+            "BIDTOTALAMOUNT", "BIDDINGACPTAMOUNT", "MAXOFFER", "MINOFFER", "AUCTIONSTATUS" };
         private static readonly string[] biddingColumns = {
-            "COMPANYNAME", "WORKPART", "USERNAME", "PHONENO", "EMAIL", "ISSUETYPE", "OFFER", "AMOUNT", "ACPTAMOUNT", "ACPTRATE",
-            "RECEIPTDATE", "ADDAMOUNT", "ADDACPTAMOUNT" };
+            "COMPANYNAME", "WORKPART", "USERNAME", "PHONENO", "EMAIL", "ISSUETYPE", "OFFER", "AMOUNT", "RECEIPTDATE", "ACPTRATE",
+            "ACPTAMOUNT", "ADDAMOUNT", "ADDACPTAMOUNT", "USERID", "AUCTIONID", "ORDERNO" };
 
         public DataSetAddSaleAuctionResult()
         {

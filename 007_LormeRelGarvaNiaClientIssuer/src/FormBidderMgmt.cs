@@ -35,8 +35,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
         private GridControl grdBidder;
         private GridView grvBidder;
 
-        private static readonly string[] statusCodes = { null, "R", "A", "F" };
-        private static readonly string[] categoryCodes = { "C", "N" };
+        private static readonly string[] statusCodes = { null, "W", "A", "F" };
+        private static readonly string[] categoryCodes = { "COMPANYNAME", "USERNAME" };
 
         public FormBidderMgmt(LoginUser loginUser)
         {
@@ -226,7 +226,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.grvBidder.Name = "grvBidder";
             this.grvBidder.OptionsBehavior.Editable = false;
             this.grvBidder.OptionsView.ShowGroupPanel = false;
-            string[] fields = { "COMPANYNAME", "WORKPART", "USERNAME", "BIDDERID", "PHONENO", "STATUSNAME", "REQDATE", "PROCDATE", "REASON" };
+            string[] fields = { "COMPANYNAME", "WORKPART", "USERNAME", "BIDDERID", "PHONENO", "STATUS", "REQUESTDATE", "PROCDATE", "REASON" };
             string[] captions = { "회사명", "부서", "성명", "아이디", "전화번호", "상태", "신청일", "처리일", "사유" };
             for (int i = 0; i < fields.Length; i++)
             {

@@ -208,8 +208,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.grvSummary.OptionsBehavior.Editable = false;
             this.grvSummary.OptionsView.ShowGroupPanel = false;
             AddColumns(this.grvSummary,
-                new string[] { "AUCTIONID", "BONDNAME", "AUCTIONAMOUNT", "TOTALAMOUNT", "REMAINAMOUNT", "SALERATE" },
-                new string[] { "입찰번호", "채권명", "매출수량(억)", "응찰수량(억)", "잔여수량(억)", "소진율(%)" });
+                new string[] { "AUCTIONID", "BONDNAME", "MATURITY", "AUCTIONAMOUNT", "TOTALAMOUNT", "TOTALCOUNT", "RATE" },
+                new string[] { "입찰번호", "채권명", "만기", "매출수량(억)", "응찰수량(억)", "응찰건수", "소진율(%)" });
             this.ClientSize = new System.Drawing.Size(780, 500);
             this.Controls.Add(this.grpStatus);
             this.Controls.Add(this.grpSummary);
