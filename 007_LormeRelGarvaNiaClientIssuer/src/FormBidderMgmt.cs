@@ -54,7 +54,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet ds;
             try
             {
-                ds = new IssuerHelper().BidJoinMgmtList(login.UserID, statusCodes[Math.Max(0, this.cmbStatus.SelectedIndex)],
+                IssuerHelper issuerHelper = new IssuerHelper();
+                ds = issuerHelper.BidJoinMgmtList(login.UserID, statusCodes[Math.Max(0, this.cmbStatus.SelectedIndex)],
                     categoryCodes[Math.Max(0, this.cmbCategory.SelectedIndex)], this.txtSearch.Text.Trim());
             }
             catch (Exception ex)
@@ -112,7 +113,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             bool bResult;
             try
             {
-                bResult = new IssuerHelper().SetBidderStatus(login.UserID, bidderID, login.UserID, applyStatus, this.txtReason.Text.Trim(), result.signData);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                bResult = issuerHelper.SetBidderStatus(login.UserID, bidderID, login.UserID, applyStatus, this.txtReason.Text.Trim(), result.signData);
             }
             catch (Exception ex)
             {

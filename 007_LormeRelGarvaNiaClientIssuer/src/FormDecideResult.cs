@@ -285,7 +285,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             bool bResult;
             try
             {
-                bResult = new IssuerHelper().SetAuctionResultFail(this.auctSet.AuctionID, this.txtDescript.Text, certResult.signData);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                bResult = issuerHelper.SetAuctionResultFail(this.auctSet.AuctionID, this.txtDescript.Text, certResult.signData);
             }
             catch (Exception ex)
             {
@@ -367,7 +368,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet reportSet;
             try
             {
-                reportSet = new IssuerHelper().GetAuctionResultRpt(this.auctSet.AuctionID, 1);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                reportSet = issuerHelper.GetAuctionResultRpt(this.auctSet.AuctionID, 1);
             }
             catch (Exception exception)
             {

@@ -57,7 +57,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet ds;
             try
             {
-                ds = new IssuerHelper().GetIssuerMessage(frmMain.Login.UserID, frmMain.Login.UserType);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                ds = issuerHelper.GetIssuerMessage(frmMain.Login.UserID, frmMain.Login.UserType);
             }
             catch (Exception ex)
             {
@@ -97,7 +98,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet ds;
             try
             {
-                ds = new IssuerHelper().GetIssuerMessage(int.Parse(row["MSGNO"].ToString()));
+                IssuerHelper issuerHelper = new IssuerHelper();
+                ds = issuerHelper.GetIssuerMessage(int.Parse(row["MSGNO"].ToString()));
             }
             catch (Exception ex)
             {
@@ -163,7 +165,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             bool bResult;
             try
             {
-                bResult = new IssuerHelper().DeleteIssuerMessage(this.msgNo, frmMain.Login.UserID, frmMain.Login.CompanyName, this.chkView.Checked ? "Y" : "N", this.StartDate, this.EndDate);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                bResult = issuerHelper.DeleteIssuerMessage(this.msgNo, frmMain.Login.UserID, frmMain.Login.CompanyName, this.chkView.Checked ? "Y" : "N", this.StartDate, this.EndDate);
             }
             catch (Exception ex)
             {

@@ -46,7 +46,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet ds;
             try
             {
-                ds = new IssuerHelper().GetAuctionAllList(frmMain.Login.UserID);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                ds = issuerHelper.GetAuctionAllList(frmMain.Login.UserID);
             }
             catch (Exception ex)
             {
@@ -71,7 +72,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet ds;
             try
             {
-                ds = new IssuerHelper().TransIssueType(auctionID, issueType);
+                IssuerHelper issuerHelper = new IssuerHelper();
+                ds = issuerHelper.TransIssueType(auctionID, issueType);
             }
             catch (Exception ex)
             {

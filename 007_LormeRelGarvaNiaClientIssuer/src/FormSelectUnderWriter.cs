@@ -40,7 +40,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             DataSet ds;
             try
             {
-                ds = new IssuerHelper().ListAcptSec();
+                IssuerHelper issuerHelper = new IssuerHelper();
+                ds = issuerHelper.ListAcptSec();
             }
             catch (Exception ex)
             {

@@ -1,0 +1,285 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using LormeRel.GarvaNia.Client.Common;
+using LormeRel.GarvaNia.Client.Issuer;
+using LormeRel.GarvaNia.Server.Remoting.Issuer;
+using Xunit;
+
+namespace LormeRel.GarvaNia.Tests
+{
+    /// <summary>
+    /// Issuer (007) jobs driven through their forms against the server host and the database:
+    /// notices, confirm, time extension, results, board messages and bidder management.
+    /// </summary>
+    public class IssuerTests
+    {
+        /// <summary>The main window as the issuer forms see it.</summary>
+        class IssuerMain : Form, IFormMain
+        {
+            public LoginUser Login { get; set; }
+            public DateTime NowTime { get { return DateTime.Now; } }
+            public bool Connected { get { return true; } }
+            public AuctionSet Viewed;
+            public void StartBidding(AuctionSet auctSet) { }
+            public void ViewAuctionDetail(AuctionSet auctSet) { }
+            public void ViewAuctionResult(AuctionSet auctSet) { Viewed = auctSet; }
+            public void ViewAuctionResult(string groupName, string issuerID, DateTime saleDate, string bidMethod) { }
+            public void ViewDecideResult(AuctionSet auctSet) { }
+            public void EditAddSaleAuction(int auctionID, string bidMethod) { }
+            public void ViewAuctionAnalysis(int auctionID, bool bIssuerMode) { }
+            public void ConfirmAddSaleAuction(int auctionID, string bidMethod) { }
+            public void ViewBiddingMgmt(string groupName, DateTime saleDate) { }
+        }
+
+        const string Issuer = "itest";
+        readonly IssuerMain main;
+
+        public IssuerTests()
+        {
+            TestEnv.Remoting();
+            TestEnv.Sql("INSERT IGNORE INTO TB_COMPANY (COMPANYNO, COMPANYNAME, UNDERWRITABLE) VALUES ('T-ISS', '시험발행사', 'N'), ('T-BID1', '시험증권1', 'Y'), ('T-BID2', '시험증권2', 'Y')");
+            TestEnv.Sql("INSERT IGNORE INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANYNO, CERTDN) VALUES " +
+                "('itest', 'x', 'I', 'S', '발행담당', 'T-ISS', 'cn=itest'), ('btest1', 'x', 'B', '', '응찰1', 'T-BID1', 'cn=btest1'), ('btest2', 'x', 'B', '', '응찰2', 'T-BID2', 'cn=btest2')");
+            main = new IssuerMain();
+            main.Login = new LoginUser { UserID = Issuer, UserName = "발행담당", UserType = "IS", CompanyName = "시험발행사", CertDN = "cn=itest" };
+        }
+
+        /// <summary>Answers every dialog with Yes where it asks yes or no, else with OK.</summary>
+        static Modal Dialogs()
+        {
+            Modal modal = new Modal();
+            modal.OnShown = f =>
+            {
+                System.Reflection.FieldInfo buttons = f.GetType().GetField("msgbox_buttons", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                object kind = buttons == null ? null : buttons.GetValue(f);
+                modal.Answer = MessageBoxButtons.YesNo.Equals(kind) || MessageBoxButtons.YesNoCancel.Equals(kind) ? DialogResult.Yes : DialogResult.OK;
+            };
+            return modal;
+        }
+
+        /// <summary>An auction of the test issuer in stored state 'status' (bonds, ID, rates in %).</summary>
+        static int NewAuction(string bondName, DateTime start, int minutes, string status)
+        {
+            TestEnv.Sql("INSERT INTO TB_AUCTION (ISSUERID, BONDNAME, GROUPNAME, SALEDATE, ISSUEDATE, MATURITYDATE, MATURITY, AUCTIONDATE, AUCTIONTIME, " +
+                "AUCTIONAMOUNT, AUCTIONMIN, AUCTIONMAX, BIDUNIT, BESTMAXUNIT, AUCTIONSTATUS) VALUES (@p0, @p1, @p1, @p2, @p2, @p3, '3년', @p4, @p5, 1000, 800, 1200, 100, 400, @p6)",
+                Issuer, bondName, start.Date, start.Date.AddYears(3), start, minutes, status);
+            return Convert.ToInt32(TestEnv.Sql("SELECT MAX(AUCTIONID) FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
+        }
+
+        static void Bid(int auctionID, string user, decimal offer, int amount, int secondsAfterStart)
+        {
+            TestEnv.Sql("INSERT INTO TB_BIDDING (AUCTIONID, USERID, ORDERDATE, RECEIPTDATE, OFFER, AMOUNT) " +
+                "SELECT AUCTIONID, @p1, DATE_ADD(AUCTIONDATE, INTERVAL @p4 SECOND), DATE_ADD(AUCTIONDATE, INTERVAL @p4 SECOND), @p2, @p3 FROM TB_AUCTION WHERE AUCTIONID = @p0",
+                auctionID, user, offer, amount, secondsAfterStart);
+        }
+
+        static AuctionSet Set(int auctionID)
+        {
+            return new AuctionSet { AuctionID = auctionID, IssueType = "ID", BondClass = "N", BidMethod = "R" };
+        }
+
+        /// <summary>Fills a valid new general notice (Dutch, guaranteed, tomorrow 10:00–10:30).</summary>
+        void FillNotice(FormNoticeAuctionStd form, string bondName)
+        {
+            DateTime day = DateTime.Today.AddDays(1);
+            TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbBondType").SelectedIndex = 0;
+            TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbIssueType").SelectedIndex = 0;
+            TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtBondName").Text = bondName;
+            TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(form, "radWarrant").SelectedIndex = 1;
+            TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtWarrantBy").Text = "시험보증";
+            TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionAmount").Value = 1000;
+            TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionMin").Value = 800;
+            TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionMax").Value = 1200;
+            TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speBestMax").Value = 400;
+            TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteSaleDate").DateTime = day;
+            TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteIssueDate").DateTime = day;
+            TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteMaturityDate").DateTime = day.AddYears(3);
+            TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteAuctionDate").DateTime = day;
+            TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(form, "dteAuctionStartTime").Time = day.AddHours(10);
+            TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(form, "dteAuctionEndTime").Time = day.AddHours(10).AddMinutes(30);
+        }
+
+        [Fact]
+        public void NewNoticeIsSavedAndReadBack()
+        {
+            string bondName = "시험공시채권" + DateTime.Now.Ticks % 100000;
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionStd form = new FormNoticeAuctionStd(main);
+                form.Show();
+                FillNotice(form, bondName);
+                TestEnv.Call(form, "SaveAuctionNotice");
+                Assert.True(modal.Saw("신규입찰 공시가 정상적으로 등록되었습니다"), string.Join(" | ", modal.Texts));
+            }
+            int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT MAX(AUCTIONID) FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
+
+            FormNoticeAuctionStd edit = new FormNoticeAuctionStd(auctionID, main, true);
+            edit.Show();
+            Assert.Equal("공시수정[일반공시]", edit.Text);
+            Assert.Equal(bondName, TestEnv.Field<DevExpress.XtraEditors.TextEdit>(edit, "txtBondName").Text);
+            Assert.Equal(1000m, TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(edit, "speAuctionAmount").Value);
+            Assert.Equal("시험보증", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(edit, "txtWarrantBy").Text);
+            Assert.Equal(DateTime.Today.AddDays(1).AddHours(10).AddMinutes(30), TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(edit, "dteAuctionEndTime").Time);
+            edit.Close();
+        }
+
+        [Fact]
+        public void NoticeWithoutBondNameIsRefused()
+        {
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionStd form = new FormNoticeAuctionStd(main);
+                form.Show();
+                FillNotice(form, "");
+                TestEnv.Call(form, "SaveAuctionNotice");
+                Assert.Equal(new[] { "입력 오류: 채권명을 입력하여 주십시오." }, modal.Texts);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NoticeMaturityMustFollowIssueDate()
+        {
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionStd form = new FormNoticeAuctionStd(main);
+                form.Show();
+                FillNotice(form, "만기오류채권");
+                DevExpress.XtraEditors.DateEdit issue = TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteIssueDate");
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteMaturityDate").DateTime = issue.DateTime;
+                TestEnv.Call(form, "SaveAuctionNotice");
+                Assert.True(modal.Saw("신규발행의 만기일이 발행일과 같거나 과거 일 수 없습니다."), string.Join(" | ", modal.Texts));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ConfirmOpensTheAuction()
+        {
+            DateTime start = DateTime.Now.AddMinutes(30);
+            if (start.Date != DateTime.Today) return; // a confirmation is only for today's auctions
+            int auctionID = NewAuction("개시확인채권", start, 30, "1");
+            using (Modal modal = Dialogs())
+            {
+                FormConfirmAuction form = new FormConfirmAuction(auctionID, main);
+                form.Show();
+                TestEnv.Call(form, "btnAccept_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("개시확인이 완료되었습니다."), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal("2", TestEnv.Sql("SELECT AUCTIONSTATUS FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
+        }
+
+        [Fact]
+        public void ExtendMovesTheEndTime()
+        {
+            int auctionID = NewAuction("시간연장채권", DateTime.Now.AddMinutes(-5), 30, "2");
+            using (Modal modal = Dialogs())
+            {
+                FormAuctionTimeExtend form = new FormAuctionTimeExtend(Set(auctionID), main);
+                form.Show();
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speExtendMin").Value = 10;
+                TestEnv.Call(form, "btnApply_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("입찰시간연장이 성공적으로 처리되었습니다."), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal(40, Convert.ToInt32(TestEnv.Sql("SELECT AUCTIONTIME FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID)));
+        }
+
+        [Fact]
+        public void DecidedResultIsWhatTheResultListShows()
+        {
+            int auctionID = NewAuction("낙찰공고채권", DateTime.Now.AddHours(-2), 30, "2");
+            Bid(auctionID, "btest1", 3.10m, 600, 60);
+            Bid(auctionID, "btest2", 3.20m, 500, 120);
+            using (Modal modal = Dialogs())
+            {
+                FormDecideResult form = new FormDecideResult(Set(auctionID), main);
+                form.Show();
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueAmount").Text = "1,000";
+                TestEnv.Call(form, "btnDecide_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("1,000억원을 낙찰금리 3.20%로"), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal(auctionID, main.Viewed.AuctionID);
+
+            FormViewResult view = new FormViewResult(Set(auctionID), main);
+            view.Show();
+            Assert.Equal("1,000억", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "lblIssueAmount").Text);
+            Assert.Equal("3.20%", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "lblIssueOffer").Text);
+            DevExpress.XtraGrid.Views.Grid.GridView grid = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(view, "grvBidding");
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal(600, Convert.ToInt32(grid.GetRowCellValue(0, "ACPTAMOUNT")));
+            Assert.Equal(400, Convert.ToInt32(grid.GetRowCellValue(1, "ACPTAMOUNT")));
+            view.Close();
+        }
+
+        [Fact]
+        public void FailedAuctionNeedsAMessageAndIsStoredAsFailed()
+        {
+            int auctionID = NewAuction("유찰공고채권", DateTime.Now.AddHours(-2), 30, "2");
+            using (Modal modal = Dialogs())
+            {
+                FormDecideResult form = new FormDecideResult(Set(auctionID), main);
+                form.Show();
+                TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(form, "radAuctionResult").SelectedIndex = 1;
+                TestEnv.Call(form, "btnDecide_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("유찰일 경우 전달사항을 꼭 입력하셔야 합니다."), string.Join(" | ", modal.Texts));
+                TestEnv.Field<DevExpress.XtraEditors.MemoEdit>(form, "txtDescript").Text = "응찰 부족";
+                TestEnv.Call(form, "btnDecide_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("F", TestEnv.Sql("SELECT AUCTIONRESULT FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
+        }
+
+        [Fact]
+        public void MbsCutOffRateIsTheOfferWhereTheRunningTotalReachesTheAmount()
+        {
+            int auctionID = NewAuction("MBS컷오프채권", DateTime.Now.AddHours(-2), 30, "2");
+            Bid(auctionID, "btest1", 3.15m, 300, 60);
+            Bid(auctionID, "btest2", 3.05m, 500, 120);
+            AuctionSet set = Set(auctionID);
+            set.BondClass = "B";
+            FormDecideResultMBS form = new FormDecideResultMBS(set, main);
+            form.Show();
+            DevExpress.XtraEditors.TextEdit amount = TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueAmount");
+            amount.Text = "600";
+            TestEnv.Call(form, "txtIssueAmount_Leave", null, EventArgs.Empty);
+            Assert.Equal("3.15", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueRate").Text);
+            Assert.Equal(2, TestEnv.Field<int>(form, "cntSuccessOrder"));
+            form.Close();
+        }
+
+        [Fact]
+        public void BoardMessageIsWrittenAndListed()
+        {
+            string text = "시험 알림 " + DateTime.Now.Ticks % 100000;
+            using (Modal modal = Dialogs())
+            {
+                FormMsgMgmt form = new FormMsgMgmt(main);
+                form.Show();
+                TestEnv.Field<DevExpress.XtraEditors.MemoEdit>(form, "txtMessage").Text = text;
+                TestEnv.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("알림이 저장되었습니다."), string.Join(" | ", modal.Texts));
+                DataTable list = (DataTable)TestEnv.Field<DevExpress.XtraGrid.GridControl>(form, "grdMessage").DataSource;
+                Assert.Contains(list.Rows.Cast<DataRow>(), r => r["MESSAGE"].ToString() == text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void BidderJoinIsApproved()
+        {
+            TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS) VALUES (@p0, 'btest1', 'W')", Issuer);
+            using (Modal modal = Dialogs())
+            {
+                FormBidderMgmt form = new FormBidderMgmt(main.Login);
+                form.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView grid = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvBidder");
+                for (int i = 0; i < grid.RowCount; i++)
+                    if (grid.GetRowCellValue(i, "BIDDERID").ToString() == "btest1") grid.FocusedRowHandle = i;
+                TestEnv.Call(form, "btnAccept_Click", null, EventArgs.Empty);
+                form.Close();
+            }
+            Assert.Equal("A", TestEnv.Sql("SELECT STATUS FROM TB_BIDDER WHERE ISSUERID = @p0 AND BIDDERID = 'btest1'", Issuer));
+        }
+    }
+}
