@@ -57,10 +57,12 @@ namespace DevExpress.XtraCharts
 
     public enum ViewType { Bar, Line, Point, Pie, Area, SideBySideBar = Bar }
 
-    public class Series
+    public class Series : ISupportInitialize
     {
         public Series() { Points = new SeriesPointCollection(); View = new SideBySideBarSeriesView(); Label = new SideBySideBarSeriesLabel(); Visible = true; }
         public Series(string name, ViewType viewType) : this() { Name = name; if (viewType == ViewType.Line) View = new LineSeriesView(); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public SeriesPointCollection Points { get; private set; }
         public SeriesViewBase View { get; set; }

@@ -501,7 +501,7 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.IndexOf(EditValue) >= 0 ? Properties.Items.IndexOf(EditValue) : Combo.SelectedIndex; }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
-        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : EditValue; } set { EditValue = value; } }
     }
 
     /// <summary>A date editor over a DateTimePicker; EditValue is a DateTime (or null).</summary>

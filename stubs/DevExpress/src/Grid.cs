@@ -730,7 +730,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var values = new object[cols.Count];
                     for (int r = 0; r < rows.Count; r++)
                     {
-                        for (int k = 0; k < cols.Count; k++) values[k] = GetRowCellDisplayText(r, cols[k]);
+                        for (int k = 0; k < cols.Count; k++) { try { values[k] = GetRowCellDisplayText(r, cols[k]); } catch (Exception) { values[k] = ""; } }
                         t.Rows.Add(values);
                     }
                     if (OptionsView.ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None))
