@@ -9,15 +9,12 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Band;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace LormeRel.GarvaNia.Client.Issuer
