@@ -293,6 +293,42 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>The main window as FormAlarmBoard meets it: its MDI parent.</summary>
+        class MdiMain : Form, IFormMain
+        {
+            public MdiMain() { IsMdiContainer = true; }
+            public LoginUser Login { get; set; }
+            public DateTime NowTime { get { return DateTime.Now; } }
+            public bool Connected { get { return true; } }
+            public void StartBidding(AuctionSet a) { }
+            public void ViewAuctionDetail(AuctionSet a) { }
+            public void ViewAuctionResult(AuctionSet a) { }
+            public void ViewAuctionResult(string g, string i, DateTime d, string b) { }
+            public void ViewDecideResult(AuctionSet a) { }
+            public void EditAddSaleAuction(int id, string b) { }
+            public void ViewAuctionAnalysis(int id, bool b) { }
+            public void ConfirmAddSaleAuction(int id, string b) { }
+            public void ViewBiddingMgmt(string g, DateTime d) { }
+        }
+
+        [Fact]
+        public void IssuerNoticeBoardListsTheShownNoticesAndOpensOne()
+        {
+            string message = (string)TestEnv.Sql("SELECT MESSAGE FROM TB_ISSUERMESSAGE WHERE BVIEW = 'Y' AND STARTDATE <= NOW() AND ENDDATE > NOW() AND DELETED = 'N' ORDER BY STARTDATE DESC LIMIT 1");
+            using(MdiMain main = new MdiMain())
+            using(Modal modal = new Modal()) {
+                main.Login = User("B");
+                main.Show();
+                FormAlarmBoard f = new FormAlarmBoard(null);   // as FormMain opens it
+                f.MdiParent = main;
+                Show(f);
+                GridView v = TestEnv.Field<GridView>(f, "grvMessage");
+                Assert.True(Focus(v, "MESSAGE", message));
+                Click(f, "grvMessage_DoubleClick");
+                Assert.True(modal.Saw(message));
+            }
+        }
+
         [Fact]
         public void PastResultsListAndExportToExcel()
         {
