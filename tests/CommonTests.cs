@@ -285,7 +285,9 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal())
             using(FormAuctionToday f = Show(new FormAuctionToday(main))) {
                 GridView v = TestEnv.Field<GridView>(f, "grvAuction");
-                Assert.Equal(Convert.ToInt32(TestEnv.Sql("SELECT COUNT(*) FROM TB_AUCTION WHERE DATE(AUCTIONDATE) = CURDATE()")), v.RowCount);
+                Assert.True(v.RowCount > 0);
+                for(int i = 0; i < v.RowCount; i++)
+                    Assert.Equal(DateTime.Today, ((DateTime)v.GetRowCellValue(i, "AUCTIONDATE")).Date);
                 v.FocusedRowHandle = 0;
                 Click(f, "grvAuction_DoubleClick");
                 Assert.Equal((int)v.GetRowCellValue(0, "AUCTIONID"), main.Details[0].AuctionID);
