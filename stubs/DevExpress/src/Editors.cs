@@ -263,6 +263,7 @@ namespace DevExpress.XtraEditors
             properties.PropertiesChanged += (s, e) => ApplyProperties();
             inner = CreateInner();
             inner.Dock = DockStyle.Fill;
+            if (inner is TextBoxBase) ((TextBoxBase)inner).AutoSize = false;
             inner.KeyPress += (s, e) => OnKeyPress(e);
             inner.KeyDown += (s, e) => OnKeyDown(e);
             inner.KeyUp += (s, e) => OnKeyUp(e);
@@ -310,8 +311,19 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>Puts the current value into the inner control.</summary>
         protected virtual void ShowValue() { inner.Text = properties.FormatDisplay(editValue); }
-        /// <summary>Called when the user changed the inner control.</summary>
-        protected void UserChanged(object newValue) { if (!syncing) SetEditValue(newValue, false); }
+        /// <summary>Called when the user changed the inner control; a read-only editor shows its value again.</summary>
+        protected void UserChanged(object newValue)
+        {
+            if (syncing) return;
+            if (properties.ReadOnly) { BeginInvokeSafe(ShowValueSafe); return; }
+            SetEditValue(CheckUserValue(newValue), false);
+        }
+        /// <summary>Lets an editor keep a typed value within its limits.</summary>
+        protected virtual object CheckUserValue(object value) { return value; }
+        /// <summary>Runs an action without taking the inner control's changes as the user's.</summary>
+        protected void Quiet(Action a) { bool s = syncing; syncing = true; try { a(); } finally { syncing = s; } }
+        private void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (BackColor.A == 255 && !(inner is TableLayoutPanel)) inner.BackColor = BackColor; }
 
         protected virtual void ApplyProperties()
         {
@@ -443,7 +455,7 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             var cb = (ComboBox)inner;
-            cb.SelectedIndexChanged += (s, e) => { if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
+            cb.SelectedIndexChanged += (s, e) => { if (relisting) return; if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
         }
         protected override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
@@ -458,14 +470,14 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             var cb = Combo;
-            bool wasSync = Syncing;
-            object v = EditValue;
             cb.BeginUpdate();
             try
             {
                 if (!ItemsMatch())
                 {
-                    SyncGuard(() => { cb.Items.Clear(); foreach (object o in Properties.Items) cb.Items.Add(o); });
+                    relisting = true;
+                    try { Quiet(() => { cb.Items.Clear(); foreach (object o in Properties.Items) cb.Items.Add(o); }); }
+                    finally { relisting = false; }
                 }
                 cb.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 cb.Enabled = true;
@@ -474,8 +486,7 @@ namespace DevExpress.XtraEditors
             finally { cb.EndUpdate(); }
             ShowValueSafe();
         }
-        private void SyncGuard(Action a) { bool s = inSync; inSync = true; try { a(); } finally { inSync = s; } }
-        private bool inSync;
+        private bool relisting;
         private bool ItemsMatch()
         {
             var cb = Combo;
@@ -522,6 +533,15 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+        protected override object CheckUserValue(object value)
+        {
+            if (!(value is DateTime)) return value;
+            var d = (DateTime)value;
+            if (Properties.MinValue != DateTime.MinValue && d < Properties.MinValue) d = Properties.MinValue.Date;
+            if (Properties.MaxValue != DateTime.MinValue && d > Properties.MaxValue) d = Properties.MaxValue.Date;
+            if (d != (DateTime)value) BeginInvoke(new Action(ShowValueSafe));
+            return d;
+        }
         protected override void ShowValue()
         {
             var p = (DateTimePicker)inner;
@@ -582,7 +602,7 @@ namespace DevExpress.XtraEditors
             decimal d;
             string t = (text ?? "").Replace(",", "").Trim();
             if (Properties.Mask.EditMask.StartsWith("p", StringComparison.OrdinalIgnoreCase)) t = t.Replace("%", "").Trim();
-            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return d;
+            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return Clamp(d);
             return t.Length == 0 ? 0m : EditValue;
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }

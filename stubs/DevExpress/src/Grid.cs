@@ -380,12 +380,32 @@ namespace DevExpress.XtraGrid.Views.Base
             return Convert.ToString(v);
         }
 
-        public IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
+        public virtual IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
+        /// <summary>Header text of a column in the grid.</summary>
+        internal virtual string HeaderText(GridColumn c) { return c.Caption; }
 
-        internal override void DataChanged()
+        private DataView watched; private bool refreshQueued;
+        internal override void DataChanged() { LoadRows(false); }
+        public override void RefreshData() { LoadRows(true); }
+        /// <summary>Changes in the bound rows (added, removed, edited, filtered) show at the next idle moment.</summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            if (refreshQueued || GridControl == null) return;
+            if (!GridControl.IsHandleCreated) { LoadRows(true); return; }
+            refreshQueued = true;
+            GridControl.BeginInvoke(new Action(() => { refreshQueued = false; LoadRows(true); }));
+        }
+        private void LoadRows(bool keepFocus)
+        {
+            int oldFocus = focused;
             rows.Clear();
             DataView dv = GridControl == null ? null : GridControl.ResolveView();
+            if (dv != watched)
+            {
+                if (watched != null) watched.ListChanged -= OnListChanged;
+                watched = dv;
+                if (dv != null) dv.ListChanged += OnListChanged;
+            }
             if (dv != null)
             {
                 var list = dv.Cast<DataRowView>().ToList();
@@ -398,15 +418,24 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 rows.AddRange(list);
             }
+            if (keepFocus && rows.Count > 0 && oldFocus >= 0)
+            {
+                focused = Math.Min(oldFocus, rows.Count - 1);
+                LayoutChanged();
+                if (focused != oldFocus) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(oldFocus, focused));
+                return;
+            }
             focused = rows.Count > 0 ? 0 : InvalidRowHandle;
             LayoutChanged();
-            if (rows.Count > 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(InvalidRowHandle, 0));
+            if (rows.Count > 0 || oldFocus != InvalidRowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(oldFocus, focused));
         }
         private static int CompareValues(object a, object b)
         {
             if (a is IComparable && a.GetType() == (b == null ? null : b.GetType())) return ((IComparable)a).CompareTo(b);
             return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.Ordinal);
         }
+        public override void BeginInit() { lockLayout++; }
+        public override void EndInit() { if (--lockLayout < 0) lockLayout = 0; DataChanged(); }
         public void BeginUpdate() { lockLayout++; }
         public void EndUpdate() { if (--lockLayout <= 0) { lockLayout = 0; LayoutChanged(); } }
         public void BeginDataUpdate() { BeginUpdate(); }
@@ -636,7 +665,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int r = t.CurrentCell.RowIndex;
                 if (r >= 0 && r < rows.Count) { var col = t.Columns[t.CurrentCell.ColumnIndex].Tag as GridColumn; FocusedColumn = col; SetFocused(r, false); }
             };
-            t.CellDoubleClick += (s, e) => { if (IsShown && e.RowIndex >= 0) RaiseDoubleClick(); };
+            t.CellDoubleClick += (s, e) => { if (IsShown && e.RowIndex >= 0 && e.RowIndex < rows.Count) RaiseDoubleClick(); };
             t.CellClick += (s, e) => { if (IsShown) RaiseClick(); };
             t.KeyPress += (s, e) => { if (IsShown) RaiseKeyPress(e); };
             t.KeyDown += (s, e) => { if (IsShown) RaiseKeyDown(e); };
@@ -711,7 +740,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     var dc = new DataGridViewTextBoxColumn
                     {
-                        HeaderText = c.Caption, Name = c.Name ?? c.FieldName, Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable,
+                        HeaderText = HeaderText(c), Name = c.Name ?? c.FieldName, Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable,
                         MinimumWidth = Math.Max(2, c.MinWidth), FillWeight = Math.Max(1, c.Width),
                         ReadOnly = !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly,
                         Frozen = false
@@ -723,6 +752,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (c.AppearanceCell.ForeColor != Color.Empty) dc.DefaultCellStyle.ForeColor = c.AppearanceCell.ForeColor;
                     if (c.AppearanceCell.BackColor != Color.Empty) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
                     if (c.AppearanceHeader.Font != null) dc.HeaderCell.Style.Font = c.AppearanceHeader.Font;
+                    if (dc.HeaderText.Contains("\n")) dc.HeaderCell.Style.WrapMode = DataGridViewTriState.True;
                     t.Columns.Add(dc);
                 }
                 if (cols.Count > 0)
@@ -860,9 +890,26 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Bands { get; private set; }
         public OptionsBand OptionsBand { get; private set; }
         public int BandPanelRowHeight { get; set; }
-        public new IEnumerable<GridColumn> VisibleColumns
+        /// <summary>Columns in band order, then by their place within the band.</summary>
+        public override IEnumerable<GridColumn> VisibleColumns
         {
-            get { return base.VisibleColumns; }
+            get
+            {
+                var result = new List<GridColumn>();
+                foreach (var b in AllBands(Bands).Where(b => b.Visible))
+                    result.AddRange(b.Columns.Where(c => c.Visible && Columns.Contains(c)).OrderBy(c => c.RowIndex).ThenBy(c => c.ColVIndex >= 0 ? c.ColVIndex : c.VisibleIndex));
+                result.AddRange(base.VisibleColumns.Where(c => !result.Contains(c) && !(c is BandedGridColumn && ((BandedGridColumn)c).OwnerBand != null)));
+                return result;
+            }
+        }
+        private static IEnumerable<GridBand> AllBands(IEnumerable<GridBand> bands)
+        {
+            foreach (var b in bands) { if (b.Children.Count == 0) yield return b; else foreach (var c in AllBands(b.Children)) yield return c; }
+        }
+        internal override string HeaderText(GridColumn c)
+        {
+            var b = c is BandedGridColumn ? ((BandedGridColumn)c).OwnerBand : null;
+            return b == null || string.IsNullOrEmpty(b.Caption) ? c.Caption : b.Caption + "\n" + c.Caption;
         }
     }
 

@@ -504,11 +504,13 @@ namespace DevExpress.XtraReports.UI
             currentRow = rowsList.Count > 0 ? rowsList[0] : null;
             NewPage();
             if (reportHeader != null) PlaceBand(reportHeader);
+            foreach (var gh in Bands.OfType<GroupHeaderBand>().OrderByDescending(b => b.Level)) PlaceBand(gh);
             if (detail != null)
             {
                 if (rowsList.Count == 0) { rowIndex = 0; PlaceBand(detail); }
                 for (int i = 0; i < rowsList.Count; i++) { currentRow = rowsList[i]; rowIndex = i; PlaceBand(detail); }
             }
+            foreach (var gf in Bands.OfType<GroupFooterBand>().OrderBy(b => b.Level)) PlaceBand(gf);
             if (reportFooter != null) PlaceBand(reportFooter);
             FinishPage();
             PrintingSystem.SetPages(pages);
