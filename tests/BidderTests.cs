@@ -39,7 +39,7 @@ namespace LormeRel.GarvaNia.Tests
         /// <summary>The main window as the bidding forms see it: MDI parent, login, clock.</summary>
         public class Main : Form, IFormMain
         {
-            public Main() { IsMdiContainer = true; Login = new LoginUser { UserID = BidderID, UserName = "입찰자", UserType = "B", CertDN = "cn=bidtest", CertMode = true, CertPW = "pw", CompanyName = "입찰테스트증권" }; }
+            public Main() { IsMdiContainer = true; Size = new System.Drawing.Size(1260, 1000); Login = new LoginUser { UserID = BidderID, UserName = "입찰자", UserType = "B", CertDN = "cn=bidtest", CertMode = true, CertPW = "pw", CompanyName = "입찰테스트증권" }; }
             public LoginUser Login { get; set; }
             public DateTime NowTime { get { return DateTime.Now; } }
             public bool Connected { get { return true; } }
@@ -183,6 +183,23 @@ namespace LormeRel.GarvaNia.Tests
             return new LormeRel.GarvaNia.Server.Remoting.Bidder.BidderHelper().InsertOrder(auctionID, BidderID, DateTime.Now, offer, amount, "sign").errorCode;
         }
 
+        static void PressSave(Control c)
+        {
+            foreach(Control child in c.Controls) {
+                if(child is Button && child.Text.Replace("&", "") == "Save") { ((Button)child).PerformClick(); return; }
+                PressSave(child);
+            }
+        }
+
+        /// <summary>Sets the list/detail splitter again once the form has its size: the DevExpress stand-in drops a
+        /// SplitterPosition given while layout is suspended, leaving the list grid 0 px high.</summary>
+        static void Split(Form f, int position)
+        {
+            var split = TestEnv.Field<DevExpress.XtraEditors.SplitContainerControl>(f, "splitContainerControl1");
+            split.SplitterPosition = position;
+            Application.DoEvents();
+        }
+
         [Fact]
         public void OrderStatusListsTodaysOwnOrdersAndPrintsThem()
         {
@@ -191,6 +208,7 @@ namespace LormeRel.GarvaNia.Tests
             using(Main main = new Main())
             using(Modal modal = new Modal()) {
                 Form f = Open(main, new FormOrderStatus(main));
+                Split(f, 214);
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
                 int row = -1;
                 for(int i = 0; i < grv.RowCount; i++)
@@ -212,9 +230,11 @@ namespace LormeRel.GarvaNia.Tests
         {
             int id = Auction("N", "ID", "N", "R");
             Assert.Equal(0, Order(id, 3.2m, 300));
+            TestEnv.Sql("UPDATE TB_AUCTION SET AUCTIONDATE = DATE_SUB(NOW(), INTERVAL 3 HOUR) WHERE AUCTIONID = @p0", id);   // ended since
             using(Main main = new Main())
             using(Modal modal = new Modal()) {
                 Form f = Open(main, new FormOrderResultStatus(main.Login));
+                Split(f, 237);
                 TestEnv.Field<DevExpress.XtraEditors.DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddDays(1);
                 Click(f, "btnSearch_Click", "btnSearch");
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
@@ -227,10 +247,15 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.Equal(1, TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail").RowCount);
                 Click(f, "btnPrint_Click", "btnPrint");
                 Assert.True(modal.Saw("과거입찰결과"), string.Join(" | ", modal.Texts));
-                string file = System.IO.Path.Combine(Environment.CurrentDirectory, "자기입찰결과_" + TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(f, "tabList").SelectedTabPage.Text + "_" + DateTime.Today.ToString("yyyy-MM-dd"));
-                System.IO.File.Delete(file);
+                modal.OnShown = w => { if(w is Form && w.Text == "Microsoft Excel Document") PressSave(w); };
                 Click(f, "btnToExcel_Click", "btnToExcel");
-                Assert.True(System.IO.File.Exists(file) && new System.IO.FileInfo(file).Length > 0, string.Join(" | ", modal.Texts));
+                // the saved file is then handed to the desktop (CommonLib.OpenFile), which names it when no program opens it
+                string opened = modal.Texts.Find(t => t.Contains("파일을 열 수 없습니다"));
+                Assert.NotNull(opened);
+                string file = opened.Split('\n')[1];
+                Assert.Contains("자기입찰결과_", file);
+                Assert.True(new System.IO.FileInfo(file).Length > 0);
+                System.IO.File.Delete(file);
                 f.Close();
             }
         }
@@ -286,7 +311,9 @@ namespace LormeRel.GarvaNia.Tests
         public void SelectBidOffersTodaysOpenAuctions()
         {
             int id = Auction("F", "ID", "S", "S");
+            TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID) VALUES (@p0, @p1, 'A', @p0)", IssuerID, BidderID);
             using(Main main = new Main())
+            using(Modal modal = new Modal())
             using(FormSelectBid f = new FormSelectBid(main.Login)) {
                 f.Show();
                 Application.DoEvents();
@@ -297,7 +324,7 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(row >= 0);
                 grv.FocusedRowHandle = row;
                 Click(f, "btnSelect_Click", "btnSelect");
-                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.True(DialogResult.OK == f.DialogResult, string.Join(" | ", modal.Texts));
                 Assert.Equal(id, f.auction.AuctionID);
                 Assert.Equal("F", f.auction.BondClass);
             }
