@@ -85,6 +85,7 @@ namespace LormeRel.GarvaNia.Tests
 
         [Theory]
         [InlineData("Std", "N", "ID", "N", "R", 3.5, 3.4)]
+        [InlineData("Std", "N", "BD", "N", "R", 3.5, 3.6)]
         [InlineData("Sp", "N", "ID", "S", "S", 15, 12)]
         [InlineData("FRN", "F", "ID", "S", "S", 20, 18)]
         [InlineData("MBS", "B", "ID", "N", "R", 4.1, 4.0)]
@@ -174,6 +175,27 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(modal.Saw("입찰 수량 300억을 넘었습니다"));
                 Assert.True(modal.Saw("입찰시간이 종료되어 주문이 접수되지 못했습니다"));
                 Assert.Equal(0L, TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID IN (@p0, @p1, @p2)", id, cd, ended));
+            }
+        }
+
+        [Fact]
+        public void LastQuarterHourShowsBestOfferAndCountdownAndKeepsTheBestOrder()
+        {
+            int id = Auction("N", "ID", "S", "R", 10);      // partly disclosed, ends in 10 minutes
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormBiddingStd(id, main));
+                Spin(f, "speOffer1", 3.45m);
+                Spin(f, "speAmount1", 200);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");
+                Click(f, "btnInsert_OK_Click", "btnInsert_OK");
+                Click(f, "tmrChecker_Tick");
+                Assert.Equal("3.45% 200억", TestEnv.Field<Control>(f, "lblBestOffer").Text);
+                Assert.Matches(@"^00:(09|10):\d\d$", TestEnv.Field<Control>(f, "lblTimeOffset").Text);
+                Click(f, "btnCancelOrders_Click", "btnCancelOrder1");
+                Assert.True(modal.Saw("최우선호가는 입찰마감 15분 전에는 취소할 수 없습니다"), string.Join(" | ", modal.Texts));
+                Assert.Equal(1L, Db("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID = @p0 AND ORDERSTATUS = 'N'", id));
+                f.Close();
             }
         }
 
