@@ -290,6 +290,8 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal()) {
                 Form f = Open(main, new FormSelfTest(main.Login));
                 Assert.Equal("2030-12-31", TestEnv.Field<Control>(f, "lblCertExpDate").Text);
+                Click(f, "btnMemMod_Click", "btnMemMod");
+                Assert.True(modal.Saw("회원정보 조회"), string.Join(" | ", modal.Texts));
                 Click(f, "btnCertTest_Click", "btnCertTest");
                 Assert.True(modal.Saw("전자서명에 성공하였습니다"), string.Join(" | ", modal.Texts));
 
