@@ -81,7 +81,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.lblDayOfWeek5.Name = "lblDayOfWeek5";
 			this.lblDayOfWeek5.Text = "";
 			this.pnlRight.Controls.Add(this.lblDayOfWeek5);
-			this.ClientSize = new System.Drawing.Size(654, 530);
+			// The base form was scaled to the font when it was built; the controls added here follow it.
+			System.Drawing.SizeF scale = new System.Drawing.SizeF(this.CurrentAutoScaleDimensions.Width / 7F, this.CurrentAutoScaleDimensions.Height / 12F);
+			foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] {
+				this.labelControl3, this.speFaceRate, this.dteNextIntDate, this.labelControl30, this.btnKRCodeSearch, this.txtKRCode, this.labelControl25, this.cmbBondClass, this.labelControl4, this.lblDayOfWeek5, this.labelControl1 })
+				control.Scale(scale);
+			this.ClientSize = new System.Drawing.Size((int)(654 * scale.Width), (int)(530 * scale.Height));
 			this.Name = "FormNoticeAuctionBuyBack";
 			this.Text = "신규공시[환매]";
 			this.lblTitle.Text = "신규공시[환매]";

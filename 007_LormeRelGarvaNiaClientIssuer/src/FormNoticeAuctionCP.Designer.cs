@@ -115,7 +115,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			// 
 			// FormNoticeAuctionCP
 			// 
-			this.ClientSize = new System.Drawing.Size(654, 545);
+			// The base form was scaled to the font when it was built; the controls added here follow it.
+			System.Drawing.SizeF scale = new System.Drawing.SizeF(this.CurrentAutoScaleDimensions.Width / 7F, this.CurrentAutoScaleDimensions.Height / 12F);
+			foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] {
+				this.lblMergeBond, this.txtMergeBond, this.lblMergeBondIssueDate, this.dteMergeBondIssueDate, this.lblMergeBondFaceRate, this.speMergeBondFaceRate, this.lblFaceRate, this.speFaceRate, this.lblIssueRate, this.speIssueRate, this.chkAuctionTarget })
+				control.Scale(scale);
+			this.ClientSize = new System.Drawing.Size((int)(654 * scale.Width), (int)(545 * scale.Height));
 			this.Name = "FormNoticeAuctionCP";
 			this.Text = "신규공시[CP]";
 			this.lblTitle.Text = "신규공시[CP]";

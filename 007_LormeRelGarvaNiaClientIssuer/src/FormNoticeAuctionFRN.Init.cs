@@ -160,7 +160,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.labelControl3.Name = "labelControl3";
 			this.labelControl3.Text = "※ 가산금리는 스프레드(bp)로 입력합니다.";
 			this.pnlRight.Controls.Add(this.labelControl3);
-			this.ClientSize = new System.Drawing.Size(654, 570);
+			// The base form was scaled to the font when it was built; the controls added here follow it.
+			System.Drawing.SizeF scale = new System.Drawing.SizeF(this.CurrentAutoScaleDimensions.Width / 7F, this.CurrentAutoScaleDimensions.Height / 12F);
+			foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] {
+				this.labelControl3, this.labelControl6, this.grpMergeBond, this.labelControl1, this.labelControl2, this.txtBaseRate, this.txtBaseRateRule, this.speIssueRate, this.speFaceRateMin, this.chkFaceRateMin, this.speFaceRateMax, this.chkFaceRateMax, this.labelControl5, this.labelControl39, this.labelControl4, this.labelControl7, this.labelControl9 })
+				control.Scale(scale);
+			this.ClientSize = new System.Drawing.Size((int)(654 * scale.Width), (int)(570 * scale.Height));
 			this.Name = "FormNoticeAuctionFRN";
 			this.Text = "신규공시[FRN]";
 			this.lblTitle.Text = "신규공시[FRN]";

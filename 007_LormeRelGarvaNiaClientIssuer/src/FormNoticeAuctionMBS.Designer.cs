@@ -87,7 +87,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.txtUnderWriter.Size = new System.Drawing.Size(200, 21);
 			this.pnlRight.Controls.Add(this.txtUnderWriter);
 			this.txtUnderWriter.Properties.ReadOnly = true;
-			this.ClientSize = new System.Drawing.Size(654, 530);
+			// The base form was scaled to the font when it was built; the controls added here follow it.
+			System.Drawing.SizeF scale = new System.Drawing.SizeF(this.CurrentAutoScaleDimensions.Width / 7F, this.CurrentAutoScaleDimensions.Height / 12F);
+			foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] {
+				this.labelControl6, this.labelControl1, this.txtBaseRate, this.txtBaseRateRule, this.lblBidMethod, this.txtDetailName, this.radBidMethod, this.labelControl2, this.cmbOptions, this.btnSaveNext, this.txtUnderWriter, this.labelControl3, this.btnUnderWriter })
+				control.Scale(scale);
+			this.ClientSize = new System.Drawing.Size((int)(654 * scale.Width), (int)(530 * scale.Height));
 			this.Name = "FormNoticeAuctionMBS";
 			this.Text = "신규공시[MBS/MBB]";
 			this.lblTitle.Text = "신규공시[MBS/MBB]";

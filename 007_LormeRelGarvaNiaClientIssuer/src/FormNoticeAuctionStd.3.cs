@@ -61,7 +61,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.addSaleModifyForm = addSaleModifyForm;
 			if (addSaleModifyForm)
 			{
-				this.ClientSize = new System.Drawing.Size(654, 566);
+				this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, this.ClientSize.Height + this.pnlNotice.Height);
 				this.pnlNotice.Visible = true;
 			}
 		}
