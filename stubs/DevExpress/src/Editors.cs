@@ -19,8 +19,15 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
-        public XtraForm() { LookAndFeel = new UserLookAndFeel(); }
+        public XtraForm()
+        {
+            LookAndFeel = new UserLookAndFeel(); Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => { if (Appearance.BackColor.A == 255) BackColor = Appearance.BackColor; if (Appearance.ForeColor != Color.Empty) ForeColor = Appearance.ForeColor; if (Appearance.Font != null) Font = Appearance.Font; };
+        }
         public UserLookAndFeel LookAndFeel { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
     }
 
     public class XtraUserControl : UserControl

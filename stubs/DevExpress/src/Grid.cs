@@ -469,7 +469,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToXls(string fileName, XlsExportOptions options) { ExportToXls(fileName); }
         public void ExportToExcelOld(string fileName) { ExportToXls(fileName); }
         public void ExportToXls(Stream stream) { }
-        private static string Html(string s) { return System.Net.WebUtility.HtmlEncode(s ?? ""); }
+        private static string Html(string s) { return (s ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;"); }
 
         public void ClearColumnsFilter() { }
         public void ClearSorting() { }
