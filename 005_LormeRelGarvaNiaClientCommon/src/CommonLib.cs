@@ -339,7 +339,8 @@ namespace LormeRel.GarvaNia.Client.Common
 				bool ok;
 				try
 				{
-					ok = new MemberHelper().CheckPasswd(userID, frm.Passwd);
+					MemberHelper memberHelper = new MemberHelper();
+					ok = memberHelper.CheckPasswd(userID, frm.Passwd);
 				}
 				catch (Exception ex)
 				{
