@@ -322,7 +322,7 @@ namespace DevExpress.XtraEditors
         protected void UserChanged(object newValue)
         {
             if (syncing) return;
-            if (properties.ReadOnly) { BeginInvokeSafe(ShowValueSafe); return; }
+            if (properties.ReadOnly && !settingText) { BeginInvokeSafe(ShowValueSafe); return; }
             SetEditValue(CheckUserValue(newValue), false);
         }
         /// <summary>Lets an editor keep a typed value within its limits.</summary>
@@ -342,7 +342,8 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnInnerFocus(bool got) { }
 
-        public override string Text { get { return inner == null ? base.Text : inner.Text; } set { if (inner != null) inner.Text = value; else base.Text = value; } }
+        public override string Text { get { return inner == null ? base.Text : inner.Text; } set { if (inner != null) { settingText = true; try { inner.Text = value; } finally { settingText = false; } } else base.Text = value; } }
+        private bool settingText;
         public new bool Focus() { return inner.Focus(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (inner.CanFocus) inner.Focus(); }
         public virtual void SelectAll() { }
