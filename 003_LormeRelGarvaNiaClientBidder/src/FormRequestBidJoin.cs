@@ -67,7 +67,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void ViewAgreement()
 		{
 			chkAgree.Checked = false;
-			memAgreement.EditValue = null;
+			memAgreement.Text = "";
 
 			DataRow row = grvIssuer.GetDataRow(grvIssuer.FocusedRowHandle);
 			if (row == null)
@@ -90,7 +90,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return;
 
 			DataRow drAgree = dsAgree.Tables[0].Rows[0];
-			memAgreement.EditValue = string.Format("발행기관 : {0}\r\n담당자 : {1} {2}\r\n연락처 : {3}\r\n입찰참가약관 : {4}\r\n\r\n"
+			memAgreement.Text = string.Format("발행기관 : {0}\r\n담당자 : {1} {2}\r\n연락처 : {3}\r\n입찰참가약관 : {4}\r\n\r\n"
 				+ "위 발행기관이 시행하는 입찰에 참가하기 위하여 입찰참가를 신청합니다.\r\n"
 				+ "입찰참가는 발행기관의 승인 후 가능합니다."
 				, drAgree["COMPANYNAME"], drAgree["WORKPART"], drAgree["USERNAME"], drAgree["PHONENO"], drAgree["TOAFILE"]);
