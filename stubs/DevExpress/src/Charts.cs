@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms library, written from the project's callers.
-// XtraCharts: a ChartControl that draws its series' points plainly (bars or lines) in OnPaint.
+// XtraCharts: a ChartControl that draws its series' points plainly as bars in OnPaint.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,26 +11,20 @@ namespace DevExpress.XtraCharts
 {
     public class SeriesPoint
     {
-        public SeriesPoint() { Values = new double[0]; }
         public SeriesPoint(object argument, params double[] values) { Argument = Convert.ToString(argument); Values = values ?? new double[0]; }
-        public SeriesPoint(object argument) : this(argument, new double[0]) { }
         public SeriesPoint(object argument, object[] values) : this(argument, Array.ConvertAll(values ?? new object[0], v => Convert.ToDouble(v))) { }
-        public string Argument { get; set; }
-        public double[] Values { get; set; }
-        public double Value { get { return Values.Length > 0 ? Values[0] : 0; } }
-        public Color Color { get; set; }
+        internal string Argument { get; private set; }
+        internal double[] Values { get; private set; }
+        internal double Value { get { return Values.Length > 0 ? Values[0] : 0; } }
     }
     public class SeriesPointCollection : List<SeriesPoint>
     {
         internal event EventHandler Changed;
         public new void Add(SeriesPoint p) { base.Add(p); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void AddRange(IEnumerable<SeriesPoint> ps) { base.AddRange(ps); Changed?.Invoke(this, EventArgs.Empty); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class Shadow { public bool Visible { get; set; } public Color Color { get; set; } public int Size { get; set; } }
+    public class Shadow { internal Shadow() { } public bool Visible { get; set; } }
     public class SeriesViewBase : ISupportInitialize
     {
         public Color Color { get; set; } = Color.SteelBlue;
@@ -38,76 +32,55 @@ namespace DevExpress.XtraCharts
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public class BarSeriesView : SeriesViewBase { public double BarWidth { get; set; } = 0.6; }
-    public class SideBySideBarSeriesView : BarSeriesView { }
-    public class LineSeriesView : SeriesViewBase { }
-    public class PointSeriesView : SeriesViewBase { }
+    public class SideBySideBarSeriesView : SeriesViewBase { }
 
     public class SeriesLabelBase : ISupportInitialize
     {
-        public bool Visible { get; set; } = true;
         public int LineLength { get; set; }
-        public bool LineVisible { get; set; } = true;
-        public Font Font { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
     public class SideBySideBarSeriesLabel : SeriesLabelBase { }
-    public class PointSeriesLabel : SeriesLabelBase { }
 
-    public enum ViewType { Bar, Line, Point, Pie, Area, SideBySideBar = Bar }
+    public enum ViewType { Bar }
 
     public class Series : ISupportInitialize
     {
-        public Series() { Points = new SeriesPointCollection(); View = new SideBySideBarSeriesView(); Label = new SideBySideBarSeriesLabel(); Visible = true; }
-        public Series(string name, ViewType viewType) : this() { Name = name; if (viewType == ViewType.Line) View = new LineSeriesView(); }
+        public Series() { Points = new SeriesPointCollection(); View = new SideBySideBarSeriesView(); Label = new SideBySideBarSeriesLabel(); }
+        public Series(string name, ViewType viewType) : this() { Name = name; }
         public void BeginInit() { }
         public void EndInit() { }
         public string Name { get; set; }
         public SeriesPointCollection Points { get; private set; }
         public SeriesViewBase View { get; set; }
         public SeriesLabelBase Label { get; set; }
-        public bool Visible { get; set; }
-        public bool ShowInLegend { get; set; } = true;
-        public string LegendText { get; set; }
-        public object DataSource { get; set; }
-        public string ArgumentDataMember { get; set; }
-        public ValueDataMemberCollection ValueDataMembers { get; } = new ValueDataMemberCollection();
     }
-    public class ValueDataMemberCollection : List<string> { public void AddRange(string[] names) { base.AddRange(names); } }
     public class SeriesCollection : List<Series>
     {
         internal event EventHandler Changed;
         public new void Add(Series s) { base.Add(s); s.Points.Changed += (o, e) => Changed?.Invoke(this, e); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void AddRange(IEnumerable<Series> ss) { foreach (var s in ss) Add(s); }
-        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
-        public Series this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
+        internal void Reset(IEnumerable<Series> ss) { base.Clear(); foreach (var s in ss) Add(s); }
     }
 
-    public class AxisLabel { public int Angle { get; set; } public bool Visible { get; set; } = true; public Font Font { get; set; } public string Text { get; set; } }
-    public class AxisRange { public bool SideMarginsEnabled { get; set; } public bool AlwaysShowZeroLevel { get; set; } = true; public bool Auto { get; set; } = true; public object MinValue { get; set; } public object MaxValue { get; set; } }
-    public class AxisTitle { public string Text { get; set; } public bool Visible { get; set; } public Font Font { get; set; } }
+    public class AxisLabel { internal AxisLabel() { } public int Angle { get; set; } }
+    public class AxisRange { internal AxisRange() { } public bool SideMarginsEnabled { get; set; } public bool AlwaysShowZeroLevel { get; set; } = true; }
     public class Axis
     {
+        internal Axis() { }
         public AxisLabel Label { get; } = new AxisLabel();
         public AxisRange Range { get; } = new AxisRange();
-        public AxisTitle Title { get; } = new AxisTitle();
-        public bool Visible { get; set; } = true;
-        public bool GridLinesVisible { get; set; } = true;
     }
-    public class AxisX : Axis { }
-    public class AxisY : Axis { }
-    public class Diagram : ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
-    public class XYDiagram : Diagram
+    public class XYDiagram : ISupportInitialize
     {
-        public AxisX AxisX { get; } = new AxisX();
-        public AxisY AxisY { get; } = new AxisY();
-        public bool Rotated { get; set; }
+        public Axis AxisX { get; } = new Axis();
+        public Axis AxisY { get; } = new Axis();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
-    public class ChartTitle { public string Text { get; set; } public Font Font { get; set; } public Color TextColor { get; set; } = Color.Black; public bool Visible { get; set; } = true; }
+    public class ChartTitle { public string Text { get; set; } public Font Font { get; set; } }
     public class ChartTitleCollection : List<ChartTitle> { public new void AddRange(IEnumerable<ChartTitle> ts) { base.AddRange(ts); } }
-    public class Legend { public bool Visible { get; set; } = true; }
+    public class Legend { internal Legend() { } public bool Visible { get; set; } = true; }
 
     /// <summary>A chart: titles on top, then every visible series' points as bars (or a line for line views).</summary>
     public class ChartControl : Control, ISupportInitialize
@@ -120,15 +93,12 @@ namespace DevExpress.XtraCharts
             BackColor = Color.White;
         }
         public SeriesCollection Series { get; private set; }
-        public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); if (value != null) Series.AddRange(value); } }
+        public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Reset(value ?? new Series[0]); Invalidate(); } }
         public ChartTitleCollection Titles { get; private set; }
-        public Diagram Diagram { get; set; }
+        public XYDiagram Diagram { get; set; }
         public Legend Legend { get; private set; }
-        public object DataSource { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
-        public void RefreshData() { Invalidate(); }
         /// <summary>Draws the chart into an image of the control's size.</summary>
         public void ExportToImage(System.IO.Stream stream, System.Drawing.Imaging.ImageFormat format)
         {
@@ -144,19 +114,19 @@ namespace DevExpress.XtraCharts
             base.OnPaint(e);
             var g = e.Graphics;
             float top = 4;
-            foreach (var t in Titles.Where(t => t.Visible && !string.IsNullOrEmpty(t.Text)))
+            foreach (var t in Titles.Where(t => !string.IsNullOrEmpty(t.Text)))
             {
                 var f = t.Font ?? Font;
                 var sz = g.MeasureString(t.Text, f);
-                using (var b = new SolidBrush(t.TextColor)) g.DrawString(t.Text, f, b, (Width - sz.Width) / 2, top);
+                g.DrawString(t.Text, f, Brushes.Black, (Width - sz.Width) / 2, top);
                 top += sz.Height + 2;
             }
-            var series = Series.Where(s => s.Visible && s.Points.Count > 0).ToList();
+            var series = Series.Where(s => s.Points.Count > 0).ToList();
             if (series.Count == 0) return;
             var args = series.SelectMany(s => s.Points.Select(p => p.Argument)).Distinct().ToList();
             double max = series.SelectMany(s => s.Points.Select(p => p.Value)).DefaultIfEmpty(0).Max();
             double min = series.SelectMany(s => s.Points.Select(p => p.Value)).DefaultIfEmpty(0).Min();
-            var xy = Diagram as XYDiagram;
+            var xy = Diagram;
             if (min > 0 && (xy == null || xy.AxisY.Range.AlwaysShowZeroLevel)) min = 0;
             if (max <= min) max = min + 1;
             float labelH = 40, left = 50, right = Width - 10, bottom = Height - labelH;
@@ -182,28 +152,14 @@ namespace DevExpress.XtraCharts
             foreach (var s in series)
             {
                 using (var b = new SolidBrush(s.View.Color.IsEmpty ? Color.SteelBlue : s.View.Color))
-                using (var pen = new Pen(s.View.Color.IsEmpty ? Color.SteelBlue : s.View.Color, 2))
-                {
-                    PointF? last = null;
                     foreach (var p in s.Points)
                     {
                         int i = args.IndexOf(p.Argument);
-                        if (s.View is LineSeriesView || s.View is PointSeriesView)
-                        {
-                            var pt = new PointF(left + slot * i + slot / 2, Y(p.Value));
-                            if (last.HasValue && s.View is LineSeriesView) g.DrawLine(pen, last.Value, pt);
-                            g.FillEllipse(b, pt.X - 3, pt.Y - 3, 6, 6);
-                            last = pt;
-                        }
-                        else
-                        {
-                            float w = slot * 0.7f / series.Count;
-                            float x = left + slot * i + slot * 0.15f + w * si;
-                            float y0 = Y(Math.Max(min, 0)), y1 = Y(p.Value);
-                            g.FillRectangle(b, x, Math.Min(y0, y1), Math.Max(1, w - 1), Math.Abs(y0 - y1));
-                        }
+                        float w = slot * 0.7f / series.Count;
+                        float x = left + slot * i + slot * 0.15f + w * si;
+                        float y0 = Y(Math.Max(min, 0)), y1 = Y(p.Value);
+                        g.FillRectangle(b, x, Math.Min(y0, y1), Math.Max(1, w - 1), Math.Abs(y0 - y1));
                     }
-                }
                 si++;
             }
         }

@@ -12,10 +12,9 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-    public enum LineLocation { Default, Top, Bottom, Left, Right, Center }
-    public enum LineOrientation { Default, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Horizontal, None, Vertical }
+    public enum ImageLocation { TopCenter, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter }
+    public enum LineLocation { Default, Top }
 
     public class XtraForm : Form
     {
@@ -30,30 +29,15 @@ namespace DevExpress.XtraEditors
         public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
     }
 
-    public class XtraUserControl : UserControl
-    {
-        public XtraUserControl() { LookAndFeel = new UserLookAndFeel(); }
-        public UserLookAndFeel LookAndFeel { get; private set; }
-    }
-
-    public static class XtraMessageBox
-    {
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
-    }
-
     /// <summary>Base of the stand-in controls: look-and-feel, border style and tool tips.</summary>
     public class BaseControl : Control, ISupportInitialize
     {
         private static readonly ToolTip tips = new ToolTip();
         private string toolTip; private SuperToolTip superTip;
-        public BaseControl() { LookAndFeel = new UserLookAndFeel(); }
+        internal BaseControl() { LookAndFeel = new UserLookAndFeel(); }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public virtual BorderStyles BorderStyle { get; set; }
         public string ToolTip { get { return toolTip; } set { toolTip = value; tips.SetToolTip(this, value); } }
-        public string ToolTipTitle { get; set; }
         public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; tips.SetToolTip(this, value == null ? null : value.ToString()); } }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
@@ -62,7 +46,7 @@ namespace DevExpress.XtraEditors
 
     public class BaseStyleControl : BaseControl
     {
-        public BaseStyleControl()
+        internal BaseStyleControl()
         {
             Appearance = new AppearanceObject();
             Appearance.Changed += (s, e) => { OnAppearanceChanged(); };
@@ -74,7 +58,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A label that paints its text with the appearance's alignment.</summary>
     public class LabelControl : BaseStyleControl
     {
-        private LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
+        private LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Horizontal;
         public LabelControl()
         {
             SetStyle(ControlStyles.Selectable, false);
@@ -83,16 +67,12 @@ namespace DevExpress.XtraEditors
         }
         public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitSize(); } }
         public LineLocation LineLocation { get; set; }
-        public bool LineVisible { get; set; }
-        public LineOrientation LineOrientation { get; set; }
-        public bool AllowHtmlString { get; set; }
-        public ImageAlignToText ImageAlignToText { get; set; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitSize(); Invalidate(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitSize(); }
         private void FitSize()
         {
             if (Dock != DockStyle.None || !IsHandleCreated && Parent == null) return;
-            if (autoSizeMode == LabelAutoSizeMode.Default || autoSizeMode == LabelAutoSizeMode.Horizontal)
+            if (autoSizeMode == LabelAutoSizeMode.Horizontal)
             {
                 Size s = TextRenderer.MeasureText(Text ?? "", Font);
                 Size = new Size(s.Width + Padding.Horizontal, Math.Max(Height, s.Height + Padding.Vertical));
@@ -104,7 +84,6 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
             var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
             if (Appearance.Image != null) e.Graphics.DrawImage(Appearance.Image, r.Left, r.Top + (r.Height - Appearance.Image.Height) / 2);
-            if (LineVisible) using (var p = new Pen(ForeColor)) e.Graphics.DrawLine(p, r.Left, r.Top + r.Height / 2, r.Right, r.Top + r.Height / 2);
             var to = Appearance.TextOptions;
             if (to.WordWrap == WordWrap.Default && (autoSizeMode == LabelAutoSizeMode.Vertical)) to.WordWrap = WordWrap.Wrap;
             using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
@@ -112,7 +91,6 @@ namespace DevExpress.XtraEditors
                 e.Graphics.DrawString(Text, Font, b, r, f);
         }
     }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     /// <summary>A push button: paints itself, raises Click on mouse or Space/Enter, can be a form's accept button.</summary>
     public class SimpleButton : BaseStyleControl, IButtonControl
@@ -125,11 +103,8 @@ namespace DevExpress.XtraEditors
         }
         public Image Image { get { return image; } set { image = value; Invalidate(); } }
         public ImageLocation ImageLocation { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
         public bool AllowFocus { get { return allowFocus; } set { allowFocus = value; SetStyle(ControlStyles.Selectable, value); } }
         public DialogResult DialogResult { get; set; }
-        public ButtonStyle ButtonStyle { get; set; }
         public void NotifyDefault(bool value) { isDefault = value; Invalidate(); }
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
         protected override void OnClick(EventArgs e)
@@ -166,7 +141,6 @@ namespace DevExpress.XtraEditors
                     Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
-    public enum ButtonStyle { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
 
     /// <summary>A container panel with an optional content image.</summary>
     public class PanelControl : Panel, ISupportInitialize
@@ -183,7 +157,6 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public Image ContentImage { get { return contentImage; } set { contentImage = value; Invalidate(); } }
         public ContentAlignment ContentImageAlignement { get; set; }
-        public ContentAlignment ContentImageAlignment { get { return ContentImageAlignement; } set { ContentImageAlignement = value; } }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnPaint(PaintEventArgs e)
@@ -208,7 +181,7 @@ namespace DevExpress.XtraEditors
             ShowCaption = true; UpdatePad();
         }
         public AppearanceObject AppearanceCaption { get; private set; }
-        public bool ShowCaption { get; set; }
+        internal bool ShowCaption { get; set; }
         public Locations CaptionLocation { get; set; }
         private int CaptionHeight { get { return ShowCaption ? (AppearanceCaption.Font ?? Font).Height + 6 : 0; } }
         private void UpdatePad() { Padding = new Padding(2, CaptionHeight + 1, 2, 2); }
@@ -227,9 +200,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
-    public class SplitGroupPanel : GroupControl { public SplitGroupPanel() { ShowCaption = false; BorderStyle = BorderStyles.NoBorder; } }
+    public class SplitGroupPanel : GroupControl { internal SplitGroupPanel() { ShowCaption = false; BorderStyle = BorderStyles.NoBorder; } }
 
     /// <summary>Two panels side by side (or stacked) with a movable splitter.</summary>
     public class SplitContainerControl : BaseControl
@@ -245,13 +216,6 @@ namespace DevExpress.XtraEditors
         public SplitGroupPanel Panel2 { get; private set; }
         public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition { get { return split.SplitterDistance; } set { try { split.SplitterDistance = value; } catch (Exception) { } } }
-        public SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)split.FixedPanel; } set { split.FixedPanel = (FixedPanel)value; } }
-        public SplitPanelVisibility PanelVisibility
-        {
-            get { return split.Panel1Collapsed ? SplitPanelVisibility.Panel2 : split.Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
-            set { split.Panel1Collapsed = value == SplitPanelVisibility.Panel2; split.Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
-        }
-        public bool Collapsed { get; set; }
     }
 
     /// <summary>Base of the editors: one inner WinForms control shows the value; EditValue holds it.</summary>
@@ -261,10 +225,8 @@ namespace DevExpress.XtraEditors
         protected RepositoryItem properties;
         protected Control inner;
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
-        public event EventHandler Modified;
 
-        public BaseEdit()
+        internal BaseEdit()
         {
             properties = CreateRepositoryItem();
             properties.PropertiesChanged += (s, e) => ApplyProperties();
@@ -286,32 +248,21 @@ namespace DevExpress.XtraEditors
         }
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
         protected virtual Control CreateInner() { return new TextBox(); }
-        public RepositoryItem Properties { get { return properties; } }
-        internal Control InnerControl { get { return inner; } }
-        public string EditorTypeName { get { return GetType().Name; } }
 
         public virtual object EditValue
         {
             get { return editValue; }
             set { SetEditValue(value, true); }
         }
-        public object OldEditValue { get; private set; }
-        public bool IsModified { get; set; }
-        public string ErrorText { get; set; }
 
         /// <summary>Stores a new value, shows it (when it came from code) and raises the change events.</summary>
         protected void SetEditValue(object value, bool show)
         {
             if (syncing) return;
             if (Equals(editValue, value) && !(value == null && editValue == null && show)) { if (show) { syncing = true; try { ShowValue(); } finally { syncing = false; } } return; }
-            var ch = new ChangingEventArgs(editValue, value);
-            EditValueChanging?.Invoke(this, ch);
-            if (ch.Cancel) { syncing = true; try { ShowValue(); } finally { syncing = false; } return; }
-            OldEditValue = editValue;
-            editValue = ch.NewValue;
+            editValue = value;
             syncing = true;
             try { if (show) ShowValue(); } finally { syncing = false; }
-            if (!show) { IsModified = true; Modified?.Invoke(this, EventArgs.Empty); }
             OnEditValueChanged();
         }
         protected bool Syncing { get { return syncing; } }
@@ -334,7 +285,6 @@ namespace DevExpress.XtraEditors
 
         protected virtual void ApplyProperties()
         {
-            var ap = properties.ReadOnly && properties.AppearanceReadOnly.Options.UseBackColor ? properties.AppearanceReadOnly : properties.Appearance;
             if (properties.Appearance.BackColor != Color.Empty) inner.BackColor = properties.Appearance.BackColor;
             if (properties.ReadOnly && properties.AppearanceReadOnly.BackColor != Color.Empty) inner.BackColor = properties.AppearanceReadOnly.BackColor;
             if (properties.Appearance.ForeColor != Color.Empty) inner.ForeColor = properties.Appearance.ForeColor;
@@ -348,8 +298,6 @@ namespace DevExpress.XtraEditors
         public virtual void SelectAll() { }
         public override void EndInit() { ApplyProperties(); ShowValueSafe(); }
         protected void ShowValueSafe() { syncing = true; try { ShowValue(); } finally { syncing = false; } }
-        public bool DoValidate() { return true; }
-        public virtual void Reset() { EditValue = null; }
     }
 
     /// <summary>A text box editor; a display format applies while it does not have focus.</summary>
@@ -404,65 +352,23 @@ namespace DevExpress.XtraEditors
                 tb.ReadOnly = Properties.ReadOnly;
                 tb.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
                 tb.PasswordChar = Properties.PasswordChar;
-                tb.CharacterCasing = Properties.CharacterCasing;
                 tb.TextAlign = properties.Appearance.TextOptions.ToHorizontal();
+                var be = properties as RepositoryItemButtonEdit;
+                if (be != null && be.TextEditStyle != TextEditStyles.Standard) tb.ReadOnly = true;
             }
         }
         public override void SelectAll() { var tb = inner as TextBoxBase; if (tb != null) tb.SelectAll(); var cb = inner as ComboBox; if (cb != null) cb.SelectAll(); }
-        public int SelectionStart { get { var tb = inner as TextBoxBase; return tb != null ? tb.SelectionStart : 0; } set { var tb = inner as TextBoxBase; if (tb != null) tb.SelectionStart = value; } }
-        public int SelectionLength { get { var tb = inner as TextBoxBase; return tb != null ? tb.SelectionLength : 0; } set { var tb = inner as TextBoxBase; if (tb != null) tb.SelectionLength = value; } }
         public string SelectedText { get { var tb = inner as TextBoxBase; return tb != null ? tb.SelectedText : ""; } set { var tb = inner as TextBoxBase; if (tb != null) tb.SelectedText = value; } }
-        public void Select(int start, int length) { var tb = inner as TextBoxBase; if (tb != null) tb.Select(start, length); }
-        public new void Select() { Focus(); }
-        public void DeselectAll() { var tb = inner as TextBoxBase; if (tb != null) tb.DeselectAll(); }
-    }
-
-    /// <summary>A text box with buttons; clicking one raises ButtonClick.</summary>
-    public class ButtonEdit : TextEdit
-    {
-        private FlowLayoutPanel buttonPanel;
-        public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
-        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)properties; } }
-        protected virtual bool ShowsOwnButtons { get { return true; } }
-        protected override void ApplyProperties()
-        {
-            base.ApplyProperties();
-            var tb = inner as TextBox;
-            if (tb != null && Properties.TextEditStyle != TextEditStyles.Standard) tb.ReadOnly = true;
-            if (!ShowsOwnButtons) return;
-            if (buttonPanel == null) { buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty }; Controls.Add(buttonPanel); buttonPanel.SendToBack(); inner.BringToFront(); }
-            buttonPanel.Controls.Clear();
-            foreach (EditorButton eb in Properties.Buttons)
-            {
-                if (!eb.Visible) continue;
-                EditorButton b0 = eb;
-                var b = new Button { Text = eb.Caption ?? (eb.Kind == ButtonPredefines.Ellipsis ? "..." : eb.Kind == ButtonPredefines.Close ? "x" : eb.Kind == ButtonPredefines.Right ? ">" : "v"), Width = eb.Width > 0 ? eb.Width : 20, Height = Height, Margin = Padding.Empty, Enabled = eb.Enabled && !Properties.ReadOnly, Image = eb.Image };
-                b.Click += (s, e) => { var a = new ButtonPressedEventArgs(b0); ButtonPressed?.Invoke(this, a); ButtonClick?.Invoke(this, a); };
-                buttonPanel.Controls.Add(b);
-            }
-        }
-        public void PerformClick(EditorButton button) { ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button)); }
-    }
-
-    public class PopupBaseEdit : ButtonEdit
-    {
-        protected override bool ShowsOwnButtons { get { return false; } }
-        public virtual void ShowPopup() { }
-        public virtual void ClosePopup() { }
-        public bool IsPopupOpen { get { return false; } }
     }
 
     /// <summary>A combo box editor over Properties.Items.</summary>
-    public class ComboBoxEdit : PopupBaseEdit
+    public class ComboBoxEdit : TextEdit
     {
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
         public ComboBoxEdit()
         {
             var cb = (ComboBox)inner;
-            cb.SelectedIndexChanged += (s, e) => { if (relisting) return; if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
+            cb.SelectedIndexChanged += (s, e) => { if (relisting) return; if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); };
         }
         protected override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
@@ -488,7 +394,6 @@ namespace DevExpress.XtraEditors
                 }
                 cb.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 cb.Enabled = true;
-                cb.MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
             }
             finally { cb.EndUpdate(); }
             ShowValueSafe();
@@ -523,7 +428,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A date editor over a DateTimePicker; EditValue is a DateTime (or null).</summary>
-    public class DateEdit : PopupBaseEdit
+    public class DateEdit : TextEdit
     {
         public event EventHandler DateTimeChanged;
         public DateEdit()
@@ -545,7 +450,6 @@ namespace DevExpress.XtraEditors
             if (!(value is DateTime)) return value;
             var d = (DateTime)value;
             if (Properties.MinValue != DateTime.MinValue && d < Properties.MinValue) d = Properties.MinValue.Date;
-            if (Properties.MaxValue != DateTime.MinValue && d > Properties.MaxValue) d = Properties.MaxValue.Date;
             if (d != (DateTime)value) BeginInvoke(new Action(ShowValueSafe));
             return d;
         }
@@ -575,13 +479,8 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e) { if (Properties.ReadOnly) e.Handled = true; base.OnKeyDown(e); }
     }
 
-    public class BaseSpinEdit : ButtonEdit
-    {
-        protected override bool ShowsOwnButtons { get { return false; } }
-    }
-
     /// <summary>A numeric editor: Value is a decimal kept within MinValue..MaxValue; Up/Down and the wheel step by Increment.</summary>
-    public class SpinEdit : BaseSpinEdit
+    public class SpinEdit : TextEdit
     {
         public event EventHandler ValueChanged;
         public SpinEdit() { base.EditValue = 0m; inner.Leave += (s, e) => ShowValueSafe(); }
@@ -645,7 +544,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A time editor over a DateTimePicker showing the time.</summary>
-    public class TimeEdit : BaseSpinEdit
+    public class TimeEdit : TextEdit
     {
         public TimeEdit()
         {
@@ -670,34 +569,29 @@ namespace DevExpress.XtraEditors
     public class MemoEdit : TextEdit
     {
         public MemoEdit() { var tb = (TextBox)inner; tb.Multiline = true; tb.AcceptsReturn = true; tb.ScrollBars = ScrollBars.Vertical; tb.WordWrap = true; Size = new Size(100, 96); }
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
-        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)properties; } }
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            var tb = (TextBox)inner; tb.ScrollBars = Properties.ScrollBars; tb.WordWrap = Properties.WordWrap; tb.AcceptsTab = Properties.AcceptsTab;
+            ((TextBox)inner).ScrollBars = Properties.ScrollBars;
         }
-        public string[] Lines { get { return ((TextBox)inner).Lines; } set { ((TextBox)inner).Lines = value; } }
     }
 
     /// <summary>A check box; EditValue is the checked state (or ValueChecked/ValueUnchecked).</summary>
     public class CheckEdit : BaseEdit
     {
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
         public CheckEdit()
         {
             var cb = (CheckBox)inner;
             base.EditValue = false;
-            cb.CheckedChanged += (s, e) => { if (!Syncing) UserChanged(cb.Checked ? Properties.ValueChecked : Properties.ValueUnchecked); };
+            cb.CheckedChanged += (s, e) => { if (!Syncing) UserChanged(cb.Checked); };
             cb.Text = Properties.Caption;
         }
         protected override Control CreateInner() { return new CheckBox { AutoSize = false }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)properties; } }
-        public bool Checked { get { return Equals(EditValue, Properties.ValueChecked) || (EditValue is bool && (bool)EditValue); } set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; } }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty); }
+        public bool Checked { get { return EditValue is bool && (bool)EditValue; } set { EditValue = value; } }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ShowValue() { ((CheckBox)inner).Checked = Checked; }
         protected override void ApplyProperties() { base.ApplyProperties(); inner.Text = Properties.Caption; ((CheckBox)inner).AutoCheck = !Properties.ReadOnly; }
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
@@ -723,7 +617,7 @@ namespace DevExpress.XtraEditors
             p.SuspendLayout();
             p.Controls.Clear(); p.ColumnStyles.Clear(); p.RowStyles.Clear();
             int n = Properties.Items.Count;
-            int cols = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, n);
+            int cols = Math.Max(1, n);
             int rows = Math.Max(1, (n + cols - 1) / cols);
             p.ColumnCount = cols; p.RowCount = rows;
             for (int c = 0; c < cols; c++) p.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / cols));
@@ -731,7 +625,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < n; i++)
             {
                 int idx = i;
-                var rb = new RadioButton { Text = Properties.Items[i].Description, AutoSize = false, Dock = DockStyle.Fill, Margin = Padding.Empty, Enabled = Properties.Items[i].Enabled, AutoCheck = !Properties.ReadOnly };
+                var rb = new RadioButton { Text = Properties.Items[i].Description, AutoSize = false, Dock = DockStyle.Fill, Margin = Padding.Empty, AutoCheck = !Properties.ReadOnly };
                 rb.CheckedChanged += (s, e) => { if (rb.Checked && !Syncing) UserChanged(Properties.Items[idx].Value); };
                 rb.KeyPress += (s, e) => OnKeyPress(e);
                 rb.Click += (s, e) => OnClick(e);
@@ -755,10 +649,8 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInner() { return new ProgressBar(); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
         public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)properties; } }
-        public int Position { get { return EditValue is int ? (int)EditValue : 0; } set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); } }
-        public void PerformStep() { Position += Properties.Step; }
-        public void Increment(int value) { Position += value; }
-        protected override void ShowValue() { var p = (ProgressBar)inner; p.Minimum = Properties.Minimum; p.Maximum = Math.Max(Properties.Minimum, Properties.Maximum); p.Value = Math.Max(p.Minimum, Math.Min(p.Maximum, Position)); }
+        public int Position { get { return EditValue is int ? (int)EditValue : 0; } set { EditValue = Math.Max(0, Math.Min(100, value)); } }
+        protected override void ShowValue() { var p = (ProgressBar)inner; p.Step = Properties.Step; p.Value = Math.Max(0, Math.Min(100, Position)); }
         protected override void ApplyProperties() { base.ApplyProperties(); ShowValueSafe(); }
     }
 }

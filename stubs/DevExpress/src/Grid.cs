@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress WinForms library, written from the project's callers.
 // XtraGrid: a GridControl showing its DataSource through the main view's visible columns (a DataGridView inside).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -14,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -22,24 +20,21 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
-    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, Less, Greater }
 
     /// <summary>Appearance applied to the cells (or rows) whose value meets the condition.</summary>
     public class StyleFormatCondition
     {
-        public StyleFormatCondition() { Appearance = new AppearanceObject(); Enabled = true; }
+        public StyleFormatCondition() { Appearance = new AppearanceObject(); }
         public AppearanceObject Appearance { get; private set; }
         public GridColumn Column { get; set; }
         public FormatConditionEnum Condition { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
         public bool ApplyToRow { get; set; }
-        public bool Enabled { get; set; }
-        public string Expression { get; set; }
 
         internal bool Matches(object v)
         {
-            if (Condition == FormatConditionEnum.None || Condition == FormatConditionEnum.Expression) return false;
             int c1 = Compare(v, Value1);
             switch (Condition)
             {
@@ -47,10 +42,7 @@ namespace DevExpress.XtraGrid
                 case FormatConditionEnum.NotEqual: return c1 != 0;
                 case FormatConditionEnum.Less: return c1 < 0;
                 case FormatConditionEnum.Greater: return c1 > 0;
-                case FormatConditionEnum.LessOrEqual: return c1 <= 0;
-                case FormatConditionEnum.GreaterOrEqual: return c1 >= 0;
                 case FormatConditionEnum.Between: return c1 >= 0 && Compare(v, Value2) <= 0;
-                case FormatConditionEnum.NotBetween: return c1 < 0 || Compare(v, Value2) > 0;
             }
             return false;
         }
@@ -60,9 +52,8 @@ namespace DevExpress.XtraGrid
             if (b == null || b is DBNull) return 1;
             try
             {
-                if (a is IConvertible && b is IConvertible && !(a is string) && !(a is DateTime))
-                    return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b));
                 if (a is DateTime) return ((DateTime)a).CompareTo(Convert.ToDateTime(b));
+                if (a is IConvertible && !(a is string)) return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b));
             }
             catch (Exception) { }
             return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.Ordinal);
@@ -75,13 +66,10 @@ namespace DevExpress.XtraGrid
 
     public class GridSummaryItem
     {
-        public GridSummaryItem() { FieldName = ""; DisplayFormat = ""; SummaryType = SummaryItemType.None; }
-        public GridSummaryItem(SummaryItemType type, string fieldName, string displayFormat) : this() { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
+        internal GridSummaryItem() { FieldName = ""; DisplayFormat = ""; SummaryType = SummaryItemType.None; }
         public SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
         internal string Format(object value)
         {
             if (value == null) return "";
@@ -89,17 +77,12 @@ namespace DevExpress.XtraGrid
             catch (FormatException) { return Convert.ToString(value); }
         }
     }
-    public class GridColumnSummaryItem : GridSummaryItem
-    {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) : base(type, fieldName, displayFormat) { }
-    }
+    public class GridColumnSummaryItem : GridSummaryItem { internal GridColumnSummaryItem() { } }
+    /// <summary>A group summary; the stand-in shows no group rows, so it is kept only.</summary>
     public class GridGroupSummaryItem : GridSummaryItem
     {
-        public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType type, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(type, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+        { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
     }
     public class GridGroupSummaryItemCollection : List<GridSummaryItem>
     {
@@ -121,7 +104,6 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             LookAndFeel = new UserLookAndFeel(); EmbeddedNavigator = new EmbeddedNavigator(); ViewCollection = new ViewCollection();
-            RepositoryItems = new List<RepositoryItem>();
             Table = new DataGridView
             {
                 Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
@@ -133,15 +115,11 @@ namespace DevExpress.XtraGrid
         public UserLookAndFeel LookAndFeel { get; private set; }
         public EmbeddedNavigator EmbeddedNavigator { get; private set; }
         public ViewCollection ViewCollection { get; private set; }
-        public List<RepositoryItem> RepositoryItems { get; private set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public BaseView MainView
         {
             get { return mainView; }
             set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); value.DataChanged(); } }
         }
-        public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
         public object DataSource { get { return dataSource; } set { dataSource = value; if (mainView != null) mainView.DataChanged(); } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; if (mainView != null) mainView.DataChanged(); } }
 
@@ -156,25 +134,16 @@ namespace DevExpress.XtraGrid
                 return set.Tables.Count > 0 && string.IsNullOrEmpty(dataMember) ? set.Tables[0].DefaultView : null;
             }
             if (ds is DataTable) return ((DataTable)ds).DefaultView;
-            if (ds is DataView) return (DataView)ds;
-            if (ds is BindingSource) { var bs = (BindingSource)ds; return bs.List as DataView; }
-            return null;
+            return ds as DataView;
         }
-        public void RefreshDataSource() { if (mainView != null) mainView.DataChanged(); }
         public void BeginInit() { }
         public void EndInit() { if (mainView != null) mainView.DataChanged(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { RefreshDataSource(); }
-        public void ExportToXls(string fileName) { if (mainView is ColumnView) ((ColumnView)mainView).ExportToXls(fileName); }
-        public void ExportToXls(string fileName, XlsExportOptions options) { ExportToXls(fileName); }
-        public void ExportToExcelOld(string fileName) { ExportToXls(fileName); }
-        public void ForceInitialize() { }
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { None, Left }
 
     public class OptionsColumn
     {
@@ -184,10 +153,8 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
-        public bool AllowFocus { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
     public class OptionsColumnFilter
     {
@@ -204,30 +171,22 @@ namespace DevExpress.XtraGrid.Columns
         {
             AppearanceCell = new AppearanceObject(); AppearanceHeader = new AppearanceObject(); OptionsColumn = new OptionsColumn();
             OptionsFilter = new OptionsColumnFilter(); DisplayFormat = new FormatInfo(); SummaryItem = new GridColumnSummaryItem();
-            FieldName = ""; GroupIndex = -1; MinWidth = 20;
+            FieldName = ""; MinWidth = 20;
         }
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get { return caption; } set { caption = value; Changed(); } }
-        public string ToolTip { get; set; }
         public bool Visible { get { return visible; } set { visible = value; if (value && visibleIndex < 0 && View != null) visibleIndex = View.Columns.Count(c => c.Visible && c != this); if (!value) visibleIndex = -1; Changed(); } }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; visible = value >= 0; Changed(); } }
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int MinWidth { get; set; }
-        public int GroupIndex { get; set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
-        public ColumnSortOrder SortOrder { get; set; }
-        public FixedStyle Fixed { get; set; }
         public AppearanceObject AppearanceCell { get; private set; }
         public AppearanceObject AppearanceHeader { get; private set; }
         public OptionsColumn OptionsColumn { get; private set; }
         public OptionsColumnFilter OptionsFilter { get; private set; }
         public FormatInfo DisplayFormat { get; private set; }
         public GridColumnSummaryItem SummaryItem { get; private set; }
-        public RepositoryItem ColumnEdit { get; set; }
-        public object Tag { get; set; }
-        public ColumnView View { get; internal set; }
-        public void BestFit() { }
+        internal ColumnView View { get; set; }
         private void Changed() { if (View != null) View.LayoutChanged(); }
         public override string ToString() { return string.IsNullOrEmpty(caption) ? FieldName : caption; }
     }
@@ -235,158 +194,103 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnCollection : List<GridColumn>
     {
         private readonly ColumnView view;
-        public GridColumnCollection(ColumnView view) { this.view = view; }
-        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
-        public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
+        internal GridColumnCollection(ColumnView view) { this.view = view; }
         public new void Add(GridColumn c) { c.View = view; base.Add(c); view.LayoutChanged(); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
         public new void AddRange(IEnumerable<GridColumn> cols) { foreach (var c in cols) { c.View = view; base.Add(c); } view.LayoutChanged(); }
-        public new void Clear() { base.Clear(); view.LayoutChanged(); }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ScrollVisibility { Never, Always, Auto }
+    public enum ScrollVisibility { Auto, Never }
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
         public GridColumn Column { get; internal set; }
-        public object Value { get; internal set; }
         public string DisplayText { get; set; }
         public int RowHandle { get; internal set; }
-        public int ListSourceRowIndex { get; internal set; }
-        public bool IsForGroupRow { get { return RowHandle < 0; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; private set; }
-        public int FocusedRowHandle { get; private set; }
-    }
+    public class FocusedRowChangedEventArgs : EventArgs { }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class ViewAppearances
-    {
-        private readonly Dictionary<string, AppearanceObject> items = new Dictionary<string, AppearanceObject>();
-        protected AppearanceObject Get(string name) { AppearanceObject a; if (!items.TryGetValue(name, out a)) items[name] = a = new AppearanceObject(); return a; }
-    }
-
-    /// <summary>Base of the views: knows its GridControl.</summary>
+    /// <summary>Base of the views: knows its GridControl; Click and DoubleClick carry mouse arguments.</summary>
     public class BaseView : Component, ISupportInitialize
     {
         public GridControl GridControl { get; set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { DataChanged(); }
         internal virtual void DataChanged() { }
-        public virtual void RefreshData() { DataChanged(); }
         public event EventHandler Click;
         public event EventHandler DoubleClick;
-        public event KeyPressEventHandler KeyPress;
-        public event KeyEventHandler KeyDown;
-        protected internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
-        protected internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
-        protected internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
-        protected internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
-        public bool IsFocusedView { get { return GridControl != null && GridControl.MainView == this; } }
+        internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
+        internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
         public void Focus() { if (GridControl != null) GridControl.Table.Focus(); }
-        public object DataSource { get { return GridControl == null ? null : GridControl.DataSource; } }
     }
 
     /// <summary>A view with columns over the grid's rows; row handles are indexes into the shown rows.</summary>
     public class ColumnView : BaseView
     {
-        protected internal List<DataRowView> rows = new List<DataRowView>();
-        protected internal int focused = int.MinValue + 1; private int lockLayout;
+        internal const int InvalidRowHandle = int.MinValue + 1;
+        internal List<DataRowView> rows = new List<DataRowView>();
+        internal int focused = InvalidRowHandle;
+        private int lockLayout; private DataView watched; private bool refreshQueued;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event EventHandler ColumnFilterChanged;
-        public ColumnView() { Columns = new GridColumnCollection(this); FormatConditions = new StyleFormatConditionCollection(); }
+        internal ColumnView() { Columns = new GridColumnCollection(this); FormatConditions = new StyleFormatConditionCollection(); }
         public GridColumnCollection Columns { get; private set; }
         public StyleFormatConditionCollection FormatConditions { get; private set; }
-        public const int InvalidRowHandle = int.MinValue + 1;
-        public virtual int RowCount { get { return rows.Count; } }
-        public int DataRowCount { get { return rows.Count; } }
+        public int RowCount { get { return rows.Count; } }
 
         public int FocusedRowHandle
         {
             get { return rows.Count == 0 ? InvalidRowHandle : focused; }
-            set
-            {
-                if (rows.Count == 0) return;
-                int v = Math.Max(0, Math.Min(rows.Count - 1, value));
-                SetFocused(v, true);
-            }
+            set { if (rows.Count > 0) SetFocused(Math.Max(0, Math.Min(rows.Count - 1, value)), true); }
         }
         internal void SetFocused(int v, bool moveGrid)
         {
             int prev = focused;
             focused = v;
             if (moveGrid) SelectGridRow(v);
-            if (prev != v) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, v));
+            if (prev != v) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
-        protected virtual void SelectGridRow(int handle) { }
-        public GridColumn FocusedColumn { get; set; }
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsGroupRow(int rowHandle) { return false; }
+        internal virtual void SelectGridRow(int handle) { }
+        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
 
         public DataRow GetDataRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle].Row : null; }
-        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : null; }
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
-        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle; }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var r = GetDataRow(rowHandle);
             return r == null || !r.Table.Columns.Contains(fieldName) ? null : r[fieldName];
         }
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            var r = GetDataRow(rowHandle);
-            if (r == null) return;
-            r[fieldName] = value ?? DBNull.Value;
-            LayoutChanged();
-        }
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { SetRowCellValue(rowHandle, column.FieldName, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
 
         /// <summary>The cell text the grid shows: display format, then the CustomColumnDisplayText handlers.</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
-            object v = GetRowCellValue(rowHandle, column);
+            object v = GetRowCellValue(rowHandle, column.FieldName);
             string text = column.DisplayFormat.FormatType != FormatType.None ? column.DisplayFormat.GetDisplayText(v) : ((v == null || v is DBNull) ? "" : DefaultText(v));
             if (CustomColumnDisplayText != null)
             {
-                var e = new CustomColumnDisplayTextEventArgs { Column = column, Value = v, DisplayText = text, RowHandle = rowHandle, ListSourceRowIndex = rowHandle };
+                var e = new CustomColumnDisplayTextEventArgs { Column = column, DisplayText = text, RowHandle = rowHandle };
                 CustomColumnDisplayText(this, e);
                 text = e.DisplayText;
             }
             return text ?? "";
         }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c == null ? Convert.ToString(GetRowCellValue(rowHandle, fieldName)) : GetRowCellDisplayText(rowHandle, c); }
         private static string DefaultText(object v)
         {
             if (v is DateTime) { var d = (DateTime)v; return d.TimeOfDay == TimeSpan.Zero ? d.ToString("yyyy-MM-dd") : d.ToString("yyyy-MM-dd HH:mm:ss"); }
             return Convert.ToString(v);
         }
 
-        public virtual IEnumerable<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
-        /// <summary>Header text of a column in the grid.</summary>
+        internal virtual List<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
         internal virtual string HeaderText(GridColumn c) { return c.Caption; }
 
-        private DataView watched; private bool refreshQueued;
         internal override void DataChanged() { LoadRows(false); }
-        public override void RefreshData() { LoadRows(true); }
+        /// <summary>Reloads the rows and keeps the focused row.</summary>
+        public void RefreshData() { LoadRows(true); }
         /// <summary>Changes in the bound rows (added, removed, edited, filtered) show at the next idle moment.</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
@@ -406,47 +310,27 @@ namespace DevExpress.XtraGrid.Views.Base
                 watched = dv;
                 if (dv != null) dv.ListChanged += OnListChanged;
             }
-            if (dv != null)
-            {
-                var list = dv.Cast<DataRowView>().ToList();
-                var groups = Columns.Where(c => c.GroupIndex >= 0 && dv.Table.Columns.Contains(c.FieldName)).OrderBy(c => c.GroupIndex).ToList();
-                if (groups.Count > 0)
-                {
-                    IOrderedEnumerable<DataRowView> o = null;
-                    foreach (var g in groups) { string f = g.FieldName; o = o == null ? list.OrderBy(r => r[f], Comparer<object>.Create(CompareValues)) : o.ThenBy(r => r[f], Comparer<object>.Create(CompareValues)); }
-                    list = o.ToList();
-                }
-                rows.AddRange(list);
-            }
+            if (dv != null) rows.AddRange(dv.Cast<DataRowView>());
             if (keepFocus && rows.Count > 0 && oldFocus >= 0)
             {
                 focused = Math.Min(oldFocus, rows.Count - 1);
                 LayoutChanged();
-                if (focused != oldFocus) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(oldFocus, focused));
+                if (focused != oldFocus) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
                 return;
             }
             focused = rows.Count > 0 ? 0 : InvalidRowHandle;
             LayoutChanged();
-            if (rows.Count > 0 || oldFocus != InvalidRowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(oldFocus, focused));
-        }
-        private static int CompareValues(object a, object b)
-        {
-            if (a is IComparable && a.GetType() == (b == null ? null : b.GetType())) return ((IComparable)a).CompareTo(b);
-            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.Ordinal);
+            if (rows.Count > 0 || oldFocus != InvalidRowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
         public override void BeginInit() { lockLayout++; }
         public override void EndInit() { if (--lockLayout < 0) lockLayout = 0; DataChanged(); }
-        public void BeginUpdate() { lockLayout++; }
-        public void EndUpdate() { if (--lockLayout <= 0) { lockLayout = 0; LayoutChanged(); } }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); }
         internal bool Locked { get { return lockLayout > 0; } }
         internal virtual void LayoutChanged() { }
 
         /// <summary>Writes the shown rows (captions and display texts) as an HTML table a spreadsheet program opens.</summary>
-        public void ExportToXls(string fileName)
+        public void ExportToXls(string fileName, XlsExportOptions options)
         {
-            var cols = VisibleColumns.ToList();
+            var cols = VisibleColumns;
             var sb = new StringBuilder();
             sb.Append("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"></head><body><table border=\"1\">\r\n<tr>");
             foreach (var c in cols) sb.Append("<th>").Append(Html(c.Caption)).Append("</th>");
@@ -456,52 +340,36 @@ namespace DevExpress.XtraGrid.Views.Base
                 sb.Append("<tr>");
                 foreach (var c in cols)
                 {
-                    object v = GetRowCellValue(i, c);
-                    string t = GetRowCellDisplayText(i, c);
+                    object v = GetRowCellValue(i, c.FieldName);
                     bool num = v is decimal || v is double || v is int || v is long || v is float || v is short;
-                    sb.Append(num ? "<td style=\"mso-number-format:'\\@'\" align=\"right\">" : "<td style=\"mso-number-format:'\\@'\">").Append(Html(t)).Append("</td>");
+                    sb.Append(num ? "<td style=\"mso-number-format:'\\@'\" align=\"right\">" : "<td style=\"mso-number-format:'\\@'\">").Append(Html(GetRowCellDisplayText(i, c))).Append("</td>");
                 }
                 sb.Append("</tr>\r\n");
             }
             sb.Append("</table></body></html>");
             File.WriteAllText(fileName, sb.ToString(), new UTF8Encoding(true));
         }
-        public void ExportToXls(string fileName, XlsExportOptions options) { ExportToXls(fileName); }
-        public void ExportToExcelOld(string fileName) { ExportToXls(fileName); }
-        public void ExportToXls(Stream stream) { }
         private static string Html(string s) { return (s ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;"); }
-
-        public void ClearColumnsFilter() { }
-        public void ClearSorting() { }
-        public string ActiveFilterString { get; set; }
-        protected void OnColumnFilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum FilterPanelMode { Standard, Default }
-    [Flags] public enum ScrollStyleFlags { None = 0, LiveVertScroll = 1, LiveHorzScroll = 2 }
+    public enum DrawFocusRectStyle { None, RowFocus }
+    public enum GroupFooterShowMode { VisibleAlways }
+    public enum FilterPanelMode { Standard }
+    [Flags] public enum ScrollStyleFlags { None = 0 }
 
-    public class GridViewAppearances : ViewAppearances
+    public class GridViewAppearances
     {
-        public AppearanceObject FooterPanel { get { return Get("FooterPanel"); } }
-        public AppearanceObject HeaderPanel { get { return Get("HeaderPanel"); } }
-        public AppearanceObject HeaderPanelBackground { get { return Get("HeaderPanelBackground"); } }
-        public AppearanceObject GroupPanel { get { return Get("GroupPanel"); } }
-        public AppearanceObject GroupFooter { get { return Get("GroupFooter"); } }
-        public AppearanceObject GroupRow { get { return Get("GroupRow"); } }
-        public AppearanceObject Row { get { return Get("Row"); } }
-        public AppearanceObject EvenRow { get { return Get("EvenRow"); } }
-        public AppearanceObject OddRow { get { return Get("OddRow"); } }
-        public AppearanceObject FocusedRow { get { return Get("FocusedRow"); } }
-        public AppearanceObject SelectedRow { get { return Get("SelectedRow"); } }
-        public AppearanceObject FixedLine { get { return Get("FixedLine"); } }
-        public AppearanceObject Empty { get { return Get("Empty"); } }
-        public AppearanceObject BandPanel { get { return Get("BandPanel"); } }
-        public AppearanceObject BandPanelBackground { get { return Get("BandPanelBackground"); } }
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanelBackground { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject FixedLine { get; } = new AppearanceObject();
+        public AppearanceObject BandPanel { get; } = new AppearanceObject();
+        public AppearanceObject BandPanelBackground { get; } = new AppearanceObject();
     }
     public class GridOptionsView
     {
@@ -510,15 +378,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public bool ShowGroupedColumns { get; set; }
-        public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowBands { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
     }
-    public class GridOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } }
+    public class GridOptionsBehavior { public bool Editable { get; set; } = true; }
     public class GridOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;
@@ -535,8 +397,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
         public bool AllowRowSizing { get; set; }
         public bool AllowSort { get; set; } = true;
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
     }
     public class OptionsLayoutColumns
     {
@@ -544,7 +404,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool RemoveOldColumns { get; set; } = true;
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreLayout { get; set; } = true;
     }
     public class OptionsLayoutGrid
     {
@@ -571,7 +430,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>The table view: fills the GridControl's DataGridView with the visible columns' display texts.</summary>
     public class GridView : ColumnView
     {
-        private bool filling; private int fillCount;
+        private bool filling;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public GridView()
         {
@@ -580,7 +439,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             OptionsMenu = new GridOptionsMenu(); OptionsFilter = new GridOptionsFilter(); GroupSummary = new GridGroupSummaryItemCollection();
             GroupPanelText = "";
         }
-        public GridView(GridControl grid) : this() { GridControl = grid; }
         public GridViewAppearances Appearance { get; private set; }
         public GridOptionsView OptionsView { get; private set; }
         public GridOptionsBehavior OptionsBehavior { get; private set; }
@@ -595,10 +453,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public ScrollStyleFlags ScrollStyle { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public int RowHeight { get; set; } = -1;
-        public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
 
         public int TopRowIndex
         {
@@ -612,46 +468,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (t == null) return new int[0];
             return t.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Where(i => i < rows.Count).OrderBy(i => i).ToArray();
         }
-        public void SelectRow(int rowHandle) { var t = Table; if (t != null && rowHandle >= 0 && rowHandle < rows.Count) t.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { var t = Table; if (t != null && rowHandle >= 0 && rowHandle < rows.Count) t.Rows[rowHandle].Selected = false; }
-        public void ClearSelection() { var t = Table; if (t != null) t.ClearSelection(); }
-        public void SelectAll() { var t = Table; if (t != null) t.SelectAll(); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
+        public void SelectRow(int rowHandle) { var t = Table; if (t != null && rowHandle >= 0 && rowHandle < rows.Count && rowHandle < t.Rows.Count) t.Rows[rowHandle].Selected = true; }
         public void BestFitColumns()
         {
             var t = Table;
             if (t == null || !IsShown) return;
             foreach (DataGridViewColumn c in t.Columns) c.Width = Math.Max(c.MinimumWidth, c.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true));
         }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
-        public void MoveNext() { FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MovePrev() { FocusedRowHandle = FocusedRowHandle - 1; }
-        public void ShowCustomization() { }
-        public void PostEditor() { var t = Table; if (t != null && IsShown) t.EndEdit(); }
-        public bool UpdateCurrentRow() { PostEditor(); return true; }
-        public void CloseEditor() { PostEditor(); }
-        public void ShowEditor() { }
-        public void ShowFilterEditor(GridColumn column) { }
-        public void MakeRowVisible(int rowHandle, bool invalidate) { TopRowIndex = rowHandle; }
-        public void InvalidateRow(int rowHandle) { LayoutChanged(); }
-        public void LayoutChangedPublic() { LayoutChanged(); }
-        public void RefreshRow(int rowHandle) { LayoutChanged(); }
 
         private DataGridView Table { get { return GridControl == null ? null : GridControl.Table; } }
         private bool IsShown { get { return GridControl != null && GridControl.MainView == this; } }
 
-        protected override void SelectGridRow(int handle)
+        internal override void SelectGridRow(int handle)
         {
             var t = Table;
             if (t == null || !IsShown || filling || handle < 0 || handle >= t.Rows.Count) return;
             filling = true;
-            try { t.ClearSelection(); t.Rows[handle].Selected = true; if (t.Columns.Count > 0) { int c = t.CurrentCell != null ? t.CurrentCell.ColumnIndex : FirstVisibleCell(); t.CurrentCell = t.Rows[handle].Cells[c]; } }
+            try { t.ClearSelection(); t.Rows[handle].Selected = true; if (t.Columns.Count > 0) { int c = t.CurrentCell != null ? t.CurrentCell.ColumnIndex : 0; t.CurrentCell = t.Rows[handle].Cells[c]; } }
             catch (InvalidOperationException) { }
             finally { filling = false; }
         }
-        private int FirstVisibleCell() { var t = Table; foreach (DataGridViewColumn c in t.Columns) if (c.Visible) return c.Index; return 0; }
 
         private GridControl hooked;
         private void Hook()
@@ -663,14 +499,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (filling || !IsShown || t.CurrentCell == null) return;
                 int r = t.CurrentCell.RowIndex;
-                if (r >= 0 && r < rows.Count) { var col = t.Columns[t.CurrentCell.ColumnIndex].Tag as GridColumn; FocusedColumn = col; SetFocused(r, false); }
+                if (r >= 0 && r < rows.Count) SetFocused(r, false);
             };
-            t.CellDoubleClick += (s, e) => { if (IsShown && e.RowIndex >= 0 && e.RowIndex < rows.Count) RaiseDoubleClick(); };
-            t.CellClick += (s, e) => { if (IsShown) RaiseClick(); };
-            t.KeyPress += (s, e) => { if (IsShown) RaiseKeyPress(e); };
-            t.KeyDown += (s, e) => { if (IsShown) RaiseKeyDown(e); };
+            t.CellMouseDoubleClick += (s, e) => { if (IsShown && e.RowIndex >= 0 && e.RowIndex < rows.Count) RaiseDoubleClick(MouseArgs(e.Button, 2)); };
+            t.CellMouseClick += (s, e) => { if (IsShown) RaiseClick(MouseArgs(e.Button, 1)); };
             t.CellFormatting += (s, e) => { if (IsShown) FormatCell(e); };
             t.CellEndEdit += (s, e) => { if (IsShown) EndEdit(e.RowIndex, e.ColumnIndex); };
+        }
+        private DXMouseEventArgs MouseArgs(MouseButtons b, int clicks)
+        {
+            Point p = GridControl.PointToClient(Control.MousePosition);
+            return new DXMouseEventArgs(b, clicks, p.X, p.Y, 0);
         }
 
         /// <summary>Puts the edited text back into the row.</summary>
@@ -698,12 +537,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             if (col == null) return;
-            if (OptionsView.EnableAppearanceEvenRow && e.RowIndex % 2 == 1)
-                e.CellStyle.BackColor = Appearance.EvenRow.BackColor != Color.Empty ? Appearance.EvenRow.BackColor : Color.FromArgb(242, 242, 250);
+            if (OptionsView.EnableAppearanceEvenRow && e.RowIndex % 2 == 1) e.CellStyle.BackColor = Color.FromArgb(242, 242, 250);
             foreach (var fc in FormatConditions)
             {
-                if (!fc.Enabled || (fc.Column != col && !fc.ApplyToRow) || fc.Column == null) continue;
-                if (fc.Matches(GetRowCellValue(e.RowIndex, fc.Column)))
+                if (fc.Column == null || (fc.Column != col && !fc.ApplyToRow)) continue;
+                if (fc.Matches(GetRowCellValue(e.RowIndex, fc.Column.FieldName)))
                 {
                     if (fc.Appearance.BackColor != Color.Empty) e.CellStyle.BackColor = fc.Appearance.BackColor;
                     if (fc.Appearance.ForeColor != Color.Empty) e.CellStyle.ForeColor = fc.Appearance.ForeColor;
@@ -720,12 +558,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             filling = true;
             try
             {
-                fillCount++;
                 t.SuspendLayout();
                 t.Rows.Clear();
                 t.Columns.Clear();
-                t.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-                t.RowHeadersVisible = false;
                 t.ReadOnly = !OptionsBehavior.Editable;
                 t.MultiSelect = OptionsSelection.MultiSelect;
                 t.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
@@ -733,17 +568,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 t.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 t.ScrollBars = (VertScrollVisibility == ScrollVisibility.Never ? ScrollBars.None : ScrollBars.Vertical) | (HorzScrollVisibility == ScrollVisibility.Never || OptionsView.ColumnAutoWidth ? ScrollBars.None : ScrollBars.Horizontal);
                 if (Appearance.HeaderPanel.Font != null) t.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
-                if (Appearance.Row.Font != null) t.DefaultCellStyle.Font = Appearance.Row.Font;
                 t.ColumnHeadersDefaultCellStyle.WrapMode = Appearance.HeaderPanel.TextOptions.WordWrap == WordWrap.Wrap ? DataGridViewTriState.True : DataGridViewTriState.False;
-                var cols = VisibleColumns.ToList();
+                var cols = VisibleColumns;
                 foreach (var c in cols)
                 {
                     var dc = new DataGridViewTextBoxColumn
                     {
                         HeaderText = HeaderText(c), Name = c.Name ?? c.FieldName, Tag = c, SortMode = DataGridViewColumnSortMode.NotSortable,
                         MinimumWidth = Math.Max(2, c.MinWidth), FillWeight = Math.Max(1, c.Width),
-                        ReadOnly = !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly,
-                        Frozen = false
+                        ReadOnly = !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly
                     };
                     dc.Width = Math.Max(dc.MinimumWidth, c.Width);
                     if (c.AppearanceCell.TextOptions.HAlignment != HorzAlignment.Default) dc.DefaultCellStyle.Alignment = ToCell(c.AppearanceCell.TextOptions);
@@ -760,19 +593,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var values = new object[cols.Count];
                     for (int r = 0; r < rows.Count; r++)
                     {
-                        for (int k = 0; k < cols.Count; k++) { try { values[k] = GetRowCellDisplayText(r, cols[k]); } catch (Exception) { values[k] = ""; } }
+                        for (int k = 0; k < cols.Count; k++) values[k] = GetRowCellDisplayText(r, cols[k]);
                         t.Rows.Add(values);
                     }
                     if (OptionsView.ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None))
                     {
                         for (int k = 0; k < cols.Count; k++) values[k] = SummaryText(cols[k]);
-                        int fr = t.Rows.Add(values);
-                        t.Rows[fr].ReadOnly = true;
+                        t.Rows[t.Rows.Add(values)].ReadOnly = true;
                     }
                 }
                 if (focused >= 0 && focused < rows.Count && t.Columns.Count > 0)
                 {
-                    t.CurrentCell = t.Rows[focused].Cells[FirstVisibleCell()];
+                    t.CurrentCell = t.Rows[focused].Cells[0];
                     t.Rows[focused].Selected = true;
                 }
                 else t.ClearSelection();
@@ -788,45 +620,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             return (DataGridViewContentAlignment)(1 << (row * 4 + col));
         }
 
-        /// <summary>Footer text of a column's summary (sum, count, min, max, average or custom).</summary>
+        /// <summary>Footer text of a column's summary: sum, count or the CustomSummaryCalculate handlers' total.</summary>
         private string SummaryText(GridColumn c)
         {
             var s = c.SummaryItem;
-            if (s.SummaryType == SummaryItemType.None) return "";
             string field = string.IsNullOrEmpty(s.FieldName) ? c.FieldName : s.FieldName;
-            object value = GetSummaryValue(s, field);
-            s.SummaryValue = value;
-            return s.Format(value);
-        }
-        internal object GetSummaryValue(GridSummaryItem s, string field)
-        {
-            var vals = new List<object>();
-            for (int r = 0; r < rows.Count; r++) vals.Add(GetRowCellValue(r, field));
             switch (s.SummaryType)
             {
-                case SummaryItemType.Count: return rows.Count;
-                case SummaryItemType.Sum: return vals.Where(IsNum).Select(v => Convert.ToDecimal(v)).Sum();
-                case SummaryItemType.Average: { var n = vals.Where(IsNum).Select(v => Convert.ToDecimal(v)).ToList(); return n.Count == 0 ? (object)null : n.Average(); }
-                case SummaryItemType.Min: return vals.Where(v => v != null && !(v is DBNull)).OrderBy(v => v, Comparer<object>.Create(Cmp)).FirstOrDefault();
-                case SummaryItemType.Max: return vals.Where(v => v != null && !(v is DBNull)).OrderByDescending(v => v, Comparer<object>.Create(Cmp)).FirstOrDefault();
+                case SummaryItemType.Count: return s.Format(rows.Count);
+                case SummaryItemType.Sum:
+                    decimal sum = 0;
+                    for (int r = 0; r < rows.Count; r++) { object v = GetRowCellValue(r, field); if (v is IConvertible && !(v is string) && !(v is DBNull) && !(v is DateTime)) sum += Convert.ToDecimal(v); }
+                    return s.Format(sum);
                 case SummaryItemType.Custom:
-                    {
-                        var e = new CustomSummaryEventArgs { Item = s, IsTotalSummary = true, SummaryProcess = CustomSummaryProcess.Start, RowHandle = InvalidRowHandle };
-                        CustomSummaryCalculate?.Invoke(this, e);
-                        for (int r = 0; r < rows.Count && !e.TotalValueReady; r++)
-                        {
-                            e.SummaryProcess = CustomSummaryProcess.Calculate; e.RowHandle = r; e.FieldValue = vals[r]; e.Row = rows[r].Row;
-                            CustomSummaryCalculate?.Invoke(this, e);
-                        }
-                        e.SummaryProcess = CustomSummaryProcess.Finalize; e.RowHandle = InvalidRowHandle; e.FieldValue = null; e.Row = null;
-                        CustomSummaryCalculate?.Invoke(this, e);
-                        return e.TotalValue;
-                    }
+                    var e = new CustomSummaryEventArgs { Item = s, IsTotalSummary = true, SummaryProcess = CustomSummaryProcess.Start };
+                    CustomSummaryCalculate?.Invoke(this, e);
+                    e.SummaryProcess = CustomSummaryProcess.Calculate;
+                    for (int r = 0; r < rows.Count; r++) { e.Row = rows[r].Row; CustomSummaryCalculate?.Invoke(this, e); }
+                    e.Row = null;
+                    return s.Format(e.TotalValue);
             }
-            return null;
+            return "";
         }
-        private static bool IsNum(object v) { return v is decimal || v is double || v is int || v is long || v is float || v is short || v is byte; }
-        private static int Cmp(object a, object b) { return a is IComparable && a.GetType() == b.GetType() ? ((IComparable)a).CompareTo(b) : string.CompareOrdinal(Convert.ToString(a), Convert.ToString(b)); }
     }
 }
 
@@ -837,74 +652,54 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool AllowHotTrack { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowPress { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; set; }
-        public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
+        internal GridBand OwnerBand { get; set; }
         public bool AutoFillDown { get; set; }
-        public int RowCount { get; set; } = 1;
     }
 
     public class BandedGridColumnCollection : List<BandedGridColumn>
     {
         private readonly GridBand band;
-        public BandedGridColumnCollection(GridBand band) { this.band = band; }
+        internal BandedGridColumnCollection(GridBand band) { this.band = band; }
         public new void Add(BandedGridColumn c) { c.OwnerBand = band; base.Add(c); }
-        public new void AddRange(IEnumerable<BandedGridColumn> cols) { foreach (var c in cols) Add(c); }
     }
 
     /// <summary>A band: a caption over a group of columns; its columns are shown in band order.</summary>
     public class GridBand
     {
-        public GridBand() { AppearanceHeader = new AppearanceObject(); OptionsBand = new OptionsBand(); Columns = new BandedGridColumnCollection(this); Children = new GridBandCollection(); Visible = true; Caption = ""; }
+        public GridBand() { AppearanceHeader = new AppearanceObject(); OptionsBand = new OptionsBand(); Columns = new BandedGridColumnCollection(this); Caption = ""; }
         public string Caption { get; set; }
         public string Name { get; set; }
         public int Width { get; set; }
-        public int MinWidth { get; set; }
-        public int VisibleIndex { get; set; }
-        public bool Visible { get; set; }
-        public int RowCount { get; set; } = 1;
         public XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public AppearanceObject AppearanceHeader { get; private set; }
         public OptionsBand OptionsBand { get; private set; }
         public BandedGridColumnCollection Columns { get; private set; }
-        public GridBandCollection Children { get; private set; }
-        public object Tag { get; set; }
     }
 
     public class GridBandCollection : List<GridBand>
     {
         public new void AddRange(IEnumerable<GridBand> bands) { base.AddRange(bands); }
-        public GridBand this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
     }
 
+    /// <summary>A grid view whose columns are grouped under bands; the band caption heads each column.</summary>
     public class BandedGridView : GridView
     {
-        public BandedGridView() { Bands = new GridBandCollection(); OptionsBand = new OptionsBand(); }
+        public BandedGridView() { Bands = new GridBandCollection(); }
         public GridBandCollection Bands { get; private set; }
-        public OptionsBand OptionsBand { get; private set; }
-        public int BandPanelRowHeight { get; set; }
-        /// <summary>Columns in band order, then by their place within the band.</summary>
-        public override IEnumerable<GridColumn> VisibleColumns
+        internal override List<GridColumn> VisibleColumns
         {
             get
             {
                 var result = new List<GridColumn>();
-                foreach (var b in AllBands(Bands).Where(b => b.Visible))
-                    result.AddRange(b.Columns.Where(c => c.Visible && Columns.Contains(c)).OrderBy(c => c.RowIndex).ThenBy(c => c.ColVIndex >= 0 ? c.ColVIndex : c.VisibleIndex));
+                foreach (var b in Bands)
+                    result.AddRange(b.Columns.Where(c => c.Visible && Columns.Contains(c)).OrderBy(c => c.VisibleIndex));
                 result.AddRange(base.VisibleColumns.Where(c => !result.Contains(c) && !(c is BandedGridColumn && ((BandedGridColumn)c).OwnerBand != null)));
                 return result;
             }
-        }
-        private static IEnumerable<GridBand> AllBands(IEnumerable<GridBand> bands)
-        {
-            foreach (var b in bands) { if (b.Children.Count == 0) yield return b; else foreach (var c in AllBands(b.Children)) yield return c; }
         }
         internal override string HeaderText(GridColumn c)
         {
@@ -912,6 +707,4 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             return b == null || string.IsNullOrEmpty(b.Caption) ? c.Caption : b.Caption + "\n" + c.Caption;
         }
     }
-
-    public class AdvBandedGridView : BandedGridView { }
 }

@@ -15,60 +15,50 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraPrinting
 {
-    [Flags] public enum BorderSide { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
-    public enum TextAlignment { TopLeft = 1, TopCenter = 2, TopRight = 4, MiddleLeft = 16, MiddleCenter = 32, MiddleRight = 64, BottomLeft = 256, BottomCenter = 512, BottomRight = 1024, TopJustify = 8, MiddleJustify = 128, BottomJustify = 2048 }
-    public enum TextExportMode { Value, Text }
+    [Flags] public enum BorderSide { Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
+    public enum TextAlignment { TopLeft = 1, MiddleLeft = 16, MiddleCenter = 32, MiddleRight = 64 }
 
     public struct PaddingInfo
     {
-        public PaddingInfo(int left, int right, int top, int bottom, float dpi) : this() { Left = left; Right = right; Top = top; Bottom = bottom; Dpi = dpi; }
-        public PaddingInfo(int left, int right, int top, int bottom) : this(left, right, top, bottom, 100f) { }
+        public PaddingInfo(int left, int right, int top, int bottom, float dpi) : this() { Left = left; Right = right; Top = top; Bottom = bottom; }
         public int Left { get; set; }
         public int Right { get; set; }
         public int Top { get; set; }
         public int Bottom { get; set; }
-        public float Dpi { get; set; }
         public int All { get { return Left; } set { Left = Right = Top = Bottom = value; } }
     }
 
+    /// <summary>Export settings; the stand-in's export writes one plain table whatever they say.</summary>
     public class XlsExportOptions
     {
-        public XlsExportOptions() { }
-        public XlsExportOptions(TextExportMode mode) { TextExportMode = mode; }
-        public XlsExportOptions(bool showGridLines, bool useNativeFormat) { ShowGridLines = showGridLines; UseNativeFormat = useNativeFormat; }
-        public TextExportMode TextExportMode { get; set; }
-        public bool ShowGridLines { get; set; }
-        public bool UseNativeFormat { get; set; }
-        public string SheetName { get; set; }
+        public XlsExportOptions(bool showGridLines, bool useNativeFormat) { }
     }
 
     /// <summary>One thing drawn on a page: a text box, a line, a check box or an image.</summary>
-    public class DocItem
+    internal class DocItem
     {
-        public int Kind;          // 0 text, 1 line, 2 check box, 3 image
+        public int Kind;          // 0 text, 2 check box
         public RectangleF Rect;
         public string Text = "";
         public string FontName = "Tahoma"; public float FontSize = 9f; public int FontStyle;
         public int Fore = Color.Black.ToArgb(), Back = Color.Transparent.ToArgb(), BorderColor = Color.Black.ToArgb();
         public int Borders; public float BorderWidth = 1; public int Align = (int)TextAlignment.TopLeft;
-        public bool WordWrap = true; public bool Checked; public byte[] Image;
+        public bool WordWrap = true; public bool Checked;
         public PaddingInfo Padding;
     }
-    public class DocPage { public float Width = 850, Height = 1100; public List<DocItem> Items = new List<DocItem>(); }
+    internal class DocPage { public float Width = 850, Height = 1100; public List<DocItem> Items = new List<DocItem>(); }
 
     /// <summary>The laid-out document and what can be done with it: save, load, draw, print.</summary>
     public class PrintingSystem : Component
     {
         private const string Magic = "DXSTANDIN-DOC1";
         public PrintingSystem() { Pages = new List<DocPage>(); }
-        public List<DocPage> Pages { get; private set; }
-        public PrintingSystem Document { get { return this; } }
+        internal List<DocPage> Pages { get; private set; }
         public int PageCount { get { return Pages.Count; } }
-        public bool IsEmpty { get { return Pages.Count == 0; } }
-        public event EventHandler DocumentChanged;
+        internal bool IsEmpty { get { return Pages.Count == 0; } }
+        internal event EventHandler DocumentChanged;
         internal void SetPages(List<DocPage> pages) { Pages = pages; DocumentChanged?.Invoke(this, EventArgs.Empty); }
 
-        public void SaveDocument(string fileName) { using (var fs = File.Create(fileName)) SaveDocument(fs); }
         public void SaveDocument(Stream stream)
         {
             var w = new BinaryWriter(stream);
@@ -83,12 +73,10 @@ namespace DevExpress.XtraPrinting
                     w.Write(i.Fore); w.Write(i.Back); w.Write(i.BorderColor); w.Write(i.Borders); w.Write(i.BorderWidth); w.Write(i.Align);
                     w.Write(i.WordWrap); w.Write(i.Checked);
                     w.Write(i.Padding.Left); w.Write(i.Padding.Right); w.Write(i.Padding.Top); w.Write(i.Padding.Bottom);
-                    w.Write(i.Image == null ? 0 : i.Image.Length); if (i.Image != null) w.Write(i.Image);
                 }
             }
             w.Flush();
         }
-        public void LoadDocument(string fileName) { using (var fs = File.OpenRead(fileName)) LoadDocument(fs); }
         /// <summary>Reads a document written by SaveDocument (from the start of a seekable stream).</summary>
         public void LoadDocument(Stream stream)
         {
@@ -107,8 +95,7 @@ namespace DevExpress.XtraPrinting
                     i.Text = r.ReadString(); i.FontName = r.ReadString(); i.FontSize = r.ReadSingle(); i.FontStyle = r.ReadInt32();
                     i.Fore = r.ReadInt32(); i.Back = r.ReadInt32(); i.BorderColor = r.ReadInt32(); i.Borders = r.ReadInt32(); i.BorderWidth = r.ReadSingle(); i.Align = r.ReadInt32();
                     i.WordWrap = r.ReadBoolean(); i.Checked = r.ReadBoolean();
-                    i.Padding = new PaddingInfo(r.ReadInt32(), r.ReadInt32(), r.ReadInt32(), r.ReadInt32());
-                    int len = r.ReadInt32(); if (len > 0) i.Image = r.ReadBytes(len);
+                    i.Padding = new PaddingInfo(r.ReadInt32(), r.ReadInt32(), r.ReadInt32(), r.ReadInt32(), 100f);
                     p.Items.Add(i);
                 }
                 pages.Add(p);
@@ -117,17 +104,12 @@ namespace DevExpress.XtraPrinting
         }
 
         /// <summary>Draws one page; page units are hundredths of an inch.</summary>
-        public static void DrawPage(Graphics g, DocPage page)
+        internal static void DrawPage(Graphics g, DocPage page)
         {
             foreach (var i in page.Items)
             {
                 var r = i.Rect;
                 if (Color.FromArgb(i.Back).A > 0) using (var b = new SolidBrush(Color.FromArgb(i.Back))) g.FillRectangle(b, r);
-                if (i.Kind == 1) { using (var p = new Pen(Color.FromArgb(i.Fore), Math.Max(1, i.BorderWidth))) g.DrawLine(p, r.Left, r.Top + r.Height / 2, r.Right, r.Top + r.Height / 2); continue; }
-                if (i.Kind == 3 && i.Image != null)
-                {
-                    try { using (var ms = new MemoryStream(i.Image)) using (var img = Image.FromStream(ms)) g.DrawImage(img, r); } catch (ArgumentException) { }
-                }
                 var tr = new RectangleF(r.X + i.Padding.Left, r.Y + i.Padding.Top, Math.Max(1, r.Width - i.Padding.Left - i.Padding.Right), Math.Max(1, r.Height - i.Padding.Top - i.Padding.Bottom));
                 if (i.Kind == 2)
                 {
@@ -150,7 +132,7 @@ namespace DevExpress.XtraPrinting
                     }
                 }
                 var bs = (BorderSide)i.Borders;
-                if (bs != BorderSide.None)
+                if (bs != 0)
                     using (var p = new Pen(Color.FromArgb(i.BorderColor), Math.Max(1, i.BorderWidth)))
                     {
                         if ((bs & BorderSide.Left) != 0) g.DrawLine(p, r.Left, r.Top, r.Left, r.Bottom);
@@ -162,11 +144,7 @@ namespace DevExpress.XtraPrinting
         }
 
         /// <summary>Sends the pages to the default printer.</summary>
-        public void Print() { Print(null); }
-        public void Print(string printerName)
-        {
-            using (var pd = CreatePrintDocument()) { if (!string.IsNullOrEmpty(printerName)) pd.PrinterSettings.PrinterName = printerName; pd.Print(); }
-        }
+        public void Print() { using (var pd = CreatePrintDocument()) pd.Print(); }
         public DialogResult PrintDlg()
         {
             using (var pd = CreatePrintDocument())
@@ -177,7 +155,7 @@ namespace DevExpress.XtraPrinting
                 return r;
             }
         }
-        public PrintDocument CreatePrintDocument()
+        internal PrintDocument CreatePrintDocument()
         {
             var pd = new PrintDocument(); int next = 0;
             pd.BeginPrint += (s, e) => next = 0;
@@ -194,12 +172,10 @@ namespace DevExpress.XtraPrinting
             };
             return pd;
         }
-        public void ShowPreview() { ShowPreviewDialog(); }
-        public void ShowPreviewDialog()
+        internal void ShowPreviewDialog()
         {
             using (var f = new DevExpress.XtraPrinting.Preview.PrintPreviewFormEx { PrintingSystem = this }) f.ShowDialog();
         }
-        public void ClearContent() { SetPages(new List<DocPage>()); }
     }
 }
 
@@ -208,15 +184,13 @@ namespace DevExpress.XtraPrinting.Control
     /// <summary>Shows the pages of a PrintingSystem one under another, scaled to the width.</summary>
     public class PrintControl : ScrollableControl
     {
-        private PrintingSystem ps; private float zoom = 1f;
+        private PrintingSystem ps; private const float zoom = 1f;
         public PrintControl() { AutoScroll = true; BackColor = SystemColors.AppWorkspace; SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true); }
         public PrintingSystem PrintingSystem
         {
             get { return ps; }
             set { if (ps != null) ps.DocumentChanged -= OnDoc; ps = value; if (ps != null) ps.DocumentChanged += OnDoc; UpdateSize(); }
         }
-        public float Zoom { get { return zoom; } set { zoom = Math.Max(0.1f, value); UpdateSize(); } }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         private void OnDoc(object s, EventArgs e) { UpdateSize(); }
         private void UpdateSize()
         {
@@ -249,7 +223,7 @@ namespace DevExpress.XtraPrinting.Control
 namespace DevExpress.XtraPrinting.Preview
 {
     /// <summary>A preview window: a Print button over a PrintControl.</summary>
-    public class PrintPreviewFormEx : Form
+    internal class PrintPreviewFormEx : Form
     {
         private readonly DevExpress.XtraPrinting.Control.PrintControl pc = new DevExpress.XtraPrinting.Control.PrintControl { Dock = DockStyle.Fill };
         public PrintPreviewFormEx()
@@ -271,9 +245,7 @@ namespace DevExpress.XtraReports { internal static class NamespaceMarker { } }
 
 namespace DevExpress.XtraReports.UI
 {
-    public enum MultiColumnMode { None, UseColumnCount, UseColumnWidth }
-    public enum ImageSizeMode { Normal, StretchImage, ZoomImage, AutoSize, CenterImage, Squeeze }
-    public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
+    public enum MultiColumnMode { None, UseColumnCount }
 
     public class StylePriority
     {
@@ -283,8 +255,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseFont { get; set; } = true;
         public bool UseBackColor { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
-        public bool UseBorderColor { get; set; } = true;
-        public bool UseBorderWidth { get; set; } = true;
     }
 
     /// <summary>A named style; a control with StyleName takes the values its StylePriority allows.</summary>
@@ -297,14 +267,11 @@ namespace DevExpress.XtraReports.UI
         public BorderSide Borders { get; set; }
         public float BorderWidth { get; set; } = -1;
         public Font Font { get; set; }
-        public PaddingInfo Padding { get; set; }
-        public TextAlignment TextAlignment { get; set; }
-        public StylePriority StylePriority { get; } = new StylePriority();
     }
     public class XRControlStyleSheet : List<XRControlStyle>
     {
         public new void AddRange(IEnumerable<XRControlStyle> styles) { base.AddRange(styles); }
-        public XRControlStyle this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
+        internal XRControlStyle this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
     }
 
     /// <summary>A binding of a control property to "TABLE.COLUMN" (or "COLUMN") of the report's data.</summary>
@@ -313,28 +280,25 @@ namespace DevExpress.XtraReports.UI
         public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, "") { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString; }
-        public string PropertyName { get; private set; }
-        public object DataSource { get; private set; }
-        public string DataMember { get; private set; }
-        public string FormatString { get; set; }
+        internal string PropertyName { get; private set; }
+        internal object DataSource { get; private set; }
+        internal string DataMember { get; private set; }
+        internal string FormatString { get; private set; }
     }
     public class XRBindingCollection : List<XRBinding>
     {
         public new void AddRange(IEnumerable<XRBinding> items) { base.AddRange(items); }
-        public XRBinding Add(string propertyName, object dataSource, string dataMember) { var b = new XRBinding(propertyName, dataSource, dataMember); base.Add(b); return b; }
         public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString) { var b = new XRBinding(propertyName, dataSource, dataMember, formatString); base.Add(b); return b; }
-        public XRBinding this[string propertyName] { get { return this.FirstOrDefault(b => b.PropertyName == propertyName); } }
+        internal XRBinding this[string propertyName] { get { return this.FirstOrDefault(b => b.PropertyName == propertyName); } }
     }
 
     public class XRControlCollection : List<XRControl>
     {
         private readonly XRControl owner;
-        public XRControlCollection(XRControl owner) { this.owner = owner; }
+        internal XRControlCollection(XRControl owner) { this.owner = owner; }
         public new void Add(XRControl c) { c.Parent = owner; base.Add(c); }
         public new void AddRange(IEnumerable<XRControl> cs) { foreach (var c in cs) Add(c); }
     }
-
-    public class PrintEventArgs2 : CancelEventArgs { }
 
     /// <summary>Base of report controls: place, size, text, colours, borders and data bindings.</summary>
     public class XRControl : Component
@@ -348,15 +312,10 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
         public virtual string Text { get; set; }
         public Point Location { get { return new Point((int)LocationFloat.X, (int)LocationFloat.Y); } set { LocationFloat = value; } }
-        public PointF LocationFloat { get; set; }
+        internal PointF LocationFloat { get; set; }
         public Size Size { get { return new Size((int)SizeF.Width, (int)SizeF.Height); } set { SizeF = value; } }
-        public virtual SizeF SizeF { get; set; }
-        public int Left { get { return Location.X; } set { LocationFloat = new PointF(value, LocationFloat.Y); } }
-        public int Top { get { return Location.Y; } set { LocationFloat = new PointF(LocationFloat.X, value); } }
-        public int Width { get { return Size.Width; } set { SizeF = new SizeF(value, SizeF.Height); } }
+        internal SizeF SizeF { get; set; }
         public virtual int Height { get { return Size.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
-        public float WidthF { get { return SizeF.Width; } set { SizeF = new SizeF(value, SizeF.Height); } }
-        public float HeightF { get { return SizeF.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
@@ -367,39 +326,26 @@ namespace DevExpress.XtraReports.UI
         public TextAlignment TextAlignment { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; }
-        public bool CanGrow { get; set; }
-        public bool CanShrink { get; set; }
         public bool Visible { get; set; }
-        public object Tag { get; set; }
         public string StyleName { get; set; }
         public string OddStyleName { get; set; }
         public string EvenStyleName { get; set; }
         public StylePriority StylePriority { get; private set; }
         public XRControlCollection Controls { get; private set; }
         public XRBindingCollection DataBindings { get; private set; }
-        public XRControl Parent { get; internal set; }
-        public float Dpi { get; set; } = 100f;
-        public XtraReport RootReport { get { XRControl c = this; while (c != null && !(c is XtraReport)) c = c.Parent; return (XtraReport)c; } }
-        public XtraReport Report { get { return RootReport; } }
-        public Band Band { get { XRControl c = this; while (c != null && !(c is Band)) c = c.Parent; return (Band)c; } }
-        public event PrintEventHandler BeforePrint;
-        internal void RaiseBeforePrint(PrintEventArgs e) { BeforePrint?.Invoke(this, e); }
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        internal XRControl Parent { get; set; }
+        internal Band Band { get { XRControl c = this; while (c != null && !(c is Band)) c = c.Parent; return (Band)c; } }
     }
 
-    public class XRLabel : XRControl { public XRSummary Summary { get; set; } = new XRSummary(); public bool ProcessDuplicates { get; set; } }
-    public class XRSummary { public bool IgnoreNullValues { get; set; } public string FormatString { get; set; } }
-    public class XRCheckBox : XRControl { public bool Checked { get; set; } public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } } }
-    public class XRPictureBox : XRControl { public Image Image { get; set; } public ImageSizeMode Sizing { get; set; } public string ImageUrl { get; set; } }
-    public class XRLine : XRControl { public int LineWidth { get; set; } = 1; public LineDirection LineDirection { get; set; } public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; } }
-    public class XRPageInfo : XRControl { public string Format { get; set; } }
+    public class XRLabel : XRControl { }
+    public class XRCheckBox : XRControl { public bool Checked { get; set; } }
+    public class XRPictureBox : XRControl { }
 
     public class XRTableCell : XRControl { public double Weight { get; set; } = 1; }
     public class XRTableCellCollection : List<XRTableCell>
     {
         private readonly XRTableRow row;
-        public XRTableCellCollection(XRTableRow row) { this.row = row; }
+        internal XRTableCellCollection(XRTableRow row) { this.row = row; }
         public new void Add(XRTableCell c) { c.Parent = row; base.Add(c); }
         public new void AddRange(IEnumerable<XRTableCell> cs) { foreach (var c in cs) Add(c); }
     }
@@ -412,7 +358,7 @@ namespace DevExpress.XtraReports.UI
     public class XRTableRowCollection : List<XRTableRow>
     {
         private readonly XRTable table;
-        public XRTableRowCollection(XRTable table) { this.table = table; }
+        internal XRTableRowCollection(XRTable table) { this.table = table; }
         public new void Add(XRTableRow r) { r.Parent = table; base.Add(r); }
         public new void AddRange(IEnumerable<XRTableRow> rs) { foreach (var r in rs) Add(r); }
     }
@@ -424,15 +370,12 @@ namespace DevExpress.XtraReports.UI
         public void EndInit() { }
     }
 
-    public class MultiColumn { public MultiColumnMode Mode { get; set; } public int ColumnCount { get; set; } = 1; public float ColumnWidth { get; set; } public float ColumnSpacing { get; set; } }
-    public enum PageBreak { None, BeforeBand, AfterBand }
+    public class MultiColumn { internal MultiColumn() { } public MultiColumnMode Mode { get; set; } }
 
     public class Band : XRControl
     {
         private int height = 100;
         public override int Height { get { return height; } set { height = value; } }
-        public bool KeepTogether { get; set; }
-        public PageBreak PageBreak { get; set; }
     }
     public class DetailBand : Band { public MultiColumn MultiColumn { get; } = new MultiColumn(); }
     public class PageHeaderBand : Band { }
@@ -441,17 +384,13 @@ namespace DevExpress.XtraReports.UI
     public class BottomMarginBand : Band { }
     public class ReportHeaderBand : Band { }
     public class ReportFooterBand : Band { }
-    public class GroupHeaderBand : Band { public int Level { get; set; } }
-    public class GroupFooterBand : Band { public int Level { get; set; } }
+    public class GroupHeaderBand : Band { }
 
     public class BandCollection : List<Band>
     {
         private readonly XtraReport report;
-        public BandCollection(XtraReport report) { this.report = report; }
-        public new void Add(Band b) { b.Parent = report; base.Add(b); }
-        public new void AddRange(IEnumerable<Band> bs) { foreach (var b in bs) Add(b); }
-        public Band this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
-        public Band GetBandByType(Type t) { return this.FirstOrDefault(b => t.IsInstanceOfType(b)); }
+        internal BandCollection(XtraReport report) { this.report = report; }
+        public new void AddRange(IEnumerable<Band> bs) { foreach (var b in bs) { b.Parent = report; base.Add(b); } }
     }
 
     /// <summary>A report: CreateDocument lays the bands out page by page; the detail band repeats per data row.</summary>
@@ -467,34 +406,24 @@ namespace DevExpress.XtraReports.UI
         public XRControlStyleSheet StyleSheet { get; private set; }
         public object DataSource { get; set; }
         public string DataMember { get; set; }
-        public object DataAdapter { get; set; }
         public Margins Margins { get; set; }
         public int PageWidth { get; set; }
         public int PageHeight { get; set; }
         public PaperKind PaperKind { get; set; }
         public bool Landscape { get; set; }
         public string Version { get; set; }
-        public bool ShowPrintMarginsWarning { get; set; }
-        public bool ShowPreviewMarginLines { get; set; }
-        public string DisplayName { get; set; }
         public PrintingSystem PrintingSystem { get { if (ps == null) ps = new PrintingSystem(); return ps; } }
-        public override void BeginInit() { }
-        public override void EndInit() { }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
 
+        /// <summary>Shows the laid-out document in a preview window with a Print button.</summary>
         public void ShowPreview() { if (PrintingSystem.IsEmpty) CreateDocument(); PrintingSystem.ShowPreviewDialog(); }
-        public void ShowPreviewDialog() { ShowPreview(); }
-        public void Print() { if (PrintingSystem.IsEmpty) CreateDocument(); PrintingSystem.Print(); }
-        public void Print(string printerName) { if (PrintingSystem.IsEmpty) CreateDocument(); PrintingSystem.Print(printerName); }
-        public DialogResult PrintDialog() { if (PrintingSystem.IsEmpty) CreateDocument(); return PrintingSystem.PrintDlg(); }
 
         // ---- layout ----
         private List<DocPage> pages; private DocPage page; private float y; private int rowIndex;
         private DataRow currentRow;
 
-        public void CreateDocument() { CreateDocument(false); }
-        public void CreateDocument(bool buildPagesInBackground)
+        public void CreateDocument()
         {
             pages = new List<DocPage>();
             var rowsList = DetailRows();
@@ -504,13 +433,12 @@ namespace DevExpress.XtraReports.UI
             currentRow = rowsList.Count > 0 ? rowsList[0] : null;
             NewPage();
             if (reportHeader != null) PlaceBand(reportHeader);
-            foreach (var gh in Bands.OfType<GroupHeaderBand>().OrderByDescending(b => b.Level)) PlaceBand(gh);
+            foreach (var gh in Bands.OfType<GroupHeaderBand>()) PlaceBand(gh);
             if (detail != null)
             {
                 if (rowsList.Count == 0) { rowIndex = 0; PlaceBand(detail); }
                 for (int i = 0; i < rowsList.Count; i++) { currentRow = rowsList[i]; rowIndex = i; PlaceBand(detail); }
             }
-            foreach (var gf in Bands.OfType<GroupFooterBand>().OrderBy(b => b.Level)) PlaceBand(gf);
             if (reportFooter != null) PlaceBand(reportFooter);
             FinishPage();
             PrintingSystem.SetPages(pages);
@@ -559,7 +487,6 @@ namespace DevExpress.XtraReports.UI
         private void PlaceBand(Band b)
         {
             if (!b.Visible) return;
-            b.RaiseBeforePrint(new PrintEventArgs());
             if (y + b.Height > ContentBottom && y > Margins.Top + 1) { FinishPage(); NewPage(); }
             Render(b, Margins.Left, y);
             y += b.Height;
@@ -570,7 +497,6 @@ namespace DevExpress.XtraReports.UI
             foreach (var c in parent.Controls)
             {
                 if (!c.Visible) continue;
-                c.RaiseBeforePrint(new PrintEventArgs());
                 float x = ox + c.LocationFloat.X, cy = oy + c.LocationFloat.Y;
                 var table = c as XRTable;
                 if (table != null) { RenderTable(table, x, cy); continue; }
@@ -595,7 +521,7 @@ namespace DevExpress.XtraReports.UI
                 foreach (var cell in r.Cells)
                 {
                     float w = cellsSized ? cell.SizeF.Width : (float)(t.SizeF.Width * (cw > 0 ? cell.Weight / cw : 0));
-                    if (cell.Visible) { cell.RaiseBeforePrint(new PrintEventArgs()); Emit(cell, new RectangleF(cx, ry, w, h)); if (cell.Controls.Count > 0) Render(cell, cx, ry); }
+                    if (cell.Visible) { Emit(cell, new RectangleF(cx, ry, w, h)); if (cell.Controls.Count > 0) Render(cell, cx, ry); }
                     cx += w;
                 }
                 ry += h;
@@ -639,39 +565,34 @@ namespace DevExpress.XtraReports.UI
             Font font = (c.StylePriority.UseFont || c.Font == null) && style != null && style.Font != null ? style.Font : c.Font ?? InheritFont(c);
             Color fore = c.ForeColor != Color.Empty && !(style != null && c.StylePriority.UseForeColor && style.ForeColor != Color.Empty) ? c.ForeColor : style != null && style.ForeColor != Color.Empty ? style.ForeColor : InheritColor(c, x => x.ForeColor, Color.Black);
             Color back = c.BackColor != Color.Empty && !(style != null && c.StylePriority.UseBackColor && style.BackColor != Color.Empty) ? c.BackColor : style != null && style.BackColor != Color.Empty ? style.BackColor : Color.Transparent;
-            BorderSide borders = c.Borders != BorderSide.None || style == null || !c.StylePriority.UseBorders ? c.Borders : style.Borders;
-            if (c.Borders == BorderSide.None && !(c is XRTableCell) && c.Parent is XRTableRow == false) borders = style != null && c.StylePriority.UseBorders ? style.Borders : c.Borders;
-            if (c is XRTableCell && c.Borders == BorderSide.None) borders = InheritBorders(c, style);
+            BorderSide borders = c.Borders != NoBorder || style == null || !c.StylePriority.UseBorders ? c.Borders : style.Borders;
+            if (c.Borders == NoBorder && !(c is XRTableCell) && c.Parent is XRTableRow == false) borders = style != null && c.StylePriority.UseBorders ? style.Borders : c.Borders;
+            if (c is XRTableCell && c.Borders == NoBorder) borders = InheritBorders(c, style);
             item.Text = text ?? "";
             item.FontName = font.Name; item.FontSize = font.SizeInPoints; item.FontStyle = (int)font.Style;
             item.Fore = fore.ToArgb(); item.Back = back.ToArgb();
             item.BorderColor = (c.BorderColor != Color.Empty ? c.BorderColor : style != null && style.BorderColor != Color.Empty ? style.BorderColor : Color.Black).ToArgb();
             item.BorderWidth = c.BorderWidth >= 0 ? c.BorderWidth : style != null && style.BorderWidth >= 0 ? style.BorderWidth : 1;
             item.Borders = (int)borders;
-            item.Align = (int)(c.TextAlignment != 0 ? c.TextAlignment : style != null && style.TextAlignment != 0 ? style.TextAlignment : InheritAlign(c));
+            item.Align = (int)(c.TextAlignment != 0 ? c.TextAlignment : InheritAlign(c));
             item.Padding = c.Padding;
             item.WordWrap = c.WordWrap || c.Multiline;
-            if (c is XRLine) item.Kind = 1;
-            else if (c is XRCheckBox) { item.Kind = 2; item.Checked = ((XRCheckBox)c).Checked; if (bc != null) { var s = BoundText(bc); item.Checked = s == "True" || s == "1" || s == "Y"; } }
-            else if (c is XRPictureBox && ((XRPictureBox)c).Image != null)
-            {
-                item.Kind = 3;
-                using (var ms = new MemoryStream()) { try { new Bitmap(((XRPictureBox)c).Image).Save(ms, System.Drawing.Imaging.ImageFormat.Png); item.Image = ms.ToArray(); } catch (Exception) { } }
-            }
+            if (c is XRCheckBox) { item.Kind = 2; item.Checked = ((XRCheckBox)c).Checked; if (bc != null) { var s = BoundText(bc); item.Checked = s == "True" || s == "1" || s == "Y"; } }
             page.Items.Add(item);
         }
         private static Font InheritFont(XRControl c) { for (var p = c.Parent; p != null; p = p.Parent) if (p.Font != null) return p.Font; return new Font("Tahoma", 9.75f); }
         private static Color InheritColor(XRControl c, Func<XRControl, Color> get, Color dflt) { for (var p = c.Parent; p != null; p = p.Parent) if (get(p) != Color.Empty) return get(p); return dflt; }
+        private const BorderSide NoBorder = 0;
         private static TextAlignment InheritAlign(XRControl c) { for (var p = c.Parent; p != null; p = p.Parent) if (p.TextAlignment != 0) return p.TextAlignment; return TextAlignment.TopLeft; }
         private BorderSide InheritBorders(XRControl c, XRControlStyle style)
         {
-            if (style != null && c.StylePriority.UseBorders && style.Borders != BorderSide.None) return style.Borders;
+            if (style != null && c.StylePriority.UseBorders && style.Borders != NoBorder) return style.Borders;
             for (var p = c.Parent; p != null && !(p is Band); p = p.Parent)
             {
-                if (p.Borders != BorderSide.None) return p.Borders;
-                var ps2 = StyleSheet[p.StyleName ?? ""]; if (ps2 != null && ps2.Borders != BorderSide.None) return ps2.Borders;
+                if (p.Borders != NoBorder) return p.Borders;
+                var ps2 = StyleSheet[p.StyleName ?? ""]; if (ps2 != null && ps2.Borders != NoBorder) return ps2.Borders;
             }
-            return BorderSide.None;
+            return NoBorder;
         }
     }
 }

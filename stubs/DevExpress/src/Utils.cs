@@ -14,7 +14,7 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum DefaultBoolean { True, False, Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Right, Top, Bottom }
+    public enum Locations { Default, Right }
 
     public class TextOptions
     {
@@ -59,7 +59,7 @@ namespace DevExpress.Utils
     {
         private Color back = Color.Empty, fore = Color.Empty, border = Color.Empty;
         private Font font; private Image image;
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         public AppearanceObject() { TextOptions = new TextOptions(); TextOptions.Changed += (s, e) => OnChanged(); Options = new AppearanceOptions(); }
         public Color BackColor { get { return back; } set { back = value; Options.UseBackColor = true; OnChanged(); } }
         public Color BackColor2 { get; set; }
@@ -84,19 +84,18 @@ namespace DevExpress.Utils
     /// <summary>A display format: FormatString applied as a .NET format to numbers and dates.</summary>
     public class FormatInfo
     {
-        public FormatInfo() { FormatString = ""; }
+        internal FormatInfo() { FormatString = ""; }
         public string FormatString { get; set; }
         public FormatType FormatType { get; set; }
-        public IFormatProvider Format { get; set; }
 
-        public string GetDisplayText(object value)
+        internal string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
             if (string.IsNullOrEmpty(FormatString) || FormatType == FormatType.None) return Convert.ToString(value);
             try
             {
-                if (FormatString.Contains("{")) return string.Format(Format ?? CultureInfo.CurrentCulture, FormatString, value);
-                if (value is IFormattable) return ((IFormattable)value).ToString(FormatString, Format ?? CultureInfo.CurrentCulture);
+                if (FormatString.Contains("{")) return string.Format(CultureInfo.CurrentCulture, FormatString, value);
+                if (value is IFormattable) return ((IFormattable)value).ToString(FormatString, CultureInfo.CurrentCulture);
             }
             catch (FormatException) { }
             return Convert.ToString(value);
@@ -106,7 +105,6 @@ namespace DevExpress.Utils
     public class ToolTipItemBase { public string Text { get; set; } public int LeftIndent { get; set; } }
     public class ToolTipItem : ToolTipItemBase { }
     public class ToolTipTitleItem : ToolTipItemBase { }
-    public class ToolTipSeparatorItem : ToolTipItemBase { }
 
     /// <summary>Title and text lines shown as one plain tool tip.</summary>
     public class SuperToolTip
@@ -120,58 +118,36 @@ namespace DevExpress.Utils
             return string.Join(Environment.NewLine, lines.ToArray());
         }
     }
-    public class ToolTipItemCollection : List<ToolTipItemBase>
-    {
-        public ToolTipItemBase Add(string text) { var i = new ToolTipItem { Text = text }; base.Add(i); return i; }
-        public void AddSeparator() { base.Add(new ToolTipSeparatorItem()); }
-    }
+    public class ToolTipItemCollection : List<ToolTipItemBase> { }
 
     public class DXMouseEventArgs : MouseEventArgs
     {
-        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
-        public bool Handled { get; set; }
-        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e)
-        {
-            return e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-        }
+        internal DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
     }
 }
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
-
     /// <summary>Skin settings; the stand-in keeps them and draws plain controls.</summary>
     public class UserLookAndFeel
     {
-        public UserLookAndFeel() { SkinName = "Caramel"; UseDefaultLookAndFeel = true; }
+        internal UserLookAndFeel() { SkinName = "Caramel"; UseDefaultLookAndFeel = true; }
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
-        public bool UseWindowsXPTheme { get; set; }
-        public LookAndFeelStyle Style { get; set; }
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
-        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
     }
 }
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Count, Custom, None }
+    public enum CustomSummaryProcess { Start, Calculate }
 
     public class CustomSummaryEventArgs : EventArgs
     {
-        public CustomSummaryProcess SummaryProcess { get; set; }
-        public object FieldValue { get; set; }
+        public CustomSummaryProcess SummaryProcess { get; internal set; }
         public object TotalValue { get; set; }
-        public object Item { get; set; }
-        public int RowHandle { get; set; }
-        public int GroupRowHandle { get; set; }
-        public int GroupLevel { get; set; }
-        public bool IsTotalSummary { get; set; }
-        public bool IsGroupSummary { get { return !IsTotalSummary; } }
-        public bool TotalValueReady { get; set; }
+        public object Item { get; internal set; }
+        public bool IsTotalSummary { get; internal set; }
         public object GetValue(string fieldName) { return Row == null || !Row.Table.Columns.Contains(fieldName) ? null : Row[fieldName]; }
         internal System.Data.DataRow Row;
     }
