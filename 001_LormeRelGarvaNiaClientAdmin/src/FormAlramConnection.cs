@@ -1,0 +1,28 @@
+using System.Data;
+
+using LormeRel.GarvaNia.Server.Remoting.Admin;
+
+namespace LormeRel.GarvaNia.Client.Admin
+{
+    /// <summary>
+    /// 알림접속자관리: 알림 프로그램으로 접속중인 회원 목록과 접속 해제.
+    /// </summary>
+    public class FormAlramConnection : FormConnectionBase
+    {
+        public FormAlramConnection()
+        {
+            this.Name = "FormAlramConnection";
+            this.Text = this.lblTitle.Text = "알림접속자관리";
+        }
+
+        protected override DataSet GetConnList(string userType, string userID, string userName, string compName)
+        {
+            return new AdminHelper().AlramConnMemList(userType, userID, userName, compName);
+        }
+
+        protected override bool Disconnect(string userID)
+        {
+            return new AdminHelper().DisconnectedAlramMember(userID);
+        }
+    }
+}
