@@ -57,7 +57,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             string status = null;
             switch (cmbStatus.SelectedIndex)
             {
-                case 1: status = "R"; break;    // 신청
+                case 1: status = "W"; break;    // 신청
                 case 2: status = "A"; break;    // 승인
                 case 3: status = "F"; break;    // 제한
                 case 4: status = "C"; break;    // 취소
@@ -94,6 +94,20 @@ namespace LormeRel.GarvaNia.Client.Admin
             if (e.KeyChar == '\r')
             {
                 this.btnSearch_Click(sender, e);
+            }
+        }
+
+        private void grvBidJoin_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        {
+            if (e.RowHandle >= 0 && e.Column.Equals(this.colStatus))
+            {
+                switch (grvBidJoin.GetDataRow(e.RowHandle)["STATUS"].ToString())
+                {
+                    case "W": e.DisplayText = "신청"; break;
+                    case "A": e.DisplayText = "승인"; break;
+                    case "F": e.DisplayText = "제한"; break;
+                    case "C": e.DisplayText = "취소"; break;
+                }
             }
         }
 
@@ -263,21 +277,22 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.grvBidJoin.OptionsBehavior.Editable = false;
             this.grvBidJoin.OptionsView.ShowGroupPanel = false;
             this.grvBidJoin.OptionsView.ShowIndicator = false;
+            this.grvBidJoin.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.grvBidJoin_CustomColumnDisplayText);
             // 
             // columns
             // 
-            this.colIssuerCompany.Caption = "발행기관";
-            this.colIssuerCompany.FieldName = "ISSUERCOMPANY";
+            this.colIssuerCompany.Caption = "발행기관ID";
+            this.colIssuerCompany.FieldName = "ISSUERID";
             this.colIssuerCompany.Name = "colIssuerCompany";
             this.colIssuerCompany.Visible = true;
             this.colIssuerCompany.VisibleIndex = 0;
             this.colBidderCompany.Caption = "응찰기관";
-            this.colBidderCompany.FieldName = "BIDDERCOMPANY";
+            this.colBidderCompany.FieldName = "COMPANYNAME";
             this.colBidderCompany.Name = "colBidderCompany";
             this.colBidderCompany.Visible = true;
             this.colBidderCompany.VisibleIndex = 1;
             this.colBidderName.Caption = "응찰자";
-            this.colBidderName.FieldName = "BIDDERNAME";
+            this.colBidderName.FieldName = "USERNAME";
             this.colBidderName.Name = "colBidderName";
             this.colBidderName.Visible = true;
             this.colBidderName.VisibleIndex = 2;
@@ -294,7 +309,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.colReqDate.Caption = "신청일시";
             this.colReqDate.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.colReqDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.colReqDate.FieldName = "REQDATE";
+            this.colReqDate.FieldName = "REQUESTDATE";
             this.colReqDate.Name = "colReqDate";
             this.colReqDate.Visible = true;
             this.colReqDate.VisibleIndex = 5;

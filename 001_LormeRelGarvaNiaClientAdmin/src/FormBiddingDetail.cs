@@ -184,7 +184,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.colOrderDate.Caption = "응찰시각";
             this.colOrderDate.DisplayFormat.FormatString = "HH:mm:ss";
             this.colOrderDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.colOrderDate.FieldName = "ORDERDATE";
+            this.colOrderDate.FieldName = "RECEIPTDATE";
             this.colOrderDate.Name = "colOrderDate";
             this.colOrderDate.Visible = true;
             this.colOrderDate.VisibleIndex = 3;

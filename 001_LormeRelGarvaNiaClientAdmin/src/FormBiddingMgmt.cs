@@ -37,18 +37,19 @@ namespace LormeRel.GarvaNia.Client.Admin
         private DevExpress.XtraGrid.Columns.GridColumn colSaleDate;
         private DevExpress.XtraGrid.Columns.GridColumn colIssuerName;
         private DevExpress.XtraGrid.Columns.GridColumn colGroupName;
-        private DevExpress.XtraGrid.Columns.GridColumn colBidMethod;
+        private DevExpress.XtraGrid.Columns.GridColumn colMaturity;
         private DevExpress.XtraGrid.Columns.GridColumn colAuctionAmount;
         private DevExpress.XtraGrid.Columns.GridColumn colTotalAmount;
         private DevExpress.XtraGrid.Columns.GridColumn colIssueAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colIssueRate;
+        private DevExpress.XtraGrid.Columns.GridColumn colCountAuction;
         private DevExpress.XtraGrid.GridControl grdDuration;
         private DevExpress.XtraGrid.Views.Grid.GridView grvDuration;
         private DevExpress.XtraGrid.Columns.GridColumn colCompanyName;
-        private DevExpress.XtraGrid.Columns.GridColumn colBidCount;
-        private DevExpress.XtraGrid.Columns.GridColumn colBidAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colAcptCount;
+        private DevExpress.XtraGrid.Columns.GridColumn colAuctionDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colBondName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBiddingCount;
         private DevExpress.XtraGrid.Columns.GridColumn colAcptAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colBidTotalAmount;
 
         public FormBiddingMgmt(IFormMain formMain)
         {
@@ -72,7 +73,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             AdminHelper helper = new AdminHelper();
             try
             {
-                ds = helper.BiddingMgmtByGroup(frmMain.Login.UserType, frmMain.Login.UserID, dteStartDate.DateTime.Date, dteEndDate.DateTime.Date);
+                ds = helper.BiddingMgmtByGroup(frmMain.Login.UserType, frmMain.Login.UserID, dteStartDate.DateTime.Date, dteEndDate.DateTime.Date.AddDays(1));
             }
             catch (Exception ex)
             {
@@ -95,7 +96,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             AdminHelper helper = new AdminHelper();
             try
             {
-                ds = helper.BiddingMgmtByDuration(compName, cmbSearchMode.SelectedIndex == 1 ? "A" : "B", dteStartDate.DateTime.Date, dteEndDate.DateTime.Date);
+                ds = helper.BiddingMgmtByDuration(compName, cmbSearchMode.SelectedIndex == 1 ? "S" : "A", dteStartDate.DateTime.Date, dteEndDate.DateTime.Date.AddDays(1));
             }
             catch (Exception ex)
             {
@@ -197,16 +198,17 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.colSaleDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colIssuerName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colGroupName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBidMethod = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMaturity = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAuctionAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTotalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colIssueAmount = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colIssueRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCountAuction = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCompanyName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBidCount = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBidAmount = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colAcptCount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAuctionDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBondName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBiddingCount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAcptAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBidTotalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.pnlCommand)).BeginInit();
             this.pnlCommand.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dteStartDate.Properties)).BeginInit();
@@ -297,12 +299,12 @@ namespace LormeRel.GarvaNia.Client.Admin
             // 
             // cmbSearchMode
             // 
-            this.cmbSearchMode.EditValue = "응찰";
+            this.cmbSearchMode.EditValue = "전체";
             this.cmbSearchMode.Enabled = false;
             this.cmbSearchMode.Location = new System.Drawing.Point(595, 10);
             this.cmbSearchMode.Name = "cmbSearchMode";
             this.cmbSearchMode.Properties.Items.AddRange(new object[] {
-            "응찰",
+            "전체",
             "낙찰"});
             this.cmbSearchMode.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbSearchMode.SelectedIndex = 0;
@@ -381,13 +383,13 @@ namespace LormeRel.GarvaNia.Client.Admin
             // 
             this.grvGroup.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             Column(this.colSaleDate, "매출일", "SALEDATE", 0, "yyyy-MM-dd"),
-            Column(this.colIssuerName, "발행기관", "ISSUERNAME", 1, null),
+            Column(this.colIssuerName, "발행기관", "COMPANYNAME", 1, null),
             Column(this.colGroupName, "종목명", "GROUPNAME", 2, null),
-            Column(this.colBidMethod, "입찰방법", "BIDMETHOD", 3, null),
+            Column(this.colMaturity, "만기", "MATURITY", 3, null),
             Column(this.colAuctionAmount, "발행예정", "AUCTIONAMOUNT", 4, "#,##0\"억\""),
             Column(this.colTotalAmount, "응찰수량", "TOTALAMOUNT", 5, "#,##0\"억\""),
             Column(this.colIssueAmount, "낙찰수량", "ISSUEAMOUNT", 6, "#,##0\"억\""),
-            Column(this.colIssueRate, "낙찰금리", "ISSUERATE", 7, "#,##0.00")});
+            Column(this.colCountAuction, "입찰건수", "COUNTAUCTION", 7, "#,##0")});
             this.grvGroup.GridControl = this.grdGroup;
             this.grvGroup.Name = "grvGroup";
             this.grvGroup.OptionsBehavior.Editable = false;
@@ -407,10 +409,11 @@ namespace LormeRel.GarvaNia.Client.Admin
             // 
             this.grvDuration.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             Column(this.colCompanyName, "응찰기관", "COMPANYNAME", 0, null),
-            Column(this.colBidCount, "응찰건수", "BIDCOUNT", 1, "#,##0"),
-            Column(this.colBidAmount, "응찰수량", "BIDAMOUNT", 2, "#,##0\"억\""),
-            Column(this.colAcptCount, "낙찰건수", "ACPTCOUNT", 3, "#,##0"),
-            Column(this.colAcptAmount, "낙찰수량", "ACPTAMOUNT", 4, "#,##0\"억\"")});
+            Column(this.colAuctionDate, "입찰일", "AUCTIONDATE", 1, "yyyy-MM-dd"),
+            Column(this.colBondName, "종목명", "BONDNAME", 2, null),
+            Column(this.colBiddingCount, "응찰건수", "BIDDINGCOUNT", 3, "#,##0"),
+            Column(this.colBidTotalAmount, "응찰수량", "TOTALAMOUNT", 4, "#,##0\"억\""),
+            Column(this.colAcptAmount, "낙찰수량", "ACPTAMOUNT", 5, "#,##0\"억\"")});
             this.grvDuration.GridControl = this.grdDuration;
             this.grvDuration.Name = "grvDuration";
             this.grvDuration.OptionsBehavior.Editable = false;

@@ -10,7 +10,7 @@ using LormeRel.GarvaNia.Server.Remoting.Member;
 namespace LormeRel.GarvaNia.Client.Admin
 {
     /// <summary>
-    /// 인증서삭제관리: 만료된 공인인증서 목록에서 회원의 등록 인증서를 삭제하고 재발급이 가능하게 한다.
+    /// 인증서삭제관리: 공인인증서가 등록된 회원 목록에서 등록 인증서를 삭제한다(만료일은 삭제 시각이 된다).
     /// </summary>
     public class FormCertExpire : DevExpress.XtraEditors.XtraForm
     {
@@ -43,7 +43,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             SearchList();
         }
 
-        // 만료 인증서 목록
+        // 인증서 등록 회원 목록
         private void SearchList()
         {
             string searchOpt = null;
@@ -58,7 +58,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             AdminHelper helper = new AdminHelper();
             try
             {
-                ds = helper.CertList(null, "E", searchOpt, txtSearchTxt.Text);
+                ds = helper.CertList(null, "A", searchOpt, txtSearchTxt.Text);
             }
             catch (Exception ex)
             {
@@ -70,7 +70,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             grdCert.DataMember = ds.Tables[0].TableName;
 
             btnDelete.Enabled = ds.Tables[0].Rows.Count > 0;
-            tstbComment.Text = string.Format("총 {0:#,##0}건의 만료 인증서가 조회되었습니다.", ds.Tables[0].Rows.Count);
+            tstbComment.Text = string.Format("총 {0:#,##0}건의 등록 인증서가 조회되었습니다.", ds.Tables[0].Rows.Count);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -95,7 +95,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             DataRow dr = grvCert.GetDataRow(grvCert.FocusedRowHandle);
             string userID = dr["USERID"].ToString();
 
-            if (MessageBox.Show(string.Format("{0} 회원의 등록 인증서를 삭제하시겠습니까?\n삭제 후 인증서를 새로 발급받을 수 있습니다.", userID), "인증서 삭제",
+            if (MessageBox.Show(string.Format("{0} 회원의 등록 인증서를 삭제하시겠습니까?", userID), "인증서 삭제",
                 MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
                 return;
 
@@ -103,7 +103,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             bool result;
             try
             {
-                result = helper.UpdateCertInfo(userID, null, DateTime.Now, "관리자 인증서 삭제", true);
+                result = helper.UpdateCertInfo(userID, null, DateTime.Now, "관리자 인증서 삭제", false);
             }
             catch (Exception ex)
             {
@@ -121,7 +121,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void btnToExcel_Click(object sender, EventArgs e)
         {
-            string fileName = CommonLib.ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls", "본드웹옥션_만료인증서내역_" + DateTime.Today.ToString("yyyy-MM-dd"));
+            string fileName = CommonLib.ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls", "본드웹옥션_등록인증서내역_" + DateTime.Today.ToString("yyyy-MM-dd"));
 
             if (fileName != "")
             {

@@ -359,7 +359,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.colConnTime.Caption = "접속시각";
             this.colConnTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
             this.colConnTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.colConnTime.FieldName = "CONNECTTIME";
+            this.colConnTime.FieldName = "CONNDATE";
             this.colConnTime.Name = "colConnTime";
             this.colConnTime.Visible = true;
             this.colConnTime.VisibleIndex = 6;

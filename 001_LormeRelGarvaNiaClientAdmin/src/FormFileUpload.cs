@@ -452,20 +452,20 @@ namespace LormeRel.GarvaNia.Client.Admin
 			string retStr2 = string.Empty;
 			if(this.btnFile1.Enabled && this.txtFileName1.Enabled)
 			{
-				retStr1 = this.ReplaceFile(this.btnFile1.ToolTip, this.txtFileName1.Text);
+				retStr1 = this.ReplaceFile(this.btnFile1.ToolTip, this.fnm1);
 			}
 			else if(!this.btnFile1.Enabled && this.txtFileName1.Enabled)
 			{
-				retStr1 = this.UploadFile(this.txtFileName1.Text);
+				retStr1 = this.UploadFile(this.fnm1);
 			}
 
 			if(this.btnFile2.Enabled && this.txtFileName2.Enabled)
 			{
-				retStr2 = this.ReplaceFile(this.btnFile2.ToolTip, this.txtFileName2.Text);
+				retStr2 = this.ReplaceFile(this.btnFile2.ToolTip, this.fnm2);
 			}
 			else if(!this.btnFile2.Enabled && this.txtFileName2.Enabled)
 			{
-				retStr2 = this.UploadFile(this.txtFileName2.Text);
+				retStr2 = this.UploadFile(this.fnm2);
 			}
 			string message = string.Empty;
 			if(retStr1 == null)

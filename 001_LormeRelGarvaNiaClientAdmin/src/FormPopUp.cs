@@ -33,7 +33,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void FormPopUp_Load(object sender, EventArgs e)
         {
-            string iePath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string iePath = CacheFolder();
 
             // fileName is a path relative to the current user's Internet cache folder. The false
             // argument opens the page in this control, not in a new browser window.
@@ -41,6 +41,16 @@ namespace LormeRel.GarvaNia.Client.Admin
         }
 
         #endregion
+
+        /// <summary>
+        /// The folder the preview pages are written to: the Internet cache, or the temp folder where
+        /// the platform has no Internet cache (Mono answers an empty path).
+        /// </summary>
+        internal static string CacheFolder()
+        {
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            return path.Length > 0 ? path : System.IO.Path.GetTempPath().TrimEnd('/', '\\');
+        }
 
         private void wbrPopUp_ControlRemoved(object sender, ControlEventArgs e)
         {

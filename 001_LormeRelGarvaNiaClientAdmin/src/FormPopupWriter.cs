@@ -69,7 +69,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             spnWidth.Value = Convert.ToDecimal(dr["WIDTH"]);
             spnHeight.Value = Convert.ToDecimal(dr["HEIGHT"]);
             chkScroll.Checked = dr["ISSCROLL"].ToString().Equals("1");
-            chkPrime.Checked = dr["ISPRIME"].ToString().Equals("T");
+            chkPrime.Checked = dr["ISPRIME"].ToString().Equals("Y");
             if (!dr["AUCTIONID"].Equals(DBNull.Value))
                 spnAuctionID.Value = Convert.ToDecimal(dr["AUCTIONID"]);
         }
@@ -77,7 +77,7 @@ namespace LormeRel.GarvaNia.Client.Admin
         // 미리보기
         private void btnPreview_Click(object sender, EventArgs e)
         {
-            string strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string strFolderPath = FormPopUp.CacheFolder();
             if (!System.IO.Directory.Exists(strFolderPath))
             {
                 System.IO.Directory.CreateDirectory(strFolderPath);
@@ -98,7 +98,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             }
 
             string isScroll = chkScroll.Checked ? "1" : "0";
-            string isPrime = chkPrime.Checked ? "T" : "F";
+            string isPrime = chkPrime.Checked ? "Y" : "N";
 
             AdminHelper ah = new AdminHelper();
             bool result;

@@ -627,7 +627,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void btnHTMLPreview1_Click(object sender, EventArgs e)
         {
-            string strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string strFolderPath = FormPopUp.CacheFolder();
             if (!System.IO.Directory.Exists(strFolderPath))
             {
                 System.IO.Directory.CreateDirectory(strFolderPath);
@@ -654,7 +654,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void btnHTMLPreview2_Click(object sender, EventArgs e)
         {
-            string strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string strFolderPath = FormPopUp.CacheFolder();
             if (!System.IO.Directory.Exists(strFolderPath))
             {
                 System.IO.Directory.CreateDirectory(strFolderPath);
@@ -672,7 +672,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void btnHTMLPreview3_Click(object sender, EventArgs e)
         {
-            string strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string strFolderPath = FormPopUp.CacheFolder();
             if (!System.IO.Directory.Exists(strFolderPath))
             {
                 System.IO.Directory.CreateDirectory(strFolderPath);
@@ -690,7 +690,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void btnHTMLPreview4_Click(object sender, EventArgs e)
         {
-            string strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string strFolderPath = FormPopUp.CacheFolder();
             if (!System.IO.Directory.Exists(strFolderPath))
             {
                 System.IO.Directory.CreateDirectory(strFolderPath);
@@ -708,7 +708,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         private void btnHTMLPreview5_Click(object sender, EventArgs e)
         {
-            string strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+            string strFolderPath = FormPopUp.CacheFolder();
             if (!System.IO.Directory.Exists(strFolderPath))
             {
                 System.IO.Directory.CreateDirectory(strFolderPath);
