@@ -1,0 +1,503 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using LormeRel.GarvaNia.Client.Admin;
+using LormeRel.GarvaNia.Client.Common;
+using LormeRel.GarvaNia.Client.Common.Net;
+using Xunit;
+
+namespace LormeRel.GarvaNia.Tests
+{
+    /// <summary>
+    /// The administrator's jobs from FormMain's admin tab, each driven through the admin forms'
+    /// own code, AdminHelper/MemberHelper on the server host, and the database.
+    /// </summary>
+    public class AdminTests
+    {
+        /// <summary>FormMain as the admin forms see it; records the group detail calls.</summary>
+        class Main : IFormMain
+        {
+            public LoginUser Login { get; set; }
+            public DateTime NowTime { get { return DateTime.Now; } }
+            public bool Connected { get { return true; } }
+            public readonly List<string> Calls = new List<string>();
+            public void StartBidding(AuctionSet a) { }
+            public void ViewAuctionDetail(AuctionSet a) { Calls.Add("detail " + a.AuctionID); }
+            public void ViewAuctionResult(AuctionSet a) { }
+            public void ViewAuctionResult(string g, string i, DateTime d, string b) { }
+            public void ViewDecideResult(AuctionSet a) { }
+            public void EditAddSaleAuction(int id, string b) { }
+            public void ViewAuctionAnalysis(int id, bool b) { }
+            public void ConfirmAddSaleAuction(int id, string b) { }
+            public void ViewBiddingMgmt(string g, DateTime d) { Calls.Add(g + "|" + d.ToString("yyyy-MM-dd")); }
+        }
+
+        readonly LoginUser admin = new LoginUser();
+        readonly Main main = new Main();
+
+        public AdminTests()
+        {
+            TestEnv.Remoting();
+            admin.UserID = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'A' ORDER BY USERID LIMIT 1");
+            admin.UserType = "A";
+            admin.CertDN = (string)TestEnv.Sql("SELECT IFNULL(CERTDN, 'cn=admin') FROM TB_MEMBER WHERE USERID = @p0", admin.UserID);
+            main.Login = admin;
+        }
+
+        static T Show<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static GridView Grid(Form f, string name) { return TestEnv.Field<GridView>(f, name); }
+
+        /// <summary>Focuses the row whose field holds the value; false when no row does.</summary>
+        static bool Focus(GridView v, string field, object value)
+        {
+            for(int i = 0; i < v.RowCount; i++)
+                if(Convert.ToString(v.GetRowCellValue(i, field)) == Convert.ToString(value)) {
+                    v.FocusedRowHandle = i;
+                    return true;
+                }
+            return false;
+        }
+
+        static void Click(Form f, string handler) { TestEnv.Call(f, handler, f, EventArgs.Empty); }
+
+        static string NewID(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        /// <summary>A new membership application (no initial yet); returns its JOINNO.</summary>
+        static int NewJoin(string userID)
+        {
+            string companyNo = (string)TestEnv.Sql("SELECT COMPANYNO FROM TB_MEMBER WHERE USERTYPE = 'B' ORDER BY USERID LIMIT 1");
+            TestEnv.Sql("INSERT INTO TB_JOININFO (USERID, PASSWORD, USERTYPE, USERNAME, COMPANYNO, EMAIL) VALUES (@p0, 'pw', 'B', @p1, @p2, 'test@127.0.0.1')",
+                userID, "신청자" + userID.Substring(2, 4), companyNo);
+            return Convert.ToInt32(TestEnv.Sql("SELECT JOINNO FROM TB_JOININFO WHERE USERID = @p0", userID));
+        }
+
+        [Fact]
+        public void KRCodeEditSavesTheNewCode()
+        {
+            using(FormAuctionCode f = Show(new FormAuctionCode(main)))
+            using(Modal modal = new Modal()) {
+                GridView v = Grid(f, "grvAuction");
+                Assert.True(v.RowCount > 0);
+                int auctionID = (int)v.GetRowCellValue(v.FocusedRowHandle, "AUCTIONID");
+                string code = "KR" + DateTime.Now.ToString("HHmmssfff");
+                modal.OnShown = d => { if(d is FormEditKRCode) ((FormEditKRCode)d).txtNewKRCode.Text = " " + code + " "; };
+
+                Click(f, "btnEdit_Click");
+
+                Assert.Equal(code, TestEnv.Sql("SELECT KRCODE FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
+                Assert.Equal(auctionID, (int)v.GetRowCellValue(v.FocusedRowHandle, "AUCTIONID"));
+            }
+        }
+
+        [Fact]
+        public void JoinApprovalWithAnInitialCreatesTheMemberAndACancelledJoinLeavesTheList()
+        {
+            string approved = NewID("ja"), cancelled = NewID("jc");
+            int joinA = NewJoin(approved), joinC = NewJoin(cancelled);
+
+            using(FormMemberMgmt f = Show(new FormMemberMgmt(admin)))
+            using(Modal modal = new Modal()) {
+                GridView v = Grid(f, "grvMemberManage");
+                modal.OnShown = d => {
+                    if(d is FormCompInitial) {
+                        TestEnv.Field<TextEdit>(d, "txtInitial").Text = "TST";
+                        Click(d, "btnOK_Click");
+                    }
+                };
+                Assert.True(Focus(v, "JOINNO", joinA));
+                Click(f, "btnMemeberAllow_Click");
+                Assert.True(modal.Saw("회원가입이 승인되었습니다."));
+
+                Assert.True(Focus(v, "JOINNO", joinC));
+                Click(f, "btnAllowCancel_Click");
+                Assert.True(modal.Saw("회원가입을 취소처리가 완료되었습니다."));
+                Assert.False(Focus(v, "JOINNO", joinC));
+            }
+            Assert.Equal("TST", TestEnv.Sql("SELECT INITIAL FROM TB_JOININFO WHERE JOINNO = @p0", joinA));
+            Assert.Equal("A", TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", approved));
+            Assert.Null(TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERID = @p0", cancelled));
+            Assert.Equal("C", TestEnv.Sql("SELECT STATUS FROM TB_JOININFO WHERE JOINNO = @p0", joinC));
+        }
+
+        [Fact]
+        public void MemberDetailApprovesAJoinThatHasAnInitial()
+        {
+            string userID = NewID("jd");
+            int joinNo = NewJoin(userID);
+            TestEnv.Sql("UPDATE TB_JOININFO SET INITIAL = 'DTL' WHERE JOINNO = @p0", joinNo);
+
+            using(Modal modal = new Modal())
+            using(FormMemberDetail f = Show(new FormMemberDetail(joinNo.ToString(), null, admin))) {
+                Assert.Equal("미승인", TestEnv.Field<LabelControl>(f, "lblStatus").Text);
+                Click(f, "btnMemberJoinAllow_Click");
+                Assert.True(modal.Saw("회원가입을 승인처리 하였습니다."));
+            }
+            Assert.Equal(admin.UserID, TestEnv.Sql("SELECT ACEPTERID FROM TB_MEMBER WHERE USERID = @p0", userID));
+        }
+
+        [Fact]
+        public void WithdrawMemberAndPrintTheApplication()
+        {
+            string userID = NewID("jw");
+            int joinNo = NewJoin(userID);
+            new LormeRel.GarvaNia.Server.Remoting.Admin.AdminHelper().AcceptJoinInfo(joinNo.ToString(), admin.UserID, "WDR");
+
+            using(FormMemberMgmt f = Show(new FormMemberMgmt(admin)))
+            using(Modal modal = new Modal()) {
+                TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
+                Click(f, "btnSearch_Click");
+                GridView v = Grid(f, "grvMemberManage");
+                Assert.True(Focus(v, "JOINNO", joinNo));
+
+                Click(f, "btnReport_Click");
+                Assert.True(modal.Saw("변경신청서"));
+
+                Click(f, "btnExpire_Click");
+                Assert.True(modal.Saw(userID + " 회원을 강제 탈퇴처리 하였습니다."));
+            }
+            Assert.Equal("E", TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", userID));
+        }
+
+        /// <summary>A logged-in CommClient and the lines it has received.</summary>
+        sealed class Client : IDisposable
+        {
+            readonly Queue queue = new Queue();
+            readonly List<string> lines = new List<string>();
+            readonly CommClient comm;
+
+            public Client(string userID, string userType)
+            {
+                comm = new CommClient(queue);
+                Assert.True(comm.Connect(new IPEndPoint(IPAddress.Loopback, 8002), userID, userType));
+                Assert.True(comm.StartService());
+                Assert.True(Got("LOGIN\x03", 10));
+            }
+
+            public bool Got(string part, int seconds)
+            {
+                for(DateTime end = DateTime.Now.AddSeconds(seconds); ; Thread.Sleep(100)) {
+                    lock(queue) while(queue.Count > 0) lines.Add((string)queue.Dequeue());
+                    if(lines.Exists(l => l.Contains(part))) return true;
+                    if(DateTime.Now > end) return false;
+                    Application.DoEvents();
+                }
+            }
+
+            public void Dispose() { comm.Close(); }
+        }
+
+        static string Bidder(int n)
+        {
+            return (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'B' AND USERSTATUS = 'A' ORDER BY USERID LIMIT 1 OFFSET " + n);
+        }
+
+        [Fact]
+        public void ConnectedUserIsListedAndDisconnectDropsIt()
+        {
+            string userID = Bidder(0);
+            using(Client c = new Client(userID, "B"))
+            using(Modal modal = new Modal())
+            using(FormConnection f = Show(new FormConnection())) {
+                GridView v = Grid(f, "grvConnect");
+                Assert.True(Focus(v, "USERID", userID));
+                Click(f, "btnDisconnect_Click");
+                Assert.True(modal.Saw(userID + " 회원의 접속을 해제하였습니다."));
+                Assert.False(Focus(v, "USERID", userID));
+                Assert.True(c.Got("EXIT\x03", 10));
+            }
+        }
+
+        [Fact]
+        public void AlarmConnectedUserIsListedAndDisconnected()
+        {
+            string userID = Bidder(1);
+            TestEnv.Sql("REPLACE INTO TB_MEMBERALRAMCONNECT (USERID, IPADDRESS) VALUES (@p0, '127.0.0.1')", userID);
+            using(Modal modal = new Modal())
+            using(FormAlramConnection f = Show(new FormAlramConnection())) {
+                GridView v = Grid(f, "grvConnect");
+                Assert.True(Focus(v, "USERID", userID));
+                Click(f, "btnDisconnect_Click");
+                Assert.False(Focus(v, "USERID", userID));
+            }
+            Assert.Equal(0L, Convert.ToInt64(TestEnv.Sql("SELECT COUNT(*) FROM TB_MEMBERALRAMCONNECT WHERE USERID = @p0 AND DISCONNDATE IS NULL", userID)));
+        }
+
+        [Fact]
+        public void MemberInfoChangeIsApprovedOnlyWhenTheReviewIsConfirmed()
+        {
+            string userID = Bidder(2);
+            TestEnv.Sql("INSERT INTO TB_MEMBERHISTORY (USERID, USERNAME, COMPANYNO, PHONENO, PROCID) SELECT USERID, USERNAME, COMPANYNO, '02-123-4567', USERID FROM TB_MEMBER WHERE USERID = @p0", userID);
+
+            using(FormMemEditMgmt f = Show(new FormMemEditMgmt(admin)))
+            using(Modal modal = new Modal()) {
+                GridView v = Grid(f, "grvMemInfoEdit");
+                Assert.True(Focus(v, "PROCID", userID));
+
+                modal.Answer = DialogResult.Cancel;
+                Click(f, "btnAccept_Click");
+                Assert.Equal("W", TestEnv.Sql("SELECT STATUS FROM TB_MEMBERHISTORY WHERE USERID = @p0 ORDER BY SEQNO DESC LIMIT 1", userID));
+
+                modal.Answer = DialogResult.OK;
+                Click(f, "btnAccept_Click");
+                Assert.True(modal.Saw("요청된 변경처리가 정상적으로 수행되었습니다."));
+            }
+            Assert.Equal("02-123-4567", TestEnv.Sql("SELECT PHONENO FROM TB_MEMBER WHERE USERID = @p0", userID));
+        }
+
+        [Fact]
+        public void IssuerRegistrationSavesKRCodeTermsFileAndPopupTemplate()
+        {
+            string issuerID = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'I' ORDER BY USERID LIMIT 1");
+            string www = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "www", "Files", "TOA");
+            Directory.CreateDirectory(www);
+            File.WriteAllText(Path.Combine(www, "toa_test.txt"), "제1조 약관 본문");
+
+            using(FormIssuerMgmt list = Show(new FormIssuerMgmt(admin)))
+            using(Modal modal = new Modal()) {
+                Assert.True(Focus(Grid(list, "grvIssuerManage"), "USERID", issuerID));
+                modal.OnShown = d => {
+                    if(!(d is FormRegisterIssuer)) return;
+                    TestEnv.Field<TextEdit>(d, "txtKRCode").Text = "KRTEST01";
+                    TestEnv.Field<TextEdit>(d, "txtToaFile").Text = "toa_test.txt";
+                    TestEnv.Field<ComboBoxEdit>(d, "cmbBondClass1").SelectedIndex = 1;
+                    TestEnv.Field<ComboBoxEdit>(d, "cmbIssueType1").SelectedIndex = 1;
+                    TestEnv.Field<TextEdit>(d, "txtWidth1").Text = "400";
+                    TestEnv.Field<TextEdit>(d, "txtHeight1").Text = "300";
+                    SimpleButton edit = TestEnv.Field<SimpleButton>(d, "btnHTMLEdit1");
+                    edit.Text = "입력";
+                    using(Modal inner = new Modal()) {
+                        inner.OnShown = w => { if(w is FormBaseHtmlWriter) { TestEnv.Field<MemoEdit>(w, "memHtml").Text = "<b>[[^0^]]</b>"; Click(w, "btnOK_Click"); } };
+                        TestEnv.Call(d, "btnHTMLEdit1_Click", edit, EventArgs.Empty);
+                        Click(d, "btnAgreeFilePreview_Click");
+                        Assert.True(inner.Saw("toa_test.txt"));
+                        Click(d, "btnCompSave_Click");
+                        Assert.True(inner.Saw("발행기관의 정보가 정상적으로 저장되었습니다."));
+                    }
+                };
+                Click(list, "btnEditIssuer_Click");
+            }
+            Assert.Equal("KRTEST01", TestEnv.Sql("SELECT KRCODE FROM TB_ISSUER WHERE ISSUERID = @p0", issuerID));
+            Assert.Equal("toa_test.txt", TestEnv.Sql("SELECT TOAFILE FROM TB_ISSUER WHERE ISSUERID = @p0", issuerID));
+            Assert.Equal("<b>[[^0^]]</b>", TestEnv.Sql("SELECT BASEHTML FROM TB_POPUPBASE WHERE ISSUERID = @p0 AND BONDCLASS = 'N' AND ISSUETYPE = 'ID'", issuerID));
+        }
+
+        [Fact]
+        public void LostPasswordByPaperIsProcessedWithTheAddressTyped()
+        {
+            string userID = Bidder(3);
+            TestEnv.Sql("INSERT INTO TB_LOSTIDPW (USERID, LOSTTYPE, PROCMETHOD) VALUES (@p0, 'P', 'PD')", userID);
+
+            using(FormLostMgmt f = Show(new FormLostMgmt()))
+            using(Modal modal = new Modal()) {
+                GridView v = Grid(f, "grvBidJoin");
+                Assert.True(Focus(v, "USERID", userID));
+                Click(f, "grvBidJoin_Click");
+                Assert.True(TestEnv.Field<SimpleButton>(f, "btnReportProc").Enabled);
+                modal.OnShown = d => { if(d is FormEmailInput) { TestEnv.Field<TextEdit>(d, "txtEmail").Text = "paper@127.0.0.1"; Click(d, "btnOK_Click"); } };
+                Click(f, "btnReportProc_Click");
+                Assert.True(modal.Saw("paper@127.0.0.1(으)로 정상적으로 비밀번호를 발송하였습니다."));
+            }
+            Assert.NotNull(TestEnv.Sql("SELECT PROCDATE FROM TB_LOSTIDPW WHERE USERID = @p0 ORDER BY SEQNO DESC LIMIT 1", userID));
+        }
+
+        [Fact]
+        public void BidJoinListShowsOneIssuersRequestsByStatus()
+        {
+            string issuerID = (string)TestEnv.Sql("SELECT ISSUERID FROM TB_BIDDER ORDER BY ISSUERID LIMIT 1");
+            using(FormBidJoin f = Show(new FormBidJoin(issuerID, "발행기관")))
+            using(Modal modal = new Modal()) {
+                GridView v = Grid(f, "grvBidJoin");
+                Assert.True(v.RowCount > 0);
+                for(int i = 0; i < v.RowCount; i++)
+                    Assert.Equal(issuerID, v.GetRowCellValue(i, "ISSUERID"));
+
+                TestEnv.Field<ComboBoxEdit>(f, "cmbStatus").SelectedIndex = 2;      // 승인
+                Click(f, "btnSearch_Click");
+                for(int i = 0; i < v.RowCount; i++)
+                    Assert.Equal("승인", v.GetRowCellDisplayText(i, "STATUS"));
+            }
+        }
+
+        [Fact]
+        public void BiddingByGroupOpensTheGroupDetailAndItsBids()
+        {
+            using(FormBiddingMgmt f = Show(new FormBiddingMgmt(main)))
+            using(Modal modal = new Modal()) {
+                TestEnv.Field<DateEdit>(f, "dteStartDate").DateTime = DateTime.Today.AddYears(-2);
+                TestEnv.Field<DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddYears(1);
+                Click(f, "btnSearch_Click");
+                GridView v = Grid(f, "grvGroup");
+                Assert.True(v.RowCount > 0);
+                string group = v.GetRowCellValue(0, "GROUPNAME").ToString();
+                DateTime saleDate = (DateTime)v.GetRowCellValue(0, "SALEDATE");
+                Click(f, "btnDetail_Click");
+                Assert.Contains(group + "|" + saleDate.ToString("yyyy-MM-dd"), main.Calls);
+
+                using(FormBiddingGroupDetail d = Show(new FormBiddingGroupDetail(group, saleDate))) {
+                    Assert.Equal(group, TestEnv.Field<LabelControl>(d, "lblBondName").Text);
+                    Click(d, "btnBiddingList_Click");
+                    Assert.True(modal.Saw("응찰상세내역 [" + group));
+                }
+
+                TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(f, "tabList").SelectedTabPage = TestEnv.Field<DevExpress.XtraTab.XtraTabPage>(f, "tbpDuration");
+                Click(f, "btnSearch_Click");
+                Assert.True(Grid(f, "grvDuration").RowCount > 0);
+            }
+        }
+
+        [Fact]
+        public void CertificateIssuingIsAllowedAndBlockedWithHistoryAndTheCertificateIsDeleted()
+        {
+            string userID = Bidder(4);
+            TestEnv.Sql("UPDATE TB_MEMBER SET CERTDN = 'cn=deltest', CERTEXPIREDDATE = @p1, CERTCREATABLE = 'N' WHERE USERID = @p0", userID, DateTime.Today.AddYears(1));
+
+            using(FormCertMgmt f = Show(new FormCertMgmt(admin)))
+            using(Modal modal = new Modal()) {
+                GridView v = Grid(f, "grvCertManage");
+                Assert.True(Focus(v, "USERID", userID));
+                Click(f, "btnCertify_Click");
+                Assert.Equal("Y", TestEnv.Sql("SELECT CERTCREATABLE FROM TB_MEMBER WHERE USERID = @p0", userID));
+                Assert.True(Focus(v, "USERID", userID));
+                Click(f, "btnCertCancel_Click");
+                Assert.Equal("N", TestEnv.Sql("SELECT CERTCREATABLE FROM TB_MEMBER WHERE USERID = @p0", userID));
+            }
+
+            using(Modal modal = new Modal())
+            using(FormCertExpire f = Show(new FormCertExpire())) {
+                Assert.True(Focus(Grid(f, "grvCert"), "USERID", userID));
+                Click(f, "btnDelete_Click");
+                Assert.False(Focus(Grid(f, "grvCert"), "USERID", userID));
+            }
+            Assert.Null(TestEnv.Sql("SELECT CERTDN FROM TB_MEMBER WHERE USERID = @p0", userID));
+
+            using(FormCertHistory h = Show(new FormCertHistory(userID)))
+                Assert.Equal("관리자 인증서 삭제", Grid(h, "grvCertHistory").GetRowCellValue(0, "REASON"));
+        }
+
+        [Fact]
+        public void NewMessageReachesTheConnectedClient()
+        {
+            string userID = Bidder(5), text = "관리자 메시지 " + Guid.NewGuid().ToString("N");
+            using(Client c = new Client(userID, "B"))
+            using(Modal modal = new Modal())
+            using(FormMessageMgmt f = Show(new FormMessageMgmt(main))) {
+                modal.OnShown = d => {
+                    if(!(d is FormNewMessage)) return;
+                    TestEnv.Field<ComboBoxEdit>(d, "cmbTargetType").SelectedIndex = 4;   // 특정 회원
+                    TestEnv.Field<TextEdit>(d, "txtReceiveID").Text = userID;
+                    TestEnv.Field<MemoEdit>(d, "memMessage").Text = text;
+                    Click(d, "btnSend_Click");
+                };
+                Click(f, "btnNewMessage_Click");
+                Assert.True(c.Got(text, 10));
+            }
+            Assert.Equal("S", TestEnv.Sql("SELECT SENTRESULT FROM TB_MESSAGE WHERE MESSAGE = @p0", text));
+        }
+
+        [Fact]
+        public void CancelledMessageIsNotSent()
+        {
+            string userID = Bidder(6), text = "취소될 메시지 " + Guid.NewGuid().ToString("N");
+            using(Client c = new Client(userID, "B"))
+            using(Modal modal = new Modal())
+            using(FormMessageMgmt f = Show(new FormMessageMgmt(main))) {
+                modal.OnShown = d => {
+                    if(!(d is FormNewMessage)) return;
+                    TestEnv.Field<ComboBoxEdit>(d, "cmbTargetType").SelectedIndex = 4;
+                    TestEnv.Field<TextEdit>(d, "txtReceiveID").Text = userID;
+                    TestEnv.Field<TimeEdit>(d, "dteReserveTime").Time = DateTime.Now.AddSeconds(4);
+                    TestEnv.Field<MemoEdit>(d, "memMessage").Text = text;
+                    Click(d, "btnSend_Click");
+                };
+                Click(f, "btnNewMessage_Click");
+                Assert.True(Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
+                Click(f, "btnMessageDelete_Click");
+                Assert.False(c.Got(text, 8));
+            }
+            Assert.Null(TestEnv.Sql("SELECT SENTRESULT FROM TB_MESSAGE WHERE MESSAGE = @p0", text));
+        }
+
+        [Fact]
+        public void PopupIsWrittenPostedWithItsDatesAndTakenDown()
+        {
+            string title = "관리자 팝업 " + DateTime.Now.ToString("HHmmssfff");
+            using(FormPopupConfirm f = Show(new FormPopupConfirm(main)))
+            using(Modal modal = new Modal()) {
+                modal.OnShown = d => {
+                    if(!(d is FormPopupWriter)) return;
+                    TestEnv.Field<TextEdit>(d, "txtTitle").Text = title;
+                    TestEnv.Field<MemoEdit>(d, "memHtml").Text = "<p>공지</p>";
+                    Click(d, "btnPreview_Click");
+                    Click(d, "btnSave_Click");
+                };
+                Click(f, "btnNewPopup_Click");
+                int popupID = Convert.ToInt32(TestEnv.Sql("SELECT POPUPID FROM TB_AUTOPOPUP WHERE POPUPTITLE = @p0", title));
+                Assert.True(Application.OpenForms["FormPopUp"] != null);
+
+                GridView v = Grid(f, "grvPopupList");
+                Assert.True(Focus(v, "POPUPID", popupID));
+                DateTime end = DateTime.Today.AddDays(3).AddHours(18);
+                modal.OnShown = d => { if(d is FormPopupDate) { TestEnv.Field<DateEdit>(d, "dteEndDate").DateTime = end.Date; TestEnv.Field<TimeEdit>(d, "dteEndTime").Time = end; Click(d, "btnOK_Click"); } };
+                Click(f, "btnAccept_Click");
+                Assert.Equal("A", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+                Assert.Equal(end, TestEnv.Sql("SELECT ENDDATE FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+
+                Assert.True(Focus(v, "POPUPID", popupID));
+                Click(f, "btnWait_Click");
+                Assert.Equal("D", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+
+                Assert.True(Focus(v, "POPUPID", popupID));
+                modal.OnShown = d => { if(d is FormPopupWriter) { Assert.Equal(title, TestEnv.Field<TextEdit>(d, "txtTitle").Text); TestEnv.Field<SpinEdit>(d, "spnWidth").Value = 520; Click(d, "btnSave_Click"); } };
+                Click(f, "btnManagePopup_Click");
+                Assert.Equal(520, Convert.ToInt32(TestEnv.Sql("SELECT WIDTH FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID)));
+            }
+        }
+
+        [Fact]
+        public void BuyBackListMakesAPopupForTheAuction()
+        {
+            using(Modal modal = new Modal())
+            using(FormBuyBackList f = Show(new FormBuyBackList())) {
+                GridView v = Grid(f, "grvNoticeList");
+                Assert.True(v.RowCount > 0);
+                Click(f, "btnSelect_Click");
+                Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
+                Assert.True(f.popupNo > 0);
+            }
+        }
+
+        [Fact]
+        public void FileUploadNeedsAnAuctionNumberAndStoresTheChosenFile()
+        {
+            using(Modal modal = new Modal())
+            using(FormFileUpload f = Show(new FormFileUpload())) {
+                Click(f, "btnSearch_Click");
+                Assert.True(modal.Saw("입찰번호를 입력하여 주십시오."));
+
+                int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT AUCTIONID FROM TB_AUCTION ORDER BY AUCTIONID LIMIT 1"));
+                TestEnv.Field<TextEdit>(f, "txtAuctionID").Text = auctionID.ToString();
+                Click(f, "btnSearch_Click");
+                string file = Path.Combine(Path.GetTempPath(), "notice_" + DateTime.Now.ToString("HHmmssfff") + ".txt");
+                File.WriteAllText(file, "공고문");
+                modal.OnShown = d => { if(d is FileDialog) ((FileDialog)d).FileName = file; };
+                TestEnv.Field<OpenFileDialog>(f, "fdlgLoadFile").FileName = file;
+                TestEnv.Call(f, "btnFileUp1_Click", f, EventArgs.Empty);
+                Click(f, "btnUpload_Click");
+                Assert.Equal(auctionID + "_" + Path.GetFileName(file), TestEnv.Field<SimpleButton>(f, "btnFile1").ToolTip);
+            }
+        }
+    }
+}
