@@ -492,7 +492,6 @@ namespace LormeRel.GarvaNia.Tests
                 Click(f, "btnSearch_Click");
                 string file = Path.Combine(Path.GetTempPath(), "notice_" + DateTime.Now.ToString("HHmmssfff") + ".txt");
                 File.WriteAllText(file, "공고문");
-                modal.OnShown = d => { if(d is FileDialog) ((FileDialog)d).FileName = file; };
                 TestEnv.Field<OpenFileDialog>(f, "fdlgLoadFile").FileName = file;
                 TestEnv.Call(f, "btnFileUp1_Click", f, EventArgs.Empty);
                 Click(f, "btnUpload_Click");
