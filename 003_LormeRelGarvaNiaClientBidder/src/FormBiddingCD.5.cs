@@ -6,7 +6,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Server.Remoting.Bidder;
-using SKC.Common;
 
 namespace LormeRel.GarvaNia.Client.Bidder
 {
@@ -22,14 +21,6 @@ namespace LormeRel.GarvaNia.Client.Bidder
         /// trigger it again.
         /// </summary>
         private bool bCheckSize = true;
-
-        public FormBiddingCD()
-		{
-			//
-			// Windows 폼 디자이너 지원에 필요합니다.
-			//
-			InitializeComponent();
-		}
 
         /// <summary>
         /// auctionID must be set before Load, which closes the form when it is 0.
@@ -501,9 +492,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
                     return;
             }
 
-            // orderNo keeps the server order number for each slot. Edit and cancel use it to
+            // k keeps the server order number for each slot. Edit and cancel use it to
             // identify the order.
-            this.orderNo[seqNo - 1] = (int)drWork["ORDERNO"];
+            k[seqNo - 1] = (int)drWork["ORDERNO"];
             lblOffer.Text = string.Format("{0:0.00}", drWork["OFFER"]); 
             lblAmount.Text = string.Format("{0:#,##0}", drWork["AMOUNT"]);
 
@@ -635,7 +626,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             }
 
             // Zero marks an empty slot with no server order.
-            this.orderNo[seqNo - 1] = 0;
+            k[seqNo - 1] = 0;
 
             lblOffer.Text = "";
             lblAmount.Text = "";
