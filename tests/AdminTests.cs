@@ -71,7 +71,18 @@ namespace LormeRel.GarvaNia.Tests
             return false;
         }
 
-        static void Click(Form f, string handler) { TestEnv.Call(f, handler, f, EventArgs.Empty); }
+        /// <summary>Runs a form's event handler (declared on the form or a base form) as its control would.</summary>
+        static void Click(Form f, string handler)
+        {
+            Type t = f.GetType();
+            while(t.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly) == null)
+                t = t.BaseType;
+            try {
+                t.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly).Invoke(f, new object[] { f, EventArgs.Empty });
+            } catch(System.Reflection.TargetInvocationException e) {
+                throw e.InnerException;
+            }
+        }
 
         static string NewID(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
@@ -199,15 +210,20 @@ namespace LormeRel.GarvaNia.Tests
             public void Dispose() { comm.Close(); }
         }
 
-        static string Bidder(int n)
+        /// <summary>A new bidder of bidder1's company, with a certificate; the seed members stay as they are.</summary>
+        static string NewBidder()
         {
-            return (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'B' AND USERSTATUS = 'A' ORDER BY USERID LIMIT 1 OFFSET " + n);
+            string userID = NewID("tb");
+            TestEnv.Sql("INSERT INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, USERNAME, COMPANYNO, EMAIL, CERTDN, CERTEXPIREDDATE) " +
+                "SELECT @p0, 'pw', 'B', @p1, COMPANYNO, 'test@127.0.0.1', CONCAT('cn=', @p0), @p2 FROM TB_MEMBER WHERE USERID = 'bidder1'",
+                userID, "시험" + userID.Substring(2, 4), DateTime.Today.AddYears(1));
+            return userID;
         }
 
         [Fact]
         public void ConnectedUserIsListedAndDisconnectDropsIt()
         {
-            string userID = Bidder(0);
+            string userID = NewBidder();
             using(Client c = new Client(userID, "B"))
             using(Modal modal = new Modal())
             using(FormConnection f = Show(new FormConnection())) {
@@ -223,7 +239,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void AlarmConnectedUserIsListedAndDisconnected()
         {
-            string userID = Bidder(1);
+            string userID = NewBidder();
             TestEnv.Sql("REPLACE INTO TB_MEMBERALRAMCONNECT (USERID, IPADDRESS) VALUES (@p0, '127.0.0.1')", userID);
             using(Modal modal = new Modal())
             using(FormAlramConnection f = Show(new FormAlramConnection())) {
@@ -238,7 +254,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void MemberInfoChangeIsApprovedOnlyWhenTheReviewIsConfirmed()
         {
-            string userID = Bidder(2);
+            string userID = NewBidder();
             TestEnv.Sql("INSERT INTO TB_MEMBERHISTORY (USERID, USERNAME, COMPANYNO, PHONENO, PROCID) SELECT USERID, USERNAME, COMPANYNO, '02-123-4567', USERID FROM TB_MEMBER WHERE USERID = @p0", userID);
 
             using(FormMemEditMgmt f = Show(new FormMemEditMgmt(admin)))
@@ -260,34 +276,35 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void IssuerRegistrationSavesKRCodeTermsFileAndPopupTemplate()
         {
-            string issuerID = (string)TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERTYPE = 'I' ORDER BY USERID LIMIT 1");
-            string www = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "www", "Files", "TOA");
-            Directory.CreateDirectory(www);
-            File.WriteAllText(Path.Combine(www, "toa_test.txt"), "제1조 약관 본문");
+            string issuerID = NewID("ti");
+            TestEnv.Sql("INSERT INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANYNO) SELECT @p0, 'pw', 'I', 'M', '시험발행', COMPANYNO FROM TB_MEMBER WHERE USERID = 'issuerm'", issuerID);
+            string toa = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "www", "Files", "TOA");
+            Directory.CreateDirectory(toa);
+            File.WriteAllText(Path.Combine(toa, "toa_test.txt"), "제1조 약관 본문");
 
             using(FormIssuerMgmt list = Show(new FormIssuerMgmt(admin)))
             using(Modal modal = new Modal()) {
                 Assert.True(Focus(Grid(list, "grvIssuerManage"), "USERID", issuerID));
                 modal.OnShown = d => {
+                    if(d is FormBaseHtmlWriter) {
+                        TestEnv.Field<MemoEdit>(d, "memHtml").Text = "<b>[[^0^]]</b>";
+                        Click(d, "btnOK_Click");
+                    }
                     if(!(d is FormRegisterIssuer)) return;
+                    Assert.Equal("발행기관 설정(신규)", d.Text);
                     TestEnv.Field<TextEdit>(d, "txtKRCode").Text = "KRTEST01";
                     TestEnv.Field<TextEdit>(d, "txtToaFile").Text = "toa_test.txt";
                     TestEnv.Field<ComboBoxEdit>(d, "cmbBondClass1").SelectedIndex = 1;
                     TestEnv.Field<ComboBoxEdit>(d, "cmbIssueType1").SelectedIndex = 1;
                     TestEnv.Field<TextEdit>(d, "txtWidth1").Text = "400";
                     TestEnv.Field<TextEdit>(d, "txtHeight1").Text = "300";
-                    SimpleButton edit = TestEnv.Field<SimpleButton>(d, "btnHTMLEdit1");
-                    edit.Text = "입력";
-                    using(Modal inner = new Modal()) {
-                        inner.OnShown = w => { if(w is FormBaseHtmlWriter) { TestEnv.Field<MemoEdit>(w, "memHtml").Text = "<b>[[^0^]]</b>"; Click(w, "btnOK_Click"); } };
-                        TestEnv.Call(d, "btnHTMLEdit1_Click", edit, EventArgs.Empty);
-                        Click(d, "btnAgreeFilePreview_Click");
-                        Assert.True(inner.Saw("toa_test.txt"));
-                        Click(d, "btnCompSave_Click");
-                        Assert.True(inner.Saw("발행기관의 정보가 정상적으로 저장되었습니다."));
-                    }
+                    TestEnv.Call(d, "btnHTMLEdit1_Click", TestEnv.Field<SimpleButton>(d, "btnHTMLEdit1"), EventArgs.Empty);
+                    Click(d, "btnAgreeFilePreview_Click");
+                    Click(d, "btnCompSave_Click");
                 };
                 Click(list, "btnEditIssuer_Click");
+                Assert.True(modal.Saw("toa_test.txt"));
+                Assert.True(modal.Saw("발행기관의 정보가 정상적으로 저장되었습니다."));
             }
             Assert.Equal("KRTEST01", TestEnv.Sql("SELECT KRCODE FROM TB_ISSUER WHERE ISSUERID = @p0", issuerID));
             Assert.Equal("toa_test.txt", TestEnv.Sql("SELECT TOAFILE FROM TB_ISSUER WHERE ISSUERID = @p0", issuerID));
@@ -297,7 +314,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void LostPasswordByPaperIsProcessedWithTheAddressTyped()
         {
-            string userID = Bidder(3);
+            string userID = NewBidder();
             TestEnv.Sql("INSERT INTO TB_LOSTIDPW (USERID, LOSTTYPE, PROCMETHOD) VALUES (@p0, 'P', 'PD')", userID);
 
             using(FormLostMgmt f = Show(new FormLostMgmt()))
@@ -361,7 +378,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void CertificateIssuingIsAllowedAndBlockedWithHistoryAndTheCertificateIsDeleted()
         {
-            string userID = Bidder(4);
+            string userID = NewBidder();
             TestEnv.Sql("UPDATE TB_MEMBER SET CERTDN = 'cn=deltest', CERTEXPIREDDATE = @p1, CERTCREATABLE = 'N' WHERE USERID = @p0", userID, DateTime.Today.AddYears(1));
 
             using(FormCertMgmt f = Show(new FormCertMgmt(admin)))
@@ -390,7 +407,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void NewMessageReachesTheConnectedClient()
         {
-            string userID = Bidder(5), text = "관리자 메시지 " + Guid.NewGuid().ToString("N");
+            string userID = NewBidder(), text = "관리자 메시지 " + Guid.NewGuid().ToString("N");
             using(Client c = new Client(userID, "B"))
             using(Modal modal = new Modal())
             using(FormMessageMgmt f = Show(new FormMessageMgmt(main))) {
@@ -410,7 +427,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void CancelledMessageIsNotSent()
         {
-            string userID = Bidder(6), text = "취소될 메시지 " + Guid.NewGuid().ToString("N");
+            string userID = NewBidder(), text = "취소될 메시지 " + Guid.NewGuid().ToString("N");
             using(Client c = new Client(userID, "B"))
             using(Modal modal = new Modal())
             using(FormMessageMgmt f = Show(new FormMessageMgmt(main))) {
