@@ -282,29 +282,27 @@ namespace LormeRel.GarvaNia.Tests
             Directory.CreateDirectory(toa);
             File.WriteAllText(Path.Combine(toa, "toa_test.txt"), "제1조 약관 본문");
 
-            using(FormIssuerMgmt list = Show(new FormIssuerMgmt(admin)))
             using(Modal modal = new Modal()) {
-                Assert.True(Focus(Grid(list, "grvIssuerManage"), "USERID", issuerID));
-                modal.OnShown = d => {
-                    if(d is FormBaseHtmlWriter) {
-                        TestEnv.Field<MemoEdit>(d, "memHtml").Text = "<b>[[^0^]]</b>";
-                        Click(d, "btnOK_Click");
-                    }
-                    if(!(d is FormRegisterIssuer)) return;
-                    Assert.Equal("발행기관 설정(신규)", d.Text);
+                using(FormIssuerMgmt list = Show(new FormIssuerMgmt(admin))) {
+                    Assert.True(Focus(Grid(list, "grvIssuerManage"), "USERID", issuerID));
+                    Click(list, "btnEditIssuer_Click");
+                    Assert.True(modal.Saw("발행기관 설정(신규)"));
+                }
+                using(FormRegisterIssuer d = Show(new FormRegisterIssuer(admin, issuerID, "시험발행", "시험기관", true))) {
                     TestEnv.Field<TextEdit>(d, "txtKRCode").Text = "KRTEST01";
                     TestEnv.Field<TextEdit>(d, "txtToaFile").Text = "toa_test.txt";
                     TestEnv.Field<ComboBoxEdit>(d, "cmbBondClass1").SelectedIndex = 1;
                     TestEnv.Field<ComboBoxEdit>(d, "cmbIssueType1").SelectedIndex = 1;
                     TestEnv.Field<TextEdit>(d, "txtWidth1").Text = "400";
                     TestEnv.Field<TextEdit>(d, "txtHeight1").Text = "300";
+                    modal.OnShown = w => { if(w is FormBaseHtmlWriter) { TestEnv.Field<MemoEdit>(w, "memHtml").Text = "<b>[[^0^]]</b>"; Click(w, "btnOK_Click"); } };
                     TestEnv.Call(d, "btnHTMLEdit1_Click", TestEnv.Field<SimpleButton>(d, "btnHTMLEdit1"), EventArgs.Empty);
                     Click(d, "btnAgreeFilePreview_Click");
+                    Assert.True(modal.Saw("제1조 약관 본문"));
                     Click(d, "btnCompSave_Click");
-                };
-                Click(list, "btnEditIssuer_Click");
-                Assert.True(modal.Saw("toa_test.txt"));
-                Assert.True(modal.Saw("발행기관의 정보가 정상적으로 저장되었습니다."));
+                    Assert.True(modal.Saw("발행기관의 정보가 정상적으로 저장되었습니다."));
+                    Assert.Equal("발행기관 설정(수정)", d.Text);
+                }
             }
             Assert.Equal("KRTEST01", TestEnv.Sql("SELECT KRCODE FROM TB_ISSUER WHERE ISSUERID = @p0", issuerID));
             Assert.Equal("toa_test.txt", TestEnv.Sql("SELECT TOAFILE FROM TB_ISSUER WHERE ISSUERID = @p0", issuerID));
