@@ -355,9 +355,9 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddYears(1);
                 Click(f, "btnSearch_Click");
                 GridView v = Grid(f, "grvGroup");
-                Assert.True(v.RowCount > 0);
-                string group = v.GetRowCellValue(0, "GROUPNAME").ToString();
-                DateTime saleDate = (DateTime)v.GetRowCellValue(0, "SALEDATE");
+                string group = (string)TestEnv.Sql("SELECT GROUPNAME FROM TB_AUCTION WHERE AUCTIONID = 10");     // awarded, with bids
+                Assert.True(Focus(v, "GROUPNAME", group));
+                DateTime saleDate = (DateTime)v.GetRowCellValue(v.FocusedRowHandle, "SALEDATE");
                 Click(f, "btnDetail_Click");
                 Assert.Contains(group + "|" + saleDate.ToString("yyyy-MM-dd"), main.Calls);
 
@@ -507,8 +507,9 @@ namespace LormeRel.GarvaNia.Tests
                 Click(f, "btnSearch_Click");
                 string file = Path.Combine(Path.GetTempPath(), "notice_" + DateTime.Now.ToString("HHmmssfff") + ".txt");
                 File.WriteAllText(file, "공고문");
-                TestEnv.Field<OpenFileDialog>(f, "fdlgLoadFile").FileName = file;
-                TestEnv.Call(f, "btnFileUp1_Click", f, EventArgs.Empty);
+                // what btnFileUp1_Click takes from the file dialog
+                typeof(FormFileUpload).GetField("fnm1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, file);
+                TestEnv.Field<TextEdit>(f, "txtFileName1").Text = Path.GetFileName(file);
                 Click(f, "btnUpload_Click");
                 Assert.Equal(auctionID + "_" + Path.GetFileName(file), TestEnv.Field<SimpleButton>(f, "btnFile1").ToolTip);
             }
