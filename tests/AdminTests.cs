@@ -449,36 +449,45 @@ namespace LormeRel.GarvaNia.Tests
         public void PopupIsWrittenPostedWithItsDatesAndTakenDown()
         {
             string title = "관리자 팝업 " + DateTime.Now.ToString("HHmmssfff");
-            using(FormPopupConfirm f = Show(new FormPopupConfirm(main)))
             using(Modal modal = new Modal()) {
-                modal.OnShown = d => {
-                    if(!(d is FormPopupWriter)) return;
-                    TestEnv.Field<TextEdit>(d, "txtTitle").Text = title;
-                    TestEnv.Field<MemoEdit>(d, "memHtml").Text = "<p>공지</p>";
-                    Click(d, "btnPreview_Click");
-                    Click(d, "btnSave_Click");
-                };
-                Click(f, "btnNewPopup_Click");
+                using(FormPopupWriter w = Show(new FormPopupWriter())) {
+                    TestEnv.Field<TextEdit>(w, "txtTitle").Text = title;
+                    TestEnv.Field<MemoEdit>(w, "memHtml").Text = "<p>공지</p>";
+                    Click(w, "btnPreview_Click");
+                    Assert.NotNull(Application.OpenForms["FormPopUp"]);
+                    Click(w, "btnSave_Click");
+                    Assert.Equal(DialogResult.OK, w.DialogResult);
+                }
                 int popupID = Convert.ToInt32(TestEnv.Sql("SELECT POPUPID FROM TB_AUTOPOPUP WHERE POPUPTITLE = @p0", title));
-                Assert.True(Application.OpenForms["FormPopUp"] != null);
 
-                GridView v = Grid(f, "grvPopupList");
-                Assert.True(Focus(v, "POPUPID", popupID));
-                DateTime end = DateTime.Today.AddDays(3).AddHours(18);
-                modal.OnShown = d => { if(d is FormPopupDate) { TestEnv.Field<DateEdit>(d, "dteEndDate").DateTime = end.Date; TestEnv.Field<TimeEdit>(d, "dteEndTime").Time = end; Click(d, "btnOK_Click"); } };
-                Click(f, "btnAccept_Click");
-                Assert.Equal("A", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
-                Assert.Equal(end, TestEnv.Sql("SELECT ENDDATE FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+                using(FormPopupConfirm f = Show(new FormPopupConfirm(main))) {
+                    Click(f, "btnNewPopup_Click");
+                    Assert.True(modal.Saw("팝업 작성(신규)"));
 
-                Assert.True(Focus(v, "POPUPID", popupID));
-                Click(f, "btnWait_Click");
-                Assert.Equal("D", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+                    GridView v = Grid(f, "grvPopupList");
+                    Assert.True(Focus(v, "POPUPID", popupID));
+                    Click(f, "grvPopupList_Click");
+                    DateTime end = DateTime.Today.AddDays(3).AddHours(18);
+                    modal.OnShown = d => { if(d is FormPopupDate) { TestEnv.Field<DateEdit>(d, "dteEndDate").DateTime = end.Date; TestEnv.Field<TimeEdit>(d, "dteEndTime").Time = end; Click(d, "btnOK_Click"); } };
+                    Click(f, "btnAccept_Click");
+                    Assert.Equal("A", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+                    Assert.Equal(end, TestEnv.Sql("SELECT ENDDATE FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
 
-                Assert.True(Focus(v, "POPUPID", popupID));
-                modal.OnShown = d => { if(d is FormPopupWriter) { Assert.Equal(title, TestEnv.Field<TextEdit>(d, "txtTitle").Text); TestEnv.Field<SpinEdit>(d, "spnWidth").Value = 520; Click(d, "btnSave_Click"); } };
-                Click(f, "btnManagePopup_Click");
-                Assert.Equal(520, Convert.ToInt32(TestEnv.Sql("SELECT WIDTH FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID)));
+                    Assert.True(Focus(v, "POPUPID", popupID));
+                    Click(f, "btnWait_Click");
+                    Assert.Equal("D", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+
+                    Assert.True(Focus(v, "POPUPID", popupID));
+                    Click(f, "btnManagePopup_Click");
+                    Assert.True(modal.Saw("팝업 수정 [" + popupID + "]"));
+                }
+                using(FormPopupWriter w = Show(new FormPopupWriter(popupID))) {
+                    Assert.Equal(title, TestEnv.Field<TextEdit>(w, "txtTitle").Text);
+                    TestEnv.Field<SpinEdit>(w, "spnWidth").Value = 520;
+                    Click(w, "btnSave_Click");
+                }
             }
+            Assert.Equal(520, Convert.ToInt32(TestEnv.Sql("SELECT WIDTH FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID)));
         }
 
         [Fact]
