@@ -449,6 +449,7 @@ namespace LormeRel.GarvaNia.Tests
         public void PopupIsWrittenPostedWithItsDatesAndTakenDown()
         {
             string title = "관리자 팝업 " + DateTime.Now.ToString("HHmmssfff");
+            int popupID;
             using(Modal modal = new Modal()) {
                 using(FormPopupWriter w = Show(new FormPopupWriter())) {
                     TestEnv.Field<TextEdit>(w, "txtTitle").Text = title;
@@ -458,7 +459,7 @@ namespace LormeRel.GarvaNia.Tests
                     Click(w, "btnSave_Click");
                     Assert.Equal(DialogResult.OK, w.DialogResult);
                 }
-                int popupID = Convert.ToInt32(TestEnv.Sql("SELECT POPUPID FROM TB_AUTOPOPUP WHERE POPUPTITLE = @p0", title));
+                popupID = Convert.ToInt32(TestEnv.Sql("SELECT POPUPID FROM TB_AUTOPOPUP WHERE POPUPTITLE = @p0", title));
 
                 using(FormPopupConfirm f = Show(new FormPopupConfirm(main))) {
                     Click(f, "btnNewPopup_Click");
