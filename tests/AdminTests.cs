@@ -103,6 +103,7 @@ namespace LormeRel.GarvaNia.Tests
                 GridView v = Grid(f, "grvAuction");
                 Assert.True(v.RowCount > 0);
                 int auctionID = (int)v.GetRowCellValue(v.FocusedRowHandle, "AUCTIONID");
+                object oldCode = TestEnv.Sql("SELECT KRCODE FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID);
                 string code = "KR" + DateTime.Now.ToString("HHmmssfff");
                 modal.OnShown = d => { if(d is FormEditKRCode) ((FormEditKRCode)d).txtNewKRCode.Text = " " + code + " "; };
 
@@ -110,6 +111,7 @@ namespace LormeRel.GarvaNia.Tests
 
                 Assert.Equal(code, TestEnv.Sql("SELECT KRCODE FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
                 Assert.Equal(auctionID, (int)v.GetRowCellValue(v.FocusedRowHandle, "AUCTIONID"));
+                TestEnv.Sql("UPDATE TB_AUCTION SET KRCODE = @p1 WHERE AUCTIONID = @p0", auctionID, oldCode);
             }
         }
 
