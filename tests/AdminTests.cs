@@ -326,8 +326,13 @@ namespace LormeRel.GarvaNia.Tests
                 modal.OnShown = d => { if(d is FormEmailInput) { TestEnv.Field<TextEdit>(d, "txtEmail").Text = "paper@127.0.0.1"; Click(d, "btnOK_Click"); } };
                 Click(f, "btnReportProc_Click");
                 Assert.True(modal.Saw("paper@127.0.0.1(으)로 정상적으로 비밀번호를 발송하였습니다."));
+                Assert.NotNull(TestEnv.Sql("SELECT PROCDATE FROM TB_LOSTIDPW WHERE USERID = @p0 ORDER BY SEQNO DESC LIMIT 1", userID));
+
+                // a new 8-digit password by e-mail
+                Assert.True(Focus(v, "USERID", userID));
+                Click(f, "btnPWReTrans_Click");
             }
-            Assert.NotNull(TestEnv.Sql("SELECT PROCDATE FROM TB_LOSTIDPW WHERE USERID = @p0 ORDER BY SEQNO DESC LIMIT 1", userID));
+            Assert.Matches("^[0-9]{8}$", (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID));
         }
 
         [Fact]
@@ -420,6 +425,13 @@ namespace LormeRel.GarvaNia.Tests
                 };
                 Click(f, "btnNewMessage_Click");
                 Assert.True(c.Got(text, 10));
+
+                // a listed message opens in the editor with its text
+                string loaded = null;
+                modal.OnShown = d => { if(d is FormNewMessage) loaded = TestEnv.Field<MemoEdit>(d, "memMessage").Text; };
+                Assert.True(Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
+                Click(f, "btnMessageEdit_Click");
+                Assert.Equal(text, loaded);
             }
             Assert.Equal("S", TestEnv.Sql("SELECT SENTRESULT FROM TB_MESSAGE WHERE MESSAGE = @p0", text));
         }
