@@ -413,7 +413,7 @@ CREATE TABLE TB_VAL_RATING (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- yield curves per code (rating codes, issuer curves, KTB) and day; T01..T14 are the tenors
--- 3,6,9,12,18,24,30,36,48,60,84,120,180,240 months
+-- 3,6,9,12,18,24,30,36,48,60,84,120,180,240 months, N01..N14 the number of bonds priced at each tenor
 CREATE TABLE TB_VALUATION (
   CODE      VARCHAR(20)   NOT NULL,
   CHECKDATE DATE          NOT NULL,
@@ -431,6 +431,20 @@ CREATE TABLE TB_VALUATION (
   T12       DECIMAL(12,4) NOT NULL DEFAULT 0,
   T13       DECIMAL(12,4) NOT NULL DEFAULT 0,
   T14       DECIMAL(12,4) NOT NULL DEFAULT 0,
+  N01       INT           NOT NULL DEFAULT 0,
+  N02       INT           NOT NULL DEFAULT 0,
+  N03       INT           NOT NULL DEFAULT 0,
+  N04       INT           NOT NULL DEFAULT 0,
+  N05       INT           NOT NULL DEFAULT 0,
+  N06       INT           NOT NULL DEFAULT 0,
+  N07       INT           NOT NULL DEFAULT 0,
+  N08       INT           NOT NULL DEFAULT 0,
+  N09       INT           NOT NULL DEFAULT 0,
+  N10       INT           NOT NULL DEFAULT 0,
+  N11       INT           NOT NULL DEFAULT 0,
+  N12       INT           NOT NULL DEFAULT 0,
+  N13       INT           NOT NULL DEFAULT 0,
+  N14       INT           NOT NULL DEFAULT 0,
   PRIMARY KEY (CODE, CHECKDATE)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

@@ -157,11 +157,11 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
   DATE_SUB(@now, INTERVAL 8 DAY));
 
 INSERT INTO TB_CREDITRATING (AUCTIONID, AGENCY, RATINGDATE, CREDITRATING)
-SELECT a.AUCTIONID, 'NICE신용평가', DATE_SUB(@today, INTERVAL 30 DAY), 'AAA' FROM TB_AUCTION a WHERE a.BONDCLASS IN ('N','F','B')
+SELECT a.AUCTIONID, 'NICE', DATE_SUB(@today, INTERVAL 30 DAY), 'AAA' FROM TB_AUCTION a WHERE a.BONDCLASS IN ('N','F','B')
 UNION ALL
-SELECT a.AUCTIONID, '한국기업평가', DATE_SUB(@today, INTERVAL 30 DAY), 'AAA' FROM TB_AUCTION a WHERE a.BONDCLASS IN ('N','F','B')
+SELECT a.AUCTIONID, '한기평', DATE_SUB(@today, INTERVAL 30 DAY), 'AAA' FROM TB_AUCTION a WHERE a.BONDCLASS IN ('N','F','B')
 UNION ALL
-SELECT a.AUCTIONID, 'NICE신용평가', DATE_SUB(@today, INTERVAL 30 DAY), 'A1' FROM TB_AUCTION a WHERE a.BONDCLASS IN ('C','P');
+SELECT a.AUCTIONID, 'NICE', DATE_SUB(@today, INTERVAL 30 DAY), 'A1' FROM TB_AUCTION a WHERE a.BONDCLASS IN ('C','P');
 
 -- orders: received within the bidding time
 INSERT INTO TB_BIDDING (AUCTIONID, USERID, ORDERDATE, RECEIPTDATE, OFFER, AMOUNT, SIGNDATA, ORDERSTATUS, ORGORDERNO, CANCELDATE,
@@ -214,8 +214,8 @@ INSERT INTO TB_MEMBERCONNECT (USERID, IPADDRESS, CONNDATE, DISCONNDATE) VALUES
 
 -- valuation ("BWPrime"): rating titles, curves for 400 days, listed bonds and their prices
 INSERT INTO TB_VAL_RATING (CODE, RATING, BONDTYPE, SORTNO) VALUES
- ('KTB', '국고채', '국채', 1), ('AAA', 'AAA', '특수채', 2), ('AA+', 'AA+', '회사채', 3), ('AA', 'AA', '회사채', 4),
- ('AA-', 'AA-', '회사채', 5), ('A+', 'A+', '회사채', 6), ('A1', 'A1', '기업어음', 7),
+ ('KTB', '국고채', '국채', 1), ('AAA', 'AAA', '특수채', 2), ('AA+', 'AA+', '회사채Ⅰ', 3), ('AA', 'AA', '회사채Ⅰ', 4),
+ ('AA-', 'AA-', '회사채Ⅰ', 5), ('A+', 'A+', '회사채Ⅰ', 6), ('A1', 'A1', '기업어음', 7),
  ('issuerm', '한국주택금융공사', '특수채', 8), ('issuers', '한국도로공사', '특수채', 9);
 
 INSERT INTO TB_VALUATION (CODE, CHECKDATE, T01, T02, T03, T04, T05, T06, T07, T08, T09, T10, T11, T12, T13, T14)
@@ -232,6 +232,14 @@ SELECT c.CODE, DATE_SUB(@today, INTERVAL d.n DAY),
   ROUND(3.27 + c.SPREAD + 0.05 * SIN(d.n / 20), 4), ROUND(3.32 + c.SPREAD + 0.05 * SIN(d.n / 20), 4),
   ROUND(3.36 + c.SPREAD + 0.05 * SIN(d.n / 20), 4), ROUND(3.40 + c.SPREAD + 0.05 * SIN(d.n / 20), 4)
 FROM d CROSS JOIN c;
+
+-- bonds priced at each tenor (the counts the analysis shows beside a curve value)
+UPDATE TB_VALUATION v SET
+  v.N01 = IF(v.CODE LIKE 'issuer%', 2, 11), v.N02 = IF(v.CODE LIKE 'issuer%', 3, 9), v.N03 = IF(v.CODE LIKE 'issuer%', 1, 7),
+  v.N04 = IF(v.CODE LIKE 'issuer%', 2, 5), v.N05 = IF(v.CODE LIKE 'issuer%', 3, 12), v.N06 = IF(v.CODE LIKE 'issuer%', 1, 10),
+  v.N07 = IF(v.CODE LIKE 'issuer%', 2, 8), v.N08 = IF(v.CODE LIKE 'issuer%', 3, 6), v.N09 = IF(v.CODE LIKE 'issuer%', 1, 4),
+  v.N10 = IF(v.CODE LIKE 'issuer%', 2, 11), v.N11 = IF(v.CODE LIKE 'issuer%', 3, 9), v.N12 = IF(v.CODE LIKE 'issuer%', 1, 7),
+  v.N13 = IF(v.CODE LIKE 'issuer%', 2, 5), v.N14 = IF(v.CODE LIKE 'issuer%', 3, 12);
 
 INSERT INTO TB_ISSUEINFO (KRCODE, ISSUERNAME, BONDNAME, BONDCLASS, BONDTYPE, RATINGCODE, INTTYPE, INTPERIOD, ISSUEDATE, MATURITYDATE, FACERATE, ISSUEAMOUNT) VALUES
  ('KR3501A00', '한국주택금융공사', '주택금융공사채권 제100회', 'N', '특수채', 'AAA', 'I', 3, DATE_SUB(@today, INTERVAL 1 DAY), DATE_ADD(@today, INTERVAL 3 YEAR), 3.3500, 1000),

@@ -281,5 +281,24 @@ namespace LormeRel.GarvaNia.Tests
             }
             Assert.Equal("A", TestEnv.Sql("SELECT STATUS FROM TB_BIDDER WHERE ISSUERID = @p0 AND BIDDERID = 'btest1'", Issuer));
         }
+
+        [Fact]
+        public void AuctionAnalysisReadsTheCurvesDrawsAndSaves()
+        {
+            int auctionID = NewAuction("분석채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm' WHERE AUCTIONID = @p0", auctionID); // the seed has its curve
+            Bid(auctionID, "btest1", 3.30m, 600, 60);
+            using (Modal modal = Dialogs())
+            {
+                FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
+                form.Show();
+                Assert.Equal("3 년(3)", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblComInfo").Text);
+                Assert.Equal(4, TestEnv.Field<DevExpress.XtraCharts.ChartControl>(form, "chart5").Series[0].Points.Count);
+                TestEnv.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "저장안내: 저장되었습니다." }, modal.Texts); // no failure dialog before it
+                form.Close();
+            }
+            Assert.Equal("3/6/6", TestEnv.Sql("SELECT CONCAT_WS('/', COMP_CNT, SELF_CNT, STAN_CNT) FROM TB_ISSUEANALYSIS WHERE AUCTIONID = @p0", auctionID));
+        }
     }
 }
