@@ -619,7 +619,8 @@ BEGIN
 END //
 
 -- [BWPrime] analysis of an auction: T0 benchmark, T1 issuer curve (YTM_), T2 its rating curve (VALUE_), T3 compare rating,
--- T4 base (KTB) curve, T5 5-year KTB (YTM5TM), T6 K5TMMIN / K5TMMAX of the last year, T7 issuer curve history (UDATE)
+-- T4 base (KTB) curve, T5 5-year KTB (YTM5TM), T6 K5TMMIN / K5TMMAX of the last year, T7 issuer curve history (UDATE;
+-- 241 rows: the form leaves out the auction day itself before taking the 240-day average)
 CREATE PROCEDURE UP_VALUATION_AUCTIONANALYSIS(IN AUCTIONID INT, IN COMPARECODE VARCHAR(20), IN KRCODE_BM VARCHAR(20))
 BEGIN
   DECLARE vDate DATE;
@@ -638,7 +639,7 @@ BEGIN
   WHERE v.CODE = 'KTB' AND v.CHECKDATE <= IFNULL(vDate, CURDATE()) ORDER BY v.CHECKDATE DESC LIMIT 2;
   SELECT MIN(v.T10) AS K5TMMIN, MAX(v.T10) AS K5TMMAX FROM TB_VALUATION v
   WHERE v.CODE = 'KTB' AND v.CHECKDATE <= IFNULL(vDate, CURDATE()) AND v.CHECKDATE > DATE_SUB(IFNULL(vDate, CURDATE()), INTERVAL 1 YEAR);
-  CALL P_YTM_ROWS(vIssuer, vDate, 240);
+  CALL P_YTM_ROWS(vIssuer, vDate, 241);
 END //
 
 CREATE PROCEDURE UP_ISSUEANALYSIS_UPDATE(IN AUCTIONID INT, IN USERID VARCHAR(20), IN BENCHMARK VARCHAR(20), IN BENCHNAME VARCHAR(100),
