@@ -39,7 +39,7 @@ namespace LormeRel.GarvaNia.Tests
         /// <summary>The main window as the bidding forms see it: MDI parent, login, clock.</summary>
         public class Main : Form, IFormMain
         {
-            public Main() { IsMdiContainer = true; Login = new LoginUser { UserID = BidderID, UserName = "입찰자", UserType = "B", CertDN = "cn=bidtest", CertMode = true, CertPW = "pw", CompanyName = "입찰테스트증권" }; }
+            public Main() { IsMdiContainer = true; Size = new System.Drawing.Size(1260, 1000); Login = new LoginUser { UserID = BidderID, UserName = "입찰자", UserType = "B", CertDN = "cn=bidtest", CertMode = true, CertPW = "pw", CompanyName = "입찰테스트증권" }; }
             public LoginUser Login { get; set; }
             public DateTime NowTime { get { return DateTime.Now; } }
             public bool Connected { get { return true; } }
@@ -57,16 +57,24 @@ namespace LormeRel.GarvaNia.Tests
         static T Open<T>(Main main, T form) where T : Form
         {
             main.Show();
+            Application.DoEvents();
             form.MdiParent = main;
             form.Show();
             Application.DoEvents();
             return form;
         }
 
+        /// <summary>Calls the form's handler (declared on the form or a base form) as the button would.</summary>
         static void Click(Form f, string handler, string button = null)
         {
             object sender = button == null ? (object)f : TestEnv.Field<Control>(f, button);
-            TestEnv.Call(f, handler, sender, EventArgs.Empty);
+            Type t = f.GetType();
+            while(t.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            try {
+                t.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly).Invoke(f, new[] { sender, EventArgs.Empty });
+            } catch(System.Reflection.TargetInvocationException e) {
+                throw e.InnerException;
+            }
             Application.DoEvents();
         }
 
@@ -77,6 +85,7 @@ namespace LormeRel.GarvaNia.Tests
 
         [Theory]
         [InlineData("Std", "N", "ID", "N", "R", 3.5, 3.4)]
+        [InlineData("Std", "N", "BD", "N", "R", 3.5, 3.6)]
         [InlineData("Sp", "N", "ID", "S", "S", 15, 12)]
         [InlineData("FRN", "F", "ID", "S", "S", 20, 18)]
         [InlineData("MBS", "B", "ID", "N", "R", 4.1, 4.0)]
@@ -108,6 +117,240 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.Equal(1L, Db("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID = @p0 AND ORDERSTATUS = 'C'", id));
                 Assert.Empty(modal.Texts);
                 f.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData("Sale", "R")]
+        [InlineData("SaleSp", "S")]
+        public void SaleFormsTakeAnAmountAtTheIssueRate(string type, string bidMethod)
+        {
+            int id = Auction("N", "SL", "N", bidMethod);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, (Form)Activator.CreateInstance(typeof(FormBaseBidding).Assembly.GetType("LormeRel.GarvaNia.Client.Bidder.FormBidding" + type), id, main));
+                Spin(f, "speAmount", 300);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");
+                Click(f, "btnInsert_OK_Click", "btnInsert_OK");
+                Assert.Equal(3.5m, Convert.ToDecimal(Db("SELECT OFFER FROM TB_BIDDING WHERE AUCTIONID = @p0 AND AMOUNT = 300 AND ORDERSTATUS = 'N'", id)));
+                Assert.Equal("700억", TestEnv.Field<Control>(f, "lblBestOffer").Text);
+                Assert.Empty(modal.Texts);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OrdersOutsideTheRulesAreRefusedBeforeSending()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            int cd = Auction("C", "ID", "N", "R");
+            int ended = Auction("N", "ID", "N", "R", 0);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormBiddingStd(id, main));
+                Spin(f, "speAmount1", 200);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");            // empty offer
+                Spin(f, "speOffer1", 3.5m);
+                Spin(f, "speAmount1", 150);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");            // not a multiple of the bid unit
+                Spin(f, "speAmount1", 0);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");            // empty amount
+                f.Close();
+
+                Form c = Open(main, new FormBiddingCD(cd, main));
+                Spin(c, "speOffer1", 2.8m);
+                Spin(c, "speAmount1", 400);
+                Click(c, "btnInsertOrder_Click", "btnInsertOrder");            // over the CD maximum (300)
+                c.Close();
+
+                Form e = Open(main, new FormBiddingStd(ended, main));
+                Spin(e, "speOffer1", 3.5m);
+                Spin(e, "speAmount1", 200);
+                Click(e, "btnInsertOrder_Click", "btnInsertOrder");            // after the end time
+                e.Close();
+
+                Assert.True(modal.Saw("1번 주문의 호가가 허용범위가 아닙니다"), string.Join(" | ", modal.Texts));
+                Assert.True(modal.Saw("1번 주문의 수량이 입찰단위수량의 정수배가 아닙니다"));
+                Assert.True(modal.Saw("1번 주문의 수량이 허용범위가 아닙니다"));
+                Assert.True(modal.Saw("입찰 수량 300억을 넘었습니다"));
+                Assert.True(modal.Saw("입찰시간이 종료되어 주문이 접수되지 못했습니다"));
+                Assert.Equal(0L, TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID IN (@p0, @p1, @p2)", id, cd, ended));
+            }
+        }
+
+        [Fact]
+        public void LastQuarterHourShowsBestOfferAndCountdownAndKeepsTheBestOrder()
+        {
+            int id = Auction("N", "ID", "S", "R", 10);      // partly disclosed, ends in 10 minutes
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormBiddingStd(id, main));
+                Spin(f, "speOffer1", 3.45m);
+                Spin(f, "speAmount1", 200);
+                Click(f, "btnInsertOrder_Click", "btnInsertOrder");
+                Click(f, "btnInsert_OK_Click", "btnInsert_OK");
+                Click(f, "tmrChecker_Tick");
+                Assert.Equal("3.45% 200억", TestEnv.Field<Control>(f, "lblBestOffer").Text);
+                Assert.Matches(@"^00:(09|10):\d\d$", TestEnv.Field<Control>(f, "lblTimeOffset").Text);
+                Click(f, "btnCancelOrders_Click", "btnCancelOrder1");
+                Assert.True(modal.Saw("최우선호가는 입찰마감 15분 전에는 취소할 수 없습니다"), string.Join(" | ", modal.Texts));
+                Assert.Equal(1L, Db("SELECT COUNT(*) FROM TB_BIDDING WHERE AUCTIONID = @p0 AND ORDERSTATUS = 'N'", id));
+                f.Close();
+            }
+        }
+
+        /// <summary>Places an order through BidderHelper as a bidding form would.</summary>
+        static int Order(int auctionID, decimal offer, int amount)
+        {
+            return new LormeRel.GarvaNia.Server.Remoting.Bidder.BidderHelper().InsertOrder(auctionID, BidderID, DateTime.Now, offer, amount, "sign").errorCode;
+        }
+
+        static void PressSave(Control c)
+        {
+            foreach(Control child in c.Controls) {
+                if(child is Button && child.Text.Replace("&", "") == "Save") { ((Button)child).PerformClick(); return; }
+                PressSave(child);
+            }
+        }
+
+        /// <summary>Sets the list/detail splitter again once the form has its size: the DevExpress stand-in drops a
+        /// SplitterPosition given while layout is suspended, leaving the list grid 0 px high.</summary>
+        static void Split(Form f, int position)
+        {
+            var split = TestEnv.Field<DevExpress.XtraEditors.SplitContainerControl>(f, "splitContainerControl1");
+            split.SplitterPosition = position;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void OrderStatusListsTodaysOwnOrdersAndPrintsThem()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            Assert.Equal(0, Order(id, 3.3m, 200));
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormOrderStatus(main));
+                Split(f, 214);
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.True(row >= 0);
+                grv.FocusedRowHandle = row;
+                Click(f, "grvBid_Click");
+                var detail = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail");
+                Assert.Equal(1, detail.RowCount);
+                Assert.Equal(3.3m, Convert.ToDecimal(detail.GetRowCellValue(0, "OFFER")));
+                Click(f, "btnPrint_Click", "btnPrint");
+                Assert.True(modal.Saw("자기주문현황"), string.Join(" | ", modal.Texts));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void OrderResultsListTheRangePrintAndExportToExcel()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            Assert.Equal(0, Order(id, 3.2m, 300));
+            TestEnv.Sql("UPDATE TB_AUCTION SET AUCTIONDATE = DATE_SUB(NOW(), INTERVAL 3 HOUR) WHERE AUCTIONID = @p0", id);   // ended since
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormOrderResultStatus(main.Login));
+                Split(f, 237);
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddDays(1);
+                Click(f, "btnSearch_Click", "btnSearch");
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.True(row >= 0);
+                grv.FocusedRowHandle = row;
+                Click(f, "grvBid_Click");
+                Assert.Equal(1, TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail").RowCount);
+                Click(f, "btnPrint_Click", "btnPrint");
+                Assert.True(modal.Saw("과거입찰결과"), string.Join(" | ", modal.Texts));
+                modal.OnShown = w => { if(w is Form && w.Text == "Microsoft Excel Document") PressSave(w); };
+                Click(f, "btnToExcel_Click", "btnToExcel");
+                // the saved file is then handed to the desktop (CommonLib.OpenFile), which names it when no program opens it
+                string opened = modal.Texts.Find(t => t.Contains("파일을 열 수 없습니다"));
+                Assert.NotNull(opened);
+                string file = opened.Split('\n')[1];
+                Assert.Contains("자기입찰결과_", file);
+                Assert.True(new System.IO.FileInfo(file).Length > 0);
+                System.IO.File.Delete(file);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void SelfTestShowsMemberDataSignsAndPlacesATestOrder()
+        {
+            TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID) VALUES (@p0, @p1, 'A', @p0)", IssuerID, BidderID);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormSelfTest(main.Login));
+                Assert.Equal("2030-12-31", TestEnv.Field<Control>(f, "lblCertExpDate").Text);
+                Click(f, "btnMemMod_Click", "btnMemMod");
+                Assert.True(modal.Saw("회원정보 조회"), string.Join(" | ", modal.Texts));
+                Click(f, "btnCertTest_Click", "btnCertTest");
+                Assert.True(modal.Saw("전자서명에 성공하였습니다"), string.Join(" | ", modal.Texts));
+
+                var info = TestEnv.Field<System.Data.DataSet>(f, "BidJoinCompInfo").Tables[0];
+                var cmb = TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbIssuer");
+                for(int i = 0; i < info.Rows.Count; i++)
+                    if((string)info.Rows[i]["ISSUERID"] == IssuerID) cmb.SelectedIndex = i;
+                Assert.Equal("[ 응찰가능 ]", TestEnv.Field<Control>(f, "txtStatus").Text);
+                long before = (long)TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDINGTEST WHERE BIDDERID = @p0", BidderID);
+                Spin(f, "speOffer", 3.25m);
+                Spin(f, "speAmount", 100);
+                Click(f, "btnBidding_Click", "btnBidding");
+                Assert.True(modal.Saw("주문입력 테스트가 완료되었습니다"), string.Join(" | ", modal.Texts));
+                Assert.Equal(before + 1, TestEnv.Sql("SELECT COUNT(*) FROM TB_BIDDINGTEST WHERE BIDDERID = @p0", BidderID));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void BidJoinRequestReachesTheIssuer()
+        {
+            TestEnv.Sql("DELETE FROM TB_BIDDER WHERE ISSUERID = @p0 AND BIDDERID = @p1", IssuerID, BidderID);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormRequestBidJoin(main.Login));
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvIssuer");
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((string)grv.GetRowCellValue(i, "ISSUERID") == IssuerID) grv.FocusedRowHandle = i;
+                Assert.Contains("입찰테스트공사", TestEnv.Field<Control>(f, "memAgreement").Text);
+                Click(f, "btnRequest_Click", "btnRequest");
+                Assert.True(modal.Saw("약관에 동의하셔야"));
+                TestEnv.Field<DevExpress.XtraEditors.CheckEdit>(f, "chkAgree").Checked = true;
+                Click(f, "btnRequest_Click", "btnRequest");
+                Assert.True(modal.Saw("입찰참가 신청이 완료되었습니다"), string.Join(" | ", modal.Texts));
+                Assert.Equal("W", TestEnv.Sql("SELECT STATUS FROM TB_BIDDER WHERE ISSUERID = @p0 AND BIDDERID = @p1", IssuerID, BidderID));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void SelectBidOffersTodaysOpenAuctions()
+        {
+            int id = Auction("F", "ID", "S", "S");
+            TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID) VALUES (@p0, @p1, 'A', @p0)", IssuerID, BidderID);
+            using(Main main = new Main())
+            using(Modal modal = new Modal())
+            using(FormSelectBid f = new FormSelectBid(main.Login)) {
+                f.Show();
+                Application.DoEvents();
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.True(row >= 0);
+                grv.FocusedRowHandle = row;
+                Click(f, "btnSelect_Click", "btnSelect");
+                Assert.True(DialogResult.OK == f.DialogResult, string.Join(" | ", modal.Texts));
+                Assert.Equal(id, f.auction.AuctionID);
+                Assert.Equal("F", f.auction.BondClass);
             }
         }
     }
