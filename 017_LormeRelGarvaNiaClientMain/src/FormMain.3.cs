@@ -61,7 +61,7 @@ namespace LormeRel.GarvaNia.Client.Main
             loading = (FormLoading)pForm;
 
             // RemortConfiguration 파일을 읽는다.
-            RemotingConfiguration.Configure("AlveNo.exe.config", false);
+            RemotingConfiguration.Configure("LormeRelAuction.exe.config", false);
 
             // The named setting is tried first, then the IP setting. A null or empty value falls
             // through to the second key.

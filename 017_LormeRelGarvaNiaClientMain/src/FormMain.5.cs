@@ -5,7 +5,6 @@ namespace LormeRel.GarvaNia.Client.Main
 	using System.Net.Sockets;
 	using System.Windows.Forms;
 	using Microsoft.Win32;
-	using LormeRel.GarvaNia.SKComm;
 
 	using LormeRel.GarvaNia.Client.Common;
 	using LormeRel.GarvaNia.Server.Common;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
+using LormeRel.GarvaNia.Client.Common;
 
 namespace LormeRel.GarvaNia.Client.Login {
     public class FormUpdate : DevExpress.XtraEditors.XtraForm {
