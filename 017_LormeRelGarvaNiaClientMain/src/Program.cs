@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using LormeRel.GarvaNia.Client.Common;
 
 namespace LormeRel.GarvaNia.Client.Main
 {
