@@ -147,7 +147,7 @@ namespace LormeRel.GarvaNia.Client.Main
 					try
 					{
 						// 로그인 프로그램부터 다시 시작한다
-						ProcessStartInfo psi = new ProcessStartInfo(Application.StartupPath + "\\" + "BrataBex.exe");
+						ProcessStartInfo psi = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "BrataBex.exe"));
 						psi.UseShellExecute = false;
 						Process.Start(psi);
 					}

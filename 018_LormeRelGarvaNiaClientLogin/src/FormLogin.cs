@@ -274,10 +274,10 @@ namespace LormeRel.GarvaNia.Client.Login
                 // restarted only after a successful login.
                 if (bAlarmExec) // 내용 없이 아라미 실행
                 {
-                    Process.Start(Application.StartupPath + @"\LormeRelAlarm.exe", "icon");
+                    Process.Start(System.IO.Path.Combine(Application.StartupPath, "LormeRelAlarm.exe"), "icon");
                 }
 
-                ProcessStartInfo psi = new ProcessStartInfo(Application.StartupPath + @"\LormeRelAuction.exe");
+                ProcessStartInfo psi = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "LormeRelAuction.exe"));
                 // Three encrypted tokens separated by spaces: user ID, no-certificate flag,
                 // test-server flag. Each flag is "T" or "F" before encryption, and only their
                 // position tells them apart.
