@@ -19,8 +19,15 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
-        public XtraForm() { LookAndFeel = new UserLookAndFeel(); }
+        public XtraForm()
+        {
+            LookAndFeel = new UserLookAndFeel(); Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => { if (Appearance.BackColor.A == 255) BackColor = Appearance.BackColor; if (Appearance.ForeColor != Color.Empty) ForeColor = Appearance.ForeColor; if (Appearance.Font != null) Font = Appearance.Font; };
+        }
         public UserLookAndFeel LookAndFeel { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
     }
 
     public class XtraUserControl : UserControl
@@ -263,6 +270,7 @@ namespace DevExpress.XtraEditors
             properties.PropertiesChanged += (s, e) => ApplyProperties();
             inner = CreateInner();
             inner.Dock = DockStyle.Fill;
+            if (inner is TextBoxBase) ((TextBoxBase)inner).AutoSize = false;
             inner.KeyPress += (s, e) => OnKeyPress(e);
             inner.KeyDown += (s, e) => OnKeyDown(e);
             inner.KeyUp += (s, e) => OnKeyUp(e);
@@ -310,8 +318,19 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>Puts the current value into the inner control.</summary>
         protected virtual void ShowValue() { inner.Text = properties.FormatDisplay(editValue); }
-        /// <summary>Called when the user changed the inner control.</summary>
-        protected void UserChanged(object newValue) { if (!syncing) SetEditValue(newValue, false); }
+        /// <summary>Called when the user changed the inner control; a read-only editor shows its value again.</summary>
+        protected void UserChanged(object newValue)
+        {
+            if (syncing) return;
+            if (properties.ReadOnly && !settingText) { BeginInvokeSafe(ShowValueSafe); return; }
+            SetEditValue(CheckUserValue(newValue), false);
+        }
+        /// <summary>Lets an editor keep a typed value within its limits.</summary>
+        protected virtual object CheckUserValue(object value) { return value; }
+        /// <summary>Runs an action without taking the inner control's changes as the user's.</summary>
+        protected void Quiet(Action a) { bool s = syncing; syncing = true; try { a(); } finally { syncing = s; } }
+        private void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (BackColor.A == 255 && !(inner is TableLayoutPanel)) inner.BackColor = BackColor; }
 
         protected virtual void ApplyProperties()
         {
@@ -323,7 +342,8 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnInnerFocus(bool got) { }
 
-        public override string Text { get { return inner == null ? base.Text : inner.Text; } set { if (inner != null) inner.Text = value; else base.Text = value; } }
+        public override string Text { get { return inner == null ? base.Text : inner.Text; } set { if (inner != null) { settingText = true; try { inner.Text = value; } finally { settingText = false; } } else base.Text = value; } }
+        private bool settingText;
         public new bool Focus() { return inner.Focus(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (inner.CanFocus) inner.Focus(); }
         public virtual void SelectAll() { }
@@ -443,7 +463,7 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             var cb = (ComboBox)inner;
-            cb.SelectedIndexChanged += (s, e) => { if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
+            cb.SelectedIndexChanged += (s, e) => { if (relisting) return; if (!Syncing) { UserChanged(cb.SelectedItem); } SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
         }
         protected override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
@@ -458,14 +478,14 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             var cb = Combo;
-            bool wasSync = Syncing;
-            object v = EditValue;
             cb.BeginUpdate();
             try
             {
                 if (!ItemsMatch())
                 {
-                    SyncGuard(() => { cb.Items.Clear(); foreach (object o in Properties.Items) cb.Items.Add(o); });
+                    relisting = true;
+                    try { Quiet(() => { cb.Items.Clear(); foreach (object o in Properties.Items) cb.Items.Add(o); }); }
+                    finally { relisting = false; }
                 }
                 cb.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 cb.Enabled = true;
@@ -474,8 +494,7 @@ namespace DevExpress.XtraEditors
             finally { cb.EndUpdate(); }
             ShowValueSafe();
         }
-        private void SyncGuard(Action a) { bool s = inSync; inSync = true; try { a(); } finally { inSync = s; } }
-        private bool inSync;
+        private bool relisting;
         private bool ItemsMatch()
         {
             var cb = Combo;
@@ -501,7 +520,7 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.IndexOf(EditValue) >= 0 ? Properties.Items.IndexOf(EditValue) : Combo.SelectedIndex; }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
-        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; } set { EditValue = value; } }
+        public object SelectedItem { get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : EditValue; } set { EditValue = value; } }
     }
 
     /// <summary>A date editor over a DateTimePicker; EditValue is a DateTime (or null).</summary>
@@ -522,6 +541,15 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+        protected override object CheckUserValue(object value)
+        {
+            if (!(value is DateTime)) return value;
+            var d = (DateTime)value;
+            if (Properties.MinValue != DateTime.MinValue && d < Properties.MinValue) d = Properties.MinValue.Date;
+            if (Properties.MaxValue != DateTime.MinValue && d > Properties.MaxValue) d = Properties.MaxValue.Date;
+            if (d != (DateTime)value) BeginInvoke(new Action(ShowValueSafe));
+            return d;
+        }
         protected override void ShowValue()
         {
             var p = (DateTimePicker)inner;
@@ -582,7 +610,7 @@ namespace DevExpress.XtraEditors
             decimal d;
             string t = (text ?? "").Replace(",", "").Trim();
             if (Properties.Mask.EditMask.StartsWith("p", StringComparison.OrdinalIgnoreCase)) t = t.Replace("%", "").Trim();
-            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return d;
+            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return Clamp(d);
             return t.Length == 0 ? 0m : EditValue;
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
