@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+using LormeRel.GarvaNia.Client.Common;
+using LormeRel.GarvaNia.Client.Login;
+using LormeRel.GarvaNia.Client.Main;
+using Xunit;
+
+namespace LormeRel.GarvaNia.Tests
+{
+    /// <summary>
+    /// The start (018 FormLogin, 017 FormMain): the login form's own checks, the encrypted hand-over
+    /// to Main, the tabs each user type sees, and the push-message handler.
+    /// </summary>
+    public class MainTests
+    {
+        public MainTests() { TestEnv.Remoting(); }
+
+        /// <summary>
+        /// Login and Main configure remoting from their .config in the current folder; the proxies
+        /// are already registered by TestEnv, so an empty one stands in while the form is made.
+        /// </summary>
+        static T InDir<T>(Func<T> make)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "maintests");
+            Directory.CreateDirectory(dir);
+            foreach(string name in new[] { "BrataBex.exe.config", "LormeRelAuction.exe.config" })
+                File.WriteAllText(Path.Combine(dir, name), "<configuration/>");
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try { return make(); } finally { Environment.CurrentDirectory = cwd; }
+        }
+
+        /// <summary>Main as Login launches it: user ID, no-certificate flag and test flag, each encrypted.</summary>
+        static FormMain NewMain(string userID, string noCert)
+        {
+            return InDir(() => new FormMain(CommonLib.Encrypt(userID), CommonLib.Encrypt(noCert), CommonLib.Encrypt("F"), new FormLoading()));
+        }
+
+        [Fact]
+        public void LoginAnswersEmptyIdAndWrongPasswordWithItsOwnChecks()
+        {
+            FormLogin f = InDir(() => new FormLogin());
+            using(Modal modal = new Modal()) {
+                TestEnv.Call(f, "btnLogin_Click", f, EventArgs.Empty);
+                TestEnv.Field<Control>(f, "txtID").Text = "bidder1";
+                TestEnv.Field<Control>(f, "txtPasswd").Text = "wrong-password";
+                TestEnv.Call(f, "btnLogin_Click", f, EventArgs.Empty);
+                Assert.True(modal.Saw("ID를 입력해 주세요."));
+                Assert.True(modal.Saw("비밀번호가 틀립니다."));
+            }
+            f.Dispose();
+        }
+
+        [Theory]
+        [InlineData("admin", "F", "A", "회원관리,발행회원,관리자")]
+        [InlineData("issuerm", "F", "IM", "회원관리,발행회원")]
+        [InlineData("bidder1", "F", "B", "회원관리,응찰회원")]
+        [InlineData("observer", "T", "O", "회원관리,준응찰회원")]
+        public void HandOverDecryptsToTheUserAndViewMenuShowsTheTabsOfItsType(string userID, string noCert, string userType, string tabs)
+        {
+            FormMain f = NewMain(userID, noCert);
+            Assert.Equal(userID, f.Login.UserID);
+            Assert.Equal(userType, f.Login.UserType);
+            Assert.Equal(noCert == "T", f.Login.BNoCert);
+            string shown = "";
+            foreach(XtraTabPage page in TestEnv.Field<XtraTabControl>(f, "tabMain").TabPages)
+                if(page.PageVisible) shown += (shown == "" ? "" : ",") + page.Text;
+            Assert.Equal(tabs, shown);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void MessageHandlerMovesTheClockShowsMessagesAndEndsOnExit()
+        {
+            FormMain f = NewMain("bidder1", "F");
+            using(Modal modal = new Modal()) {
+                f.Show();
+                Application.DoEvents();
+                Queue queue = TestEnv.Field<Queue>(f, "recvQueue");
+                lock(queue) {
+                    queue.Enqueue("TIME\x0003" + "2030-01-02 03:04:05\x0003");
+                    queue.Enqueue("MSG\x0003" + "2030-01-02 03:04:05\x0003시험 알림입니다");
+                }
+                TestEnv.Call(f, "tmrCheckMsg_Tick", f, EventArgs.Empty);
+                Assert.Equal(new DateTime(2030, 1, 2, 3, 4, 5), f.NowTime);
+                Assert.Contains("시험 알림입니다", (string)TestEnv.Field<ToolStripComboBox>(f, "scmbMessage").Items[0]);
+
+                lock(queue) queue.Enqueue("EXIT\x0003" + "2030-01-02 03:04:06\x0003관리자가 접속을 종료하였습니다");
+                TestEnv.Call(f, "tmrCheckMsg_Tick", f, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.True(f.bEnd);
+                Assert.True(f.IsDisposed);
+                Assert.True(modal.Saw("관리자가 접속을 종료하였습니다"));
+            }
+            foreach(Form ticker in new System.Collections.Generic.List<Form>(OpenTickers())) ticker.Close();
+        }
+
+        static System.Collections.Generic.IEnumerable<Form> OpenTickers()
+        {
+            foreach(Form f in Application.OpenForms) if(f is FormTicker) yield return f;
+        }
+    }
+}
