@@ -80,6 +80,9 @@ namespace LormeRel.GarvaNia.Client.Main
 			}
 
 			tmrCheckMsg.Enabled = true;
+
+			// 이름/회사가 채워진 상태바에 맞춘다
+			stbMain_Resize(stbMain, EventArgs.Empty);
 		}
 
 		private void FormMain_Shown(object sender, System.EventArgs e)
@@ -291,7 +294,12 @@ namespace LormeRel.GarvaNia.Client.Main
 		private void stbMain_Resize(object sender, System.EventArgs e)
 		{
 			// 메시지목록이 남은 폭을 채운다
-			int width = stbMain.Width - stxtTime.Width - stxtUserName.Width - stxtCompany.Width - sbtnSound.Width - 30;
+			int width = stbMain.DisplayRectangle.Width - scmbMessage.Margin.Horizontal;
+			foreach (ToolStripItem item in stbMain.Items)
+			{
+				if (item != scmbMessage)
+					width -= item.Width + item.Margin.Horizontal;
+			}
 
 			if (width > 0)
 				scmbMessage.Width = width;
