@@ -197,6 +197,7 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public new void Add(GridColumn c) { c.View = view; base.Add(c); view.LayoutChanged(); }
         public new void AddRange(IEnumerable<GridColumn> cols) { foreach (var c in cols) { c.View = view; base.Add(c); } view.LayoutChanged(); }
+        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); } }
     }
 }
 
@@ -260,6 +261,13 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
 
         public DataRow GetDataRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle].Row : null; }
+        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
+        /// <summary>Writes a value into the row behind the handle; the grid shows it again.</summary>
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var r = GetDataRow(rowHandle);
+            if (r != null) { r[fieldName] = value ?? DBNull.Value; LayoutChanged(); }
+        }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var r = GetDataRow(rowHandle);
@@ -278,6 +286,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 text = e.DisplayText;
             }
             return text ?? "";
+        }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName)
+        {
+            var c = Columns[fieldName];
+            return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName));
         }
         private static string DefaultText(object v)
         {
@@ -469,6 +482,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return t.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Where(i => i < rows.Count).OrderBy(i => i).ToArray();
         }
         public void SelectRow(int rowHandle) { var t = Table; if (t != null && rowHandle >= 0 && rowHandle < rows.Count && rowHandle < t.Rows.Count) t.Rows[rowHandle].Selected = true; }
+        /// <summary>The stand-in shows no group rows, so there is nothing to expand.</summary>
+        public void ExpandAllGroups() { }
         public void BestFitColumns()
         {
             var t = Table;

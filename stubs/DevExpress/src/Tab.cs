@@ -22,6 +22,14 @@ namespace DevExpress.XtraTab
             Appearance.PageClient.Changed += (s, e) => { if (Appearance.PageClient.BackColor != Color.Empty) BackColor = Appearance.PageClient.BackColor; };
         }
         public PageAppearance Appearance { get; private set; }
+        internal XtraTabControl Owner;
+        private bool pageVisible = true;
+        /// <summary>A hidden page leaves the tab strip and comes back at its place when shown.</summary>
+        public bool PageVisible
+        {
+            get { return pageVisible; }
+            set { if (pageVisible == value) return; pageVisible = value; if (Owner != null) Owner.UpdateVisible(this); }
+        }
     }
     public class PageAppearance
     {
@@ -33,9 +41,10 @@ namespace DevExpress.XtraTab
     public class XtraTabPageCollection
     {
         private readonly XtraTabControl owner;
+        internal readonly List<XtraTabPage> all = new List<XtraTabPage>();
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
-        public void AddRange(XtraTabPage[] pages) { owner.BasePages.AddRange(pages); }
-        public void Remove(XtraTabPage p) { owner.BasePages.Remove(p); }
+        public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) { all.Add(p); p.Owner = owner; owner.UpdateVisible(p); } }
+        public void Remove(XtraTabPage p) { all.Remove(p); p.Owner = null; owner.BasePages.Remove(p); }
     }
 
     /// <summary>A tab control; SelectedPageChanged is raised when another page is chosen.</summary>
@@ -60,14 +69,25 @@ namespace DevExpress.XtraTab
             get { return showHeader; }
             set { showHeader = value; if (value == DefaultBoolean.False) { base.Appearance = TabAppearance.FlatButtons; ItemSize = new Size(0, 1); SizeMode = TabSizeMode.Fixed; } else { base.Appearance = TabAppearance.Normal; SizeMode = TabSizeMode.Normal; } }
         }
-        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { if (value != null && base.TabPages.Contains(value)) SelectedTab = value; } }
-        public int SelectedTabPageIndex { get { return SelectedIndex; } set { if (value >= 0 && value < base.TabPages.Count) SelectedIndex = value; } }
+        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { if (value != null && base.TabPages.Contains(value)) { SelectedTab = value; CheckChanged(); } } }
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { if (value >= 0 && value < base.TabPages.Count) { SelectedIndex = value; CheckChanged(); } } }
+        internal void UpdateVisible(XtraTabPage p)
+        {
+            bool shown = BasePages.Contains(p);
+            if (p.PageVisible && !shown)
+            {
+                int at = 0;
+                foreach (var q in TabPages.all) { if (q == p) break; if (BasePages.Contains(q)) at++; }
+                BasePages.Insert(at, p);
+            }
+            else if (!p.PageVisible && shown) BasePages.Remove(p);
+        }
         public void BeginInit() { }
         public void EndInit() { prev = SelectedTabPage; }
 
-        protected override void OnSelectedIndexChanged(EventArgs e)
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); CheckChanged(); }
+        private void CheckChanged()
         {
-            base.OnSelectedIndexChanged(e);
             var now = SelectedTabPage;
             if (now == prev) return;
             prev = now;
