@@ -38,13 +38,15 @@ namespace DevExpress.XtraTab
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
-    public class XtraTabPageCollection
+    public class XtraTabPageCollection : IEnumerable<XtraTabPage>
     {
         private readonly XtraTabControl owner;
         internal readonly List<XtraTabPage> all = new List<XtraTabPage>();
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) { all.Add(p); p.Owner = owner; owner.UpdateVisible(p); } }
         public void Remove(XtraTabPage p) { all.Remove(p); p.Owner = null; owner.BasePages.Remove(p); }
+        public IEnumerator<XtraTabPage> GetEnumerator() { return all.GetEnumerator(); }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return all.GetEnumerator(); }
     }
 
     /// <summary>A tab control; SelectedPageChanged is raised when another page is chosen.</summary>
