@@ -262,11 +262,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public DataRow GetDataRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle].Row : null; }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        /// <summary>Writes a value into the row behind the handle; the grid shows it again.</summary>
+        /// <summary>Writes a value into the row behind the handle (a field the row lacks is unbound: nothing is kept); the grid shows it again.</summary>
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             var r = GetDataRow(rowHandle);
-            if (r != null) { r[fieldName] = value ?? DBNull.Value; LayoutChanged(); }
+            if (r != null && r.Table.Columns.Contains(fieldName)) { r[fieldName] = value ?? DBNull.Value; LayoutChanged(); }
         }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -282,8 +282,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs { Column = column, DisplayText = text, RowHandle = rowHandle };
-                CustomColumnDisplayText(this, e);
-                text = e.DisplayText;
+                // a handler that fails (a field its row lacks, say) leaves the cell empty, wherever the text is asked
+                try { CustomColumnDisplayText(this, e); text = e.DisplayText; } catch (Exception) { text = ""; }
             }
             return text ?? "";
         }
