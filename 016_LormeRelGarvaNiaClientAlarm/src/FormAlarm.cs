@@ -138,7 +138,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
                 {
                     try
                     {
-                        ProcessStartInfo psi = new ProcessStartInfo(Application.StartupPath + "\\" + "LormeRelAlarm.exe");
+                        ProcessStartInfo psi = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "LormeRelAlarm.exe"));
                         psi.UseShellExecute = false;
                         Process.Start(psi);
                     }
