@@ -299,6 +299,8 @@ namespace LormeRel.GarvaNia.Tests
                     TestEnv.Field<TextEdit>(d, "txtHeight1").Text = "300";
                     modal.OnShown = w => { if(w is FormBaseHtmlWriter) { TestEnv.Field<MemoEdit>(w, "memHtml").Text = "<b>[[^0^]]</b>"; Click(w, "btnOK_Click"); } };
                     TestEnv.Call(d, "btnHTMLEdit1_Click", TestEnv.Field<SimpleButton>(d, "btnHTMLEdit1"), EventArgs.Empty);
+                    Click(d, "btnHTMLPreview1_Click");
+                    Assert.Contains("<b>{0}</b>", File.ReadAllText(Path.Combine(Path.GetTempPath(), "Popup01.htm")));
                     Click(d, "btnAgreeFilePreview_Click");
                     Assert.True(modal.Saw("제1조 약관 본문"));
                     Click(d, "btnCompSave_Click");
