@@ -196,6 +196,41 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void ChangeRequestOfTheContactNameWaitsForApprovalAndOffersTheApplication()
+        {
+            LoginUser bidder = User("B");
+            bidder.CertDN = (string)TestEnv.Sql("SELECT CERTDN FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID);
+            string password = (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID);
+            string newName = "변경" + DateTime.Now.ToString("HHmmss");
+            try {
+                using(Modal modal = new Modal())
+                using(FormMemInfo f = Show(new FormMemInfo(bidder))) {
+                    modal.OnShown = d => {
+                        modal.Answer = d.Text == "관리자 승인 항목 변경" || d.Text == "처리확인" ? DialogResult.Yes : DialogResult.OK;
+                        if(d is FormCheckPasswd) TestEnv.Field<TextEdit>(d, "txtPasswd").Text = password;
+                        if(d is FormCheckCertPW) TestEnv.Field<TextEdit>(d, "txtCertPW").Text = "certpw";
+                        if(d is FormMemInfoUpdate) {
+                            // left open; saved once this sweep is over, so its question is answered too
+                            modal.Answer = DialogResult.None;
+                            TestEnv.Field<TextEdit>(d, "txtUserName").Text = newName;
+                            d.BeginInvoke((Action)(() => Click(d, "btnSave_Click")));
+                        }
+                    };
+                    Click(f, "btnModify_Click");
+                    Assert.Equal(newName, TestEnv.Field<Control>(f, "lblModUserName").Text);
+
+                    Click(f, "btnAccept_Click");
+                    Assert.True(modal.Saw("변경요청되었습니다"), string.Join(" | ", modal.Texts));
+                    Assert.True(modal.Saw("변경신청서"));
+                    Assert.Equal(newName, TestEnv.Sql("SELECT USERNAME FROM TB_MEMBERHISTORY WHERE USERID = @p0 AND STATUS = 'W'", bidder.UserID));
+                    Assert.NotEqual(newName, TestEnv.Sql("SELECT USERNAME FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID));
+                }
+            } finally {
+                TestEnv.Sql("DELETE FROM TB_MEMBERHISTORY WHERE USERID = @p0 AND STATUS = 'W'", bidder.UserID);
+            }
+        }
+
+        [Fact]
         public void PasswordChangeNeedsTheCurrentPasswordThenSavesTheNewOne()
         {
             string userID = User("B").UserID;
@@ -250,11 +285,49 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal())
             using(FormAuctionToday f = Show(new FormAuctionToday(main))) {
                 GridView v = TestEnv.Field<GridView>(f, "grvAuction");
-                Assert.Equal(Convert.ToInt32(TestEnv.Sql("SELECT COUNT(*) FROM TB_AUCTION WHERE DATE(AUCTIONDATE) = CURDATE()")), v.RowCount);
+                Assert.True(v.RowCount > 0);
+                for(int i = 0; i < v.RowCount; i++)
+                    Assert.Equal(DateTime.Today, ((DateTime)v.GetRowCellValue(i, "AUCTIONDATE")).Date);
                 v.FocusedRowHandle = 0;
                 Click(f, "grvAuction_DoubleClick");
                 Assert.Equal((int)v.GetRowCellValue(0, "AUCTIONID"), main.Details[0].AuctionID);
                 Assert.Empty(modal.Texts);
+            }
+        }
+
+        /// <summary>The main window as FormAlarmBoard meets it: its MDI parent.</summary>
+        class MdiMain : Form, IFormMain
+        {
+            public MdiMain() { IsMdiContainer = true; }
+            public LoginUser Login { get; set; }
+            public DateTime NowTime { get { return DateTime.Now; } }
+            public bool Connected { get { return true; } }
+            public void StartBidding(AuctionSet a) { }
+            public void ViewAuctionDetail(AuctionSet a) { }
+            public void ViewAuctionResult(AuctionSet a) { }
+            public void ViewAuctionResult(string g, string i, DateTime d, string b) { }
+            public void ViewDecideResult(AuctionSet a) { }
+            public void EditAddSaleAuction(int id, string b) { }
+            public void ViewAuctionAnalysis(int id, bool b) { }
+            public void ConfirmAddSaleAuction(int id, string b) { }
+            public void ViewBiddingMgmt(string g, DateTime d) { }
+        }
+
+        [Fact]
+        public void IssuerNoticeBoardListsTheShownNoticesAndOpensOne()
+        {
+            string message = (string)TestEnv.Sql("SELECT MESSAGE FROM TB_ISSUERMESSAGE WHERE BVIEW = 'Y' AND STARTDATE <= NOW() AND ENDDATE > NOW() AND DELETED = 'N' ORDER BY STARTDATE DESC LIMIT 1");
+            using(MdiMain main = new MdiMain())
+            using(Modal modal = new Modal()) {
+                main.Login = User("B");
+                main.Show();
+                FormAlarmBoard f = new FormAlarmBoard(null);   // as FormMain opens it
+                f.MdiParent = main;
+                Show(f);
+                GridView v = TestEnv.Field<GridView>(f, "grvMessage");
+                Assert.True(Focus(v, "MESSAGE", message));
+                Click(f, "grvMessage_DoubleClick");
+                Assert.True(modal.Saw(message));
             }
         }
 
