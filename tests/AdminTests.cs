@@ -351,7 +351,7 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<ComboBoxEdit>(f, "cmbStatus").SelectedIndex = 2;      // 승인
                 Click(f, "btnSearch_Click");
                 for(int i = 0; i < v.RowCount; i++)
-                    Assert.Equal("승인", v.GetRowCellValue(i, "STATUS").ToString());
+                    Assert.Equal("승인", v.GetRowCellDisplayText(i, "STATUS"));     // the form shows the code A as 승인
             }
         }
 
