@@ -353,7 +353,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.cmbCompare1.Name = "cmbCompare1";
 			this.cmbCompare1.Size = new System.Drawing.Size(80, 21);
 			this.panelControl1.Controls.Add(this.cmbCompare1);
-			this.cmbCompare1.Properties.Items.AddRange(new object[] { "특수채", "금융채", "회사채" });
+			this.cmbCompare1.Properties.Items.AddRange(new object[] { "국채", "특수채", "통안증권", "금융채Ⅰ", "금융채Ⅱ", "회사채Ⅰ", "회사채Ⅱ", "유동화증권" });
 			this.cmbCompare1.SelectedIndexChanged += new System.EventHandler(this.cmbCompare1_SelectedIndexChanged);
 			this.cmbCompare2.Location = new System.Drawing.Point(155, 71);
 			this.cmbCompare2.Name = "cmbCompare2";
