@@ -211,11 +211,22 @@ namespace DevExpress.XtraEditors
             Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill }; Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
             split.Dock = DockStyle.Fill; split.Panel1.Controls.Add(Panel1); split.Panel2.Controls.Add(Panel2);
             Controls.Add(split);
+            split.FixedPanel = FixedPanel.Panel1;
+            split.SizeChanged += (s, e) => ApplyPosition();
         }
         public SplitGroupPanel Panel1 { get; private set; }
         public SplitGroupPanel Panel2 { get; private set; }
         public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
-        public int SplitterPosition { get { return split.SplitterDistance; } set { try { split.SplitterDistance = value; } catch (Exception) { } } }
+        public int SplitterPosition { get { return position >= 0 ? position : split.SplitterDistance; } set { position = value; ApplyPosition(); } }
+        // A position set before the control has its size is kept until the split is large enough for it.
+        private int position = -1;
+        private void ApplyPosition()
+        {
+            int length = split.Orientation == Orientation.Vertical ? split.Width : split.Height;
+            if (position < 0 || length < position + split.SplitterWidth + split.Panel2MinSize) return;
+            try { split.SplitterDistance = position; } catch (Exception) { }
+            position = -1;
+        }
     }
 
     /// <summary>Base of the editors: one inner WinForms control shows the value; EditValue holds it.</summary>

@@ -488,7 +488,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var t = Table;
             if (t == null || !IsShown) return;
-            foreach (DataGridViewColumn c in t.Columns) c.Width = Math.Max(c.MinimumWidth, c.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true));
+            // Mono's GetPreferredWidth answers 0: measure the header and the cells' texts.
+            foreach (DataGridViewColumn c in t.Columns)
+            {
+                int w = TextRenderer.MeasureText(c.HeaderText ?? "", t.ColumnHeadersDefaultCellStyle.Font ?? t.Font).Width;
+                foreach (DataGridViewRow r in t.Rows) w = Math.Max(w, TextRenderer.MeasureText(Convert.ToString(r.Cells[c.Index].Value), t.Font).Width);
+                c.Width = Math.Max(c.MinimumWidth, w + 10);
+            }
         }
 
         private DataGridView Table { get { return GridControl == null ? null : GridControl.Table; } }
