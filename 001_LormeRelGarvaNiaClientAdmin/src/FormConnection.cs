@@ -17,12 +17,14 @@ namespace LormeRel.GarvaNia.Client.Admin
 
         protected override DataSet GetConnList(string userType, string userID, string userName, string compName)
         {
-            return new AdminHelper().ConnMemList(userType, userID, userName, compName);
+            AdminHelper ahp = new AdminHelper();
+            return ahp.ConnMemList(userType, userID, userName, compName);
         }
 
         protected override bool Disconnect(string userID)
         {
-            return new AdminHelper().DisconnectedMember(userID);
+            AdminHelper ahp = new AdminHelper();
+            return ahp.DisconnectedMember(userID);
         }
     }
 }
