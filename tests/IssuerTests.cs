@@ -105,15 +105,25 @@ namespace LormeRel.GarvaNia.Tests
         public void NewNoticeIsSavedAndReadBack()
         {
             string bondName = "시험공시채권" + DateTime.Now.Ticks % 100000;
+            string attachment = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "notice" + DateTime.Now.Ticks + ".txt");
+            System.IO.File.WriteAllText(attachment, "첨부 " + bondName);
             using (Modal modal = Dialogs())
             {
                 FormNoticeAuctionStd form = new FormNoticeAuctionStd(main);
                 form.Show();
                 FillNotice(form, bondName);
+                // the attachment as btnFileSelect1_Click takes it from the file dialog
+                typeof(FormBaseNotice).GetField("fileName1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, attachment);
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtFileName1").Text = System.IO.Path.GetFileName(attachment);
                 TestEnv.Call(form, "SaveAuctionNotice");
                 Assert.True(modal.Saw("신규입찰 공시가 정상적으로 등록되었습니다"), string.Join(" | ", modal.Texts));
             }
             int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT MAX(AUCTIONID) FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
+            // uploaded to the web server under the auction's number, and downloadable as the detail forms fetch it
+            string stored = auctionID + "_" + System.IO.Path.GetFileName(attachment);
+            Assert.Equal(stored, TestEnv.Sql("SELECT FILENAME1 FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
+            using (System.Net.WebClient web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+                Assert.Equal("첨부 " + bondName, web.DownloadString("http://127.0.0.1/Files/Notices/" + stored));
 
             FormNoticeAuctionStd edit = new FormNoticeAuctionStd(auctionID, main, true);
             edit.Show();
