@@ -488,7 +488,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var t = Table;
             if (t == null || !IsShown) return;
-            // Mono's GetPreferredWidth answers 0: measure the header and the cells' texts.
+            // Mono's GetPreferredWidth gives too little before the grid is shown: measure the header and the cells' texts.
             foreach (DataGridViewColumn c in t.Columns)
             {
                 int w = TextRenderer.MeasureText(c.HeaderText ?? "", t.ColumnHeadersDefaultCellStyle.Font ?? t.Font).Width;
