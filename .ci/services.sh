@@ -4,6 +4,7 @@ ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 RUN_DIR="${RUN_DIR:-$ROOT/.run}"
 DB_SOCKET="$RUN_DIR/mysql.sock"
 export DB_SOCKET MONO_IOMAP=all
+export MAIL_DIR="$RUN_DIR/mail"
 
 start_db() {
   rm -rf "$RUN_DIR/db"; mkdir -p "$RUN_DIR"
@@ -33,6 +34,8 @@ start_server() {
   done
   if [ -f "$ROOT/bin/MessageServer.exe" ]; then wait_port 8002; wait_port 8003; fi
   if [ -f "$ROOT/bin/WebServer.exe" ]; then wait_port 80; fi
+  # the mail server stand-in stores each mail it gets as one file in $MAIL_DIR
+  if [ -f "$ROOT/bin/MailServer.exe" ]; then start_program MailServer.exe "MailDir=$MAIL_DIR"; wait_port 25; fi
 }
 
 stop_all() {

@@ -751,7 +751,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Member
 				mailMessage.IsBodyHtml = true;
 				mailMessage.Body = body;
 				
-				System.Net.Mail.SmtpClient smtpSvr = new System.Net.Mail.SmtpClient("203.0.113.10");
+				System.Net.Mail.SmtpClient smtpSvr = new System.Net.Mail.SmtpClient();
 				smtpSvr.Send(mailMessage);
 
 				result = true;
