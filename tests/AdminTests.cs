@@ -139,6 +139,7 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(modal.Saw("회원가입을 취소처리가 완료되었습니다."));
                 Assert.False(Focus(v, "JOINNO", joinC));
             }
+            Assert.Contains("신청자" + approved.Substring(2, 4) + "님의 회원승인정보입니다.", TestEnv.Mail("test@127.0.0.1"));
             Assert.Equal("TST", TestEnv.Sql("SELECT INITIAL FROM TB_JOININFO WHERE JOINNO = @p0", joinA));
             Assert.Equal("A", TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", approved));
             Assert.Null(TestEnv.Sql("SELECT USERID FROM TB_MEMBER WHERE USERID = @p0", cancelled));

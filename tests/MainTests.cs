@@ -1,18 +1,20 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Client.Login;
 using LormeRel.GarvaNia.Client.Main;
+using LormeRel.GarvaNia.Server.Remoting.Member;
 using Xunit;
 
 namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
     /// The start (018 FormLogin, 017 FormMain): the login form's own checks, the encrypted hand-over
-    /// to Main, the tabs each user type sees, and the push-message handler.
+    /// to Main, the tabs each user type sees, the push-message handler and the lost-password mail.
     /// </summary>
     public class MainTests
     {
@@ -96,6 +98,26 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(modal.Saw("관리자가 접속을 종료하였습니다"));
             }
             foreach(Form ticker in new System.Collections.Generic.List<Form>(OpenTickers())) ticker.Close();
+        }
+
+        [Fact]
+        public void LostPasswordByEmailMailsATemporaryPasswordThatLogsIn()
+        {
+            string userID = "lp" + Guid.NewGuid().ToString("N").Substring(0, 8), email = userID + "@auction.example";
+            TestEnv.Sql("INSERT INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANYNO, EMAIL) " +
+                "SELECT @p0, 'pw', USERTYPE, ISSUERTYPE, '분실자', COMPANYNO, @p1 FROM TB_MEMBER WHERE USERID = 'issuers'", userID, email);
+            FormLostPasswd f = new FormLostPasswd();
+            using(Modal modal = new Modal()) {
+                TestEnv.Field<XtraTabControl>(f, "tabPassword").SelectedTabPageIndex = 1;      // 이메일
+                TestEnv.Field<Control>(f, "txtUserID2").Text = userID;
+                TestEnv.Field<Control>(f, "txtUserName").Text = "분실자";
+                TestEnv.Field<Control>(f, "txtEmail").Text = email;
+                TestEnv.Call(f, "btnPWDSearch_Click", f, EventArgs.Empty);
+                Assert.Contains("임시 비밀번호를 지정된 Email주소로 발송하였습니다.", Assert.Single(modal.Texts));
+            }
+            f.Dispose();
+            string passwd = Regex.Match(TestEnv.Mail(email), "비밀번호 </td><td[^>]*> ([0-9]{8}) ").Groups[1].Value;
+            Assert.Equal(0, (int)new MemberHelper().CheckLogin(userID, passwd).Tables[0].Rows[0]["RETURN_RESULT"]);
         }
 
         static System.Collections.Generic.IEnumerable<Form> OpenTickers()

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
+using System.Text;
 using System.Windows.Forms;
 using MySqlConnector;
 using Xunit;
@@ -51,6 +53,19 @@ namespace LormeRel.GarvaNia.Tests
                     return v == DBNull.Value ? null : v;
                 }
             }
+        }
+
+        /// <summary>The decoded body of the newest mail to this address in MAIL_DIR, where .ci/services.sh has the mail server stand-in store them.</summary>
+        public static string Mail(string to)
+        {
+            string[] files = Directory.GetFiles(Environment.GetEnvironmentVariable("MAIL_DIR"), "*.eml");
+            Array.Sort(files);
+            for(int i = files.Length - 1; i >= 0; i--) {
+                string[] mail = File.ReadAllText(files[i]).Split(new[] { "\r\n\r\n" }, 2, StringSplitOptions.None);
+                if(mail[0].Contains("\r\nTo: " + to + "\r\n"))
+                    return Encoding.UTF8.GetString(Convert.FromBase64String(mail[1]));
+            }
+            return null;
         }
 
         /// <summary>Calls a non-public method of a form (an event handler, say) as the form itself would.</summary>
