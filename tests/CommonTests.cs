@@ -125,6 +125,27 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        [Fact]
+        public void SigningWithAnEmptyPasswordWarnsAndKeepsTheDialogOpen()
+        {
+            using(Modal modal = new Modal()) {
+                modal.OnShown = d => {
+                    modal.Answer = d is FormCheckCertPW ? DialogResult.None : DialogResult.OK;   // the dialog is left open
+                    if(!(d is FormCheckCertPW)) return;
+                    SimpleButton accept = TestEnv.Field<SimpleButton>(d, "btnAccept");
+                    d.BeginInvoke((Action)(() => {
+                        accept.PerformClick();   // password empty: the warning, closed by the sweep
+                        TestEnv.Field<TextEdit>(d, "txtCertPW").Text = "certpw";
+                        d.BeginInvoke((Action)accept.PerformClick);   // reached only while the dialog is open
+                    }));
+                };
+                CertResult r = CommonLib.CertifyData("cn=bidder1,ou=AUCTION,o=LormeRel,c=KR", "주문");
+                Assert.True(modal.Saw("전자서명비밀번호를 입력해 주세요"));
+                Assert.Equal(0, r.errorCode);
+                Assert.Equal("certpw", r.certPW);
+            }
+        }
+
         /// <summary>
         /// 입찰상세정보 of each kind of auction (what IFormMain.ViewAuctionDetail opens): the form
         /// loads the auction and its print button shows the document in FormPrinting.

@@ -107,11 +107,19 @@ namespace DevExpress.XtraEditors
         public DialogResult DialogResult { get; set; }
         public void NotifyDefault(bool value) { isDefault = value; Invalidate(); }
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
+        // Mono closes a modal form as soon as its DialogResult is set, .NET only after the Click handlers return:
+        // the form gets the result quietly, and closes with it after Click unless a handler reset it to None or closed it.
+        static readonly System.Reflection.FieldInfo formResult = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         protected override void OnClick(EventArgs e)
         {
             Form f = FindForm();
-            if (f != null && DialogResult != DialogResult.None) f.DialogResult = DialogResult;
-            base.OnClick(e);
+            if (f == null || DialogResult == DialogResult.None) { base.OnClick(e); return; }
+            formResult.SetValue(f, DialogResult);
+            bool closing = false;
+            FormClosingEventHandler seen = (s, a) => closing = true;
+            f.FormClosing += seen;
+            try { base.OnClick(e); } finally { f.FormClosing -= seen; }
+            if (!closing && f.DialogResult != DialogResult.None) f.DialogResult = f.DialogResult;
         }
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (e.KeyCode == Keys.Space) OnClick(EventArgs.Empty); }
         protected override bool IsInputKey(Keys keyData) { return keyData == Keys.Enter || base.IsInputKey(keyData); }
