@@ -150,10 +150,19 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(TestEnv.Field<Control>(f, "lblBondName").Text.Contains(bondName));
 
                 int pages = 0;
-                modal.OnShown = d => { if(d is FormPrinting) pages = TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem").PageCount; };
+                string doc = "";
+                modal.OnShown = d => {
+                    if(!(d is FormPrinting)) return;
+                    DevExpress.XtraPrinting.PrintingSystem ps = TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem");
+                    pages = ps.PageCount;
+                    System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                    ps.SaveDocument(ms);
+                    doc = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+                };
                 Click(f, "btnPrint_Click");
                 Assert.True(modal.Saw("입찰상세정보"));
                 Assert.True(pages > 0);
+                Assert.Contains(bondName, doc);   // the sheet is filled, not the bare template
             }
         }
 

@@ -154,6 +154,8 @@ namespace LormeRel.GarvaNia.Client.Common
 				default:
 					switch(dr["BONDCLASS"].ToString())
 					{
+						case "C":
+						case "P":
 						case "N":
 							AuctionNormal(dr);
 							break;
