@@ -556,7 +556,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			string url = "http://www.popup-service.example/auction_pop_test.asp?pop=" + focusPopupId.ToString();
 			// Starts the popup viewer from the application folder, with the popup's URL as its
 			// only argument.
-			Process.Start(Application.StartupPath + @"\LormeRelPopup.exe", url);
+			Process.Start(System.IO.Path.Combine(Application.StartupPath, "LormeRelPopup.exe"), url);
 		}
 
 		private void btnAccept_Click(object sender, System.EventArgs e)
