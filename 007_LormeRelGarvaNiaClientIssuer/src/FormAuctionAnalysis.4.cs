@@ -46,6 +46,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
 		private void btnSaveBM_Click(object sender, System.EventArgs e)
 		{
+			IssuerHelper helper = new IssuerHelper();
+			helper.SaveAuctionAnalysis(frmMain.Login.UserID, (DataSet) this.grdAuction.DataSource);
 		}
 		
 		private void FormAuctionAnalysis_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
