@@ -467,6 +467,8 @@ namespace LormeRel.GarvaNia.Client.Admin
 			{
 				retStr2 = this.UploadFile(this.fnm2);
 			}
+			LormeRel.GarvaNia.Server.Remoting.Issuer.IssuerHelper proxy = new LormeRel.GarvaNia.Server.Remoting.Issuer.IssuerHelper();
+			proxy.UpdateFileName(Int32.Parse(this.txtAuctionID.Text), retStr1, retStr2);
 			string message = string.Empty;
 			if(retStr1 == null)
 			{
