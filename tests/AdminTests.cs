@@ -538,6 +538,7 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<TextEdit>(f, "txtFileName1").Text = Path.GetFileName(file);
                 Click(f, "btnUpload_Click");
                 Assert.Equal(auctionID + "_" + Path.GetFileName(file), TestEnv.Field<SimpleButton>(f, "btnFile1").ToolTip);
+                Assert.Equal(auctionID + "_" + Path.GetFileName(file), TestEnv.Sql("SELECT FILENAME1 FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
             }
         }
     }

@@ -310,5 +310,51 @@ namespace LormeRel.GarvaNia.Tests
             }
             Assert.Equal("3/6/6", TestEnv.Sql("SELECT CONCAT_WS('/', COMP_CNT, SELF_CNT, STAN_CNT) FROM TB_ISSUEANALYSIS WHERE AUCTIONID = @p0", auctionID));
         }
+
+        [Fact]
+        public void AnalysisClosePromptSavesTheChosenBenchmark()
+        {
+            int auctionID = NewAuction("벤치마크채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm' WHERE AUCTIONID = @p0", auctionID);
+            main.Login.UserType = "A"; // the prompt is the administrator's
+            string chosen = null;
+            using (Modal modal = Dialogs())
+            {
+                FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
+                form.Show();
+                Action<Form> answer = modal.OnShown;
+                modal.OnShown = f =>
+                {
+                    FormBenchmarkSearch search = f as FormBenchmarkSearch;
+                    if (search != null) // takes the bond the search focuses
+                    {
+                        TestEnv.Call(search, "btnSearch_Click", null, EventArgs.Empty);
+                        TestEnv.Call(search, "btnSelect_Click", null, EventArgs.Empty);
+                        chosen = search.dr["KRCODE"].ToString();
+                    }
+                    answer(f);
+                };
+                TestEnv.Call(form, "btnSearchBM_Click", null, EventArgs.Empty);
+                TestEnv.Call(form, "btnK5TMInput_Click", null, EventArgs.Empty);
+                form.Close();
+                Assert.True(modal.Saw("개별종목 정보가 저장되지 않았습니다."), string.Join(" | ", modal.Texts));
+            }
+            Assert.NotNull(chosen);
+            Assert.Equal(chosen, TestEnv.Sql("SELECT BENCHMARK FROM TB_ISSUEANALYSIS WHERE AUCTIONID = @p0", auctionID));
+        }
+
+        [Fact]
+        public void CDConfirmReadsCertificateOfDeposit()
+        {
+            int auctionID = NewAuction("확인CD", DateTime.Now.AddMinutes(30), 30, "1");
+            using (Modal modal = Dialogs())
+            {
+                FormConfirmAuctionCD form = new FormConfirmAuctionCD(auctionID, main);
+                form.Show();
+                Assert.Equal("개시확인 - 양도성예금증서", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblTitle").Text);
+                Assert.Equal("양도성예금증서", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblBondType").Text);
+                form.Close();
+            }
+        }
     }
 }
