@@ -4,6 +4,8 @@ ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 RUN_DIR="${RUN_DIR:-$ROOT/.run}"
 DB_SOCKET="$RUN_DIR/mysql.sock"
 export DB_SOCKET MONO_IOMAP=all
+# fonts.conf maps Mono's default font to one that measures 7x12 as the designer's (README)
+export FONTCONFIG_FILE="$ROOT/fonts.conf"
 
 start_db() {
   rm -rf "$RUN_DIR/db"; mkdir -p "$RUN_DIR"
