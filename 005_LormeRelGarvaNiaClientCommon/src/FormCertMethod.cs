@@ -116,6 +116,8 @@ namespace LormeRel.GarvaNia.Client.Common
 			this.Controls.Add(this.radCertMode);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
+			// Mono takes the caption from the client area of a form without ControlBox; this keeps it whole.
+			this.MinimumSize = new System.Drawing.Size(330, 145);
 			this.MinimizeBox = false;
 			this.Name = "FormCertMethod";
 			this.ShowInTaskbar = false;

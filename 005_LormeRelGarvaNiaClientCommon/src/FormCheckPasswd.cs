@@ -123,6 +123,8 @@ namespace LormeRel.GarvaNia.Client.Common
 			this.Controls.Add(this.labelControl1);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
+			// Mono takes the caption from the client area of a form without ControlBox; this keeps it whole.
+			this.MinimumSize = new System.Drawing.Size(286, 131);
 			this.MinimizeBox = false;
 			this.Name = "FormCheckPasswd";
 			this.ShowInTaskbar = false;

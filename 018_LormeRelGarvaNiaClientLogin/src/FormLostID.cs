@@ -188,6 +188,8 @@ namespace LormeRel.GarvaNia.Client.Login
 			this.LookAndFeel.SkinName = "Black";
 			this.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.MaximizeBox = false;
+			// Mono takes the caption from the client area of a form without ControlBox; this keeps it whole.
+			this.MinimumSize = new System.Drawing.Size(328, 159);
 			this.MinimizeBox = false;
 			this.Name = "FormLostID";
 			this.ShowInTaskbar = false;
