@@ -97,10 +97,12 @@ namespace LormeRel.GarvaNia.Tests
             using(Main main = new Main())
             using(Modal modal = new Modal()) {
                 Form f = Open(main, (Form)Activator.CreateInstance(typeof(FormBaseBidding).Assembly.GetType("LormeRel.GarvaNia.Client.Bidder.FormBidding" + type), id, main));
+                Assert.True(TestEnv.Shown(TestEnv.Field<Control>(f, type == "MBS" ? "btnCancelOrder10" : "btnCancelOrder5")));
 
                 Spin(f, "speOffer1", (decimal)offer);
                 Spin(f, "speAmount1", 200);
                 Click(f, "btnInsertOrder_Click", "btnInsertOrder");
+                Assert.True(TestEnv.Shown(TestEnv.Field<Control>(f, "btnInsert_OK")));
                 Click(f, "btnInsert_OK_Click", "btnInsert_OK");
                 Assert.Equal((decimal)offer, Convert.ToDecimal(Db("SELECT OFFER FROM TB_BIDDING WHERE AUCTIONID = @p0 AND ORDERSTATUS = 'N'", id)));
 

@@ -110,6 +110,16 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void DialogsWithoutControlBoxKeepTheirButtonsInView()
+        {
+            foreach(Form d in new Form[] { new FormCertMethod(new LoginUser()), new FormCheckPasswd("bidder1"), new LormeRel.GarvaNia.Client.Login.FormLostID() })
+                using(Show(d)) {
+                    Assert.True(TestEnv.Shown(TestEnv.Field<Control>(d, "btnAccept")), d.Name);
+                    Assert.True(TestEnv.Shown(TestEnv.Field<Control>(d, d is LormeRel.GarvaNia.Client.Login.FormLostID ? "btnClose" : "btnCancel")), d.Name);
+                }
+        }
+
+        [Fact]
         public void SigningAsksThePasswordWhenNoneIsGivenAndStopsOnCancel()
         {
             using(Modal modal = new Modal()) {

@@ -73,6 +73,15 @@ namespace LormeRel.GarvaNia.Tests
             }
             throw new MissingFieldException(target.GetType().Name, name);
         }
+
+        /// <summary>Whether a control lies wholly inside the client area of each of its parents, so a user sees it.</summary>
+        public static bool Shown(Control c)
+        {
+            System.Drawing.Rectangle r = c.RectangleToScreen(c.ClientRectangle);
+            for(Control p = c.Parent; p != null; p = p.Parent)
+                if(!p.RectangleToScreen(p.ClientRectangle).Contains(r)) return false;
+            return c.Visible;
+        }
     }
 
     /// <summary>
