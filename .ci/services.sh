@@ -5,6 +5,8 @@ RUN_DIR="${RUN_DIR:-$ROOT/.run}"
 DB_SOCKET="$RUN_DIR/mysql.sock"
 export DB_SOCKET MONO_IOMAP=all
 export MAIL_DIR="$RUN_DIR/mail"
+# fonts.conf maps Mono's default font to one that measures 7x12 as the designer's (README)
+export FONTCONFIG_FILE="$ROOT/fonts.conf"
 
 start_db() {
   rm -rf "$RUN_DIR/db"; mkdir -p "$RUN_DIR"
