@@ -19,7 +19,8 @@ INSERT INTO TB_COMPANY (COMPANYNO, CORPORATIONNO, COMPANYNAME, CEONAME, WORKTYPE
  ('1018400004', '1101110000044', '가람증권', '최증권', '금융', '증권', '07328', 3, '가람타워 15층', 'Y'),
  ('1018500005', '1101110000055', '나래은행', '정은행', '금융', '은행', '04538', 1, '나래본점 8층', 'N'),
  ('1018600006', '1101110000066', '다온자산운용', '한운용', '금융', '자산운용', '06164', 4, '다온빌딩 5층', 'N'),
- ('1018700007', '1101110000077', '라온투자증권', '윤라온', '금융', '증권', '07327', 2, '라온빌딩 7층', 'Y');
+ ('1018700007', '1101110000077', '라온투자증권', '윤라온', '금융', '증권', '07327', 2, '라온빌딩 7층', 'Y'),
+ ('1018800008', '1101110000088', '한국수자원공사', '서수자', '공기업', '수자원', '06164', 4, '수자원빌딩 2층', 'N');
 
 -- admin A, issuers IM / IS, bidders B, observer O
 INSERT INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANYNO, WORKPART, WORKTITLE, PHONENO, MOBILENO, EMAIL,
@@ -43,7 +44,7 @@ INSERT INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANY
   '02-0000-1006', '직원', '06164', 4, '다온빌딩 5층', NULL, NULL, 'N', 6,
   DATE_SUB(@now, INTERVAL 100 DAY), DATE_SUB(@now, INTERVAL 99 DAY), 'admin');
 
--- the applications the members came from, and one waiting for approval
+-- the applications the members came from, and a bidder's and an issuer's waiting for approval
 INSERT INTO TB_JOININFO (JOINNO, USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANYNO, WORKPART, WORKTITLE, PHONENO, MOBILENO, EMAIL,
   FAXNO, RELATION, ZIPCODE, ZIPNO, ADDRESSDETAIL, STATUS, INITIAL, JOINDATE, ACEPTERID, ACEPTDATE)
 SELECT m.JOINNO, m.USERID, m.PASSWORD, m.USERTYPE, m.ISSUERTYPE, m.USERNAME, m.COMPANYNO, m.WORKPART, m.WORKTITLE, m.PHONENO, m.MOBILENO,
@@ -53,6 +54,10 @@ INSERT INTO TB_JOININFO (JOINNO, USERID, PASSWORD, USERTYPE, USERNAME, COMPANYNO
   ADDRESSDETAIL, STATUS, JOINDATE) VALUES
  (7, 'bidder3', 'bidder3234', 'B', '윤신청', '1018700007', '채권부', '사원', '02-0000-0007', '010-0000-0007', 'bidder3@auction.example', '07327', 2,
   '라온빌딩 7층', 'W', DATE_SUB(@now, INTERVAL 1 DAY));
+INSERT INTO TB_JOININFO (JOINNO, USERID, PASSWORD, USERTYPE, ISSUERTYPE, USERNAME, COMPANYNO, WORKPART, WORKTITLE, PHONENO, MOBILENO, EMAIL, ZIPCODE,
+  ZIPNO, ADDRESSDETAIL, STATUS, JOINDATE) VALUES
+ (8, 'issuerw', 'issuerw1234', 'I', 'S', '서신청', '1018800008', '재무팀', '대리', '02-0000-0008', '010-0000-0008', 'issuerw@auction.example', '06164',
+  4, '수자원빌딩 2층', 'W', DATE_SUB(@now, INTERVAL 1 DAY));
 
 INSERT INTO TB_CERTHISTORY (USERID, CERTDN, CERTEXPIREDDATE, REASON, CHANGEDATE)
 SELECT m.USERID, m.CERTDN, m.CERTEXPIREDDATE, '최초 등록', m.ACEPTDATE FROM TB_MEMBER m WHERE m.CERTDN IS NOT NULL;
@@ -68,15 +73,18 @@ INSERT INTO TB_LOSTIDPW (USERID, LOSTTYPE, PROCMETHOD, EMAIL, TEMPPWD, INDATE, P
  ('bidder2', 'P', 'PD', NULL, NULL, DATE_SUB(@now, INTERVAL 3 HOUR), NULL),
  ('bidder1', 'P', 'PE', 'bidder1@auction.example', '48213377', DATE_SUB(@now, INTERVAL 20 DAY), DATE_SUB(@now, INTERVAL 20 DAY));
 
--- issuers and their pop-up templates
+-- issuers and their pop-up templates: [[^n^]] is the n-th value FormBuyBackList.GeneratePopup fills in
+-- (0 the opening sentence, 2 the bond rows, 3-5 amounts, 9 the bidding time, 11-12 the contact)
 INSERT INTO TB_ISSUER (ISSUERID, KRCODE, TOAFILE, REGDATE) VALUES
  ('issuerm', 'KR3501', 'agree_issuerm.pdf', DATE_SUB(@now, INTERVAL 290 DAY)),
  ('issuers', 'KR3502', 'agree_issuers.pdf', DATE_SUB(@now, INTERVAL 290 DAY));
+SET @popup = '<html><body><p>[[^0^]]</p><table border="1">[[^2^]]</table><p>금액 [[^3^]]억 ([[^4^]]억 ~ [[^5^]]억), 입찰일시 [[^9^]]</p><p>문의 [[^11^]] [[^12^]]</p></body></html>';
 INSERT INTO TB_POPUPBASE (ISSUERID, BONDCLASS, ISSUETYPE, WIDTH, HEIGHT, BASEHTML) VALUES
- ('issuerm', 'N', 'ID', 420, 320, '<html><body><h3>#BONDNAME#</h3><p>입찰공고</p></body></html>'),
- ('issuerm', 'B', 'ID', 420, 320, '<html><body><h3>#BONDNAME#</h3><p>MBS 입찰공고</p></body></html>'),
- ('issuers', 'N', 'IC', 420, 320, '<html><body><h3>#BONDNAME#</h3><p>입찰공고</p></body></html>'),
- ('issuers', 'N', 'SL', 420, 320, '<html><body><h3>#BONDNAME#</h3><p>매출공고</p></body></html>');
+ ('issuerm', 'N', 'ID', 420, 320, @popup),
+ ('issuerm', 'B', 'ID', 420, 320, @popup),
+ ('issuerm', 'N', 'BD', 420, 320, @popup),
+ ('issuers', 'N', 'ID', 420, 320, @popup),
+ ('issuers', 'N', 'SL', 420, 320, @popup);
 
 -- issuer-bidder joins: bidder1 approved by both issuers, bidder2 approved by issuerm and waiting at issuers
 INSERT INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID, REASON, REQUESTDATE, PROCDATE) VALUES
@@ -125,7 +133,7 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
  -- 7 sale (매출) at a fixed rate: bidding now
  (7, 'issuers', 'N', 'SL', 'N', 'R', '도로공사채권 제54회(매출)', '도로공사채권 제54회', NULL, 'I', 3, 'S', 500, 500, 100, 'N', 0,
   @today, DATE_ADD(@today, INTERVAL 1 DAY), DATE_ADD(@today, INTERVAL 3 YEAR), '3년', DATE_SUB(@now, INTERVAL 20 MINUTE),
-  240, 100, 0, 'O', 3.2500, 'N', NULL, 3.2000, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'KR3502A01', '매출 입찰', '0', 'A',
+  240, 100, 0, 'N', 3.2500, 'N', NULL, 3.2000, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'KR3502A01', '매출 입찰', '0', 'A',
   NULL, NULL, '2', DATE_SUB(@now, INTERVAL 1 HOUR), NULL, NULL, NULL, NULL, DATE_SUB(@now, INTERVAL 1 DAY)),
  -- 8 buy-back (환매, dutch): awarded yesterday
  (8, 'issuerm', 'N', 'BD', 'N', 'R', '주택금융공사채권 제88회(환매)', '주택금융공사채권 제88회', NULL, 'I', 3, 'S', 300, 300, 100, 'N', 0,
@@ -147,7 +155,7 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
  -- 11 sale (매출): sold last week
  (11, 'issuers', 'N', 'SL', 'N', 'R', '도로공사채권 제52회(매출)', '도로공사채권 제52회', NULL, 'I', 3, 'S', 400, 400, 100, 'N', 0,
   DATE_SUB(@today, INTERVAL 7 DAY), DATE_SUB(@today, INTERVAL 6 DAY), DATE_ADD(@today, INTERVAL 2 YEAR), '2년', DATE_SUB(@now, INTERVAL 7 DAY),
-  120, 100, 0, 'O', 3.1500, 'N', NULL, 3.1000, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'KR3502A52', '매출 입찰', '0', 'A',
+  120, 100, 0, 'N', 3.1500, 'N', NULL, 3.1000, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'KR3502A52', '매출 입찰', '0', 'A',
   NULL, NULL, '5', DATE_SUB(@now, INTERVAL 170 HOUR), 'S', '매출 완료', DATE_SUB(@now, INTERVAL 165 HOUR), 400, DATE_SUB(@now, INTERVAL 9 DAY)),
  -- 12 MBS: awarded last week
  (12, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-9(3년)', 'MBS 2024-9', '3년물', 'I', 3, 'E', 600, 800, 400, 'N', 0,
@@ -261,5 +269,5 @@ INSERT INTO TB_ISSUEANALYSIS (AUCTIONID, USERID, BENCHMARK, BENCHNAME, BENCHMATU
   K5TM1, K5TM2, K5TMMIN, K5TMMAX, YTMAVG20D1, YTMAVG60D1, YTMAVG120D1, YTMAVG240D1, YTMAVG20D2, YTMAVG60D2, YTMAVG120D2, YTMAVG240D2,
   SELF_CNT, STAN_CNT, COMP_CNT, COMP_MATURITY, SELF_MATURITY, STAN_MATURITY) VALUES
  (10, 'issuerm', 'KR1035027', '국고채권 03250-2703', DATE_ADD(@today, INTERVAL 3 YEAR), '3년', 3.1900, 3.2000, 3.3400, 3.3500, 'AAA', 3.3300,
-  3.3400, 'AA+', '3년', 3.5300, 3.5400, 'KTB', 3.1300, 3.1400, 3.2100, 3.2200, 3.1500, 3.2800, 3.3000, 3.3100, 3.3200, 3.3300, 3.3100, 3.3200,
+  3.3400, 'AA+', '3Y', 3.5300, 3.5400, 'KTB', 3.1300, 3.1400, 3.2100, 3.2200, 3.1500, 3.2800, 3.3000, 3.3100, 3.3200, 3.3300, 3.3100, 3.3200,
   3.3300, 3.3400, 20, 20, 20, '3년', '3년', '3년');

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using LormeRel.GarvaNia.Server.Common;
+using LormeRel.GarvaNia.Server.Remoting.Admin;
 using LormeRel.GarvaNia.Server.Remoting.Bidder;
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 using LormeRel.GarvaNia.Server.Remoting.Member;
@@ -51,6 +52,46 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(0, (int)helper.CheckLogin("bidder1", "bidder1234").Tables[0].Rows[0]["RETURN_RESULT"]);
             Assert.Equal(1, (int)helper.CheckLogin("bidder1", "wrong").Tables[0].Rows[0]["RETURN_RESULT"]);
             Assert.Equal(2, (int)helper.CheckLogin("nobody", "bidder1234").Tables[0].Rows[0]["RETURN_RESULT"]);
+        }
+
+        [Fact]
+        public void InfoChangeKeepsAPasswordChangedAfterTheWindowLoaded()
+        {
+            MemberHelper helper = new MemberHelper();
+            DataSet ds = helper.GetMemberInfo("bidder1");   // as the 회원정보 window loads it
+            string old = (string)ds.Tables[0].Rows[0]["PASSWORD"];
+            try {
+                Assert.True(helper.ChangePasswd("bidder1", "changed1234", "sign"));
+                DataRow info = ds.Tables[2].NewRow();
+                foreach(DataColumn c in ds.Tables[2].Columns)
+                    if(ds.Tables[0].Columns.Contains(c.ColumnName)) info[c] = ds.Tables[0].Rows[0][c.ColumnName];
+                info["SIGNDATA"] = "DB test";
+                ds.Tables[2].Rows.Add(info);
+                DataTable key = ds.Tables.Add();
+                key.Columns.Add("ESSEDITED");
+                key.Rows.Add("F");
+
+                Assert.True(helper.SaveMemberInfo(ds));
+                Assert.Equal(0, (int)helper.CheckLogin("bidder1", "changed1234").Tables[0].Rows[0]["RETURN_RESULT"]);
+            } finally {
+                TestEnv.Sql("UPDATE TB_MEMBER SET PASSWORD = @p0 WHERE USERID = 'bidder1'", old);
+                TestEnv.Sql("DELETE FROM TB_MEMBERHISTORY WHERE SIGNDATA = 'DB test'");
+            }
+        }
+
+        // AdminHelper
+
+        [Fact]
+        public void IssuerEditWithATemplateTwiceFailsAndKeepsTheTemplates()
+        {
+            AdminHelper helper = new AdminHelper();
+            DataSet ds = helper.GetIssuerInfo("issuers");
+            string templates = "SELECT GROUP_CONCAT(BONDCLASS, ISSUETYPE, BASEHTML ORDER BY BONDCLASS, ISSUETYPE) FROM TB_POPUPBASE WHERE ISSUERID = 'issuers'";
+            object before = TestEnv.Sql(templates);
+            ds.Tables[1].Rows.Add(ds.Tables[1].Rows[0].ItemArray)["BASEHTML"] = "DB test";
+
+            Assert.False(helper.EditIssuer(ds));
+            Assert.Equal(before, TestEnv.Sql(templates));
         }
 
         // BidderHelper
@@ -143,6 +184,26 @@ namespace LormeRel.GarvaNia.Tests
 
             Assert.True(helper.CancelAuctionNotice(cancelled, "C", "sign", "issuers"));
             Assert.False(Lists(helper.GetAuctionAllList("issuers"), cancelled));
+        }
+
+        [Fact]
+        public void ResultReportMode2ListsTheAwardedOrdersAndMode1AllOrders()
+        {
+            int id = NewAuction("ID", "N", 90, 60, 500, "5");
+            TestEnv.Sql("INSERT INTO TB_BIDDING (AUCTIONID, USERID, ORDERDATE, RECEIPTDATE, OFFER, AMOUNT, ACPTAMOUNT) VALUES " +
+                "(@p0, 'bidder1', NOW(), NOW(), 3.1, 500, 500), (@p0, 'bidder2', NOW(), NOW(), 3.3, 300, 0)", id);
+            IssuerHelper helper = new IssuerHelper();
+            Assert.Single(helper.GetAuctionResultRpt(id, 2).Tables[1].Rows);   // 낙찰내역
+            Assert.Equal(2, helper.GetAuctionResultRpt(id, 1).Tables[1].Rows.Count);   // 총입찰내역
+        }
+
+        [Fact]
+        public void ChangedMessageIsWhatTheResultShows()
+        {
+            int id = NewAuction("ID", "N", 90, 60, 500, "2");
+            IssuerHelper helper = new IssuerHelper();
+            Assert.True(helper.UpdateAcptInfo(id, "가람증권", "DB test 전달사항"));
+            Assert.Equal("DB test 전달사항", helper.GetAuctionBiddingResult(id).Tables[0].Rows[0]["RESULTCOMMENT"]);
         }
 
         // CommonManager
