@@ -513,7 +513,7 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal())
             using(FormBuyBackList f = Show(new FormBuyBackList())) {
                 GridView v = Grid(f, "grvNoticeList");
-                Assert.True(v.RowCount > 0);
+                Assert.True(Focus(v, "ISSUERID", "issuerm"));   // the seed buy-back: its issuer has a 환매 template
                 Click(f, "btnSelect_Click");
                 Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
                 Assert.True(f.popupNo > 0);
