@@ -118,7 +118,7 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
  -- 4 MBS: notice waiting for the issuer's start confirmation (later today)
  (4, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-10(1년)', 'MBS 2024-10', '1년물', 'I', 3, 'E', 1200, 1500, 800, 'N', 0,
   DATE_ADD(@today, INTERVAL 1 DAY), DATE_ADD(@today, INTERVAL 3 DAY), DATE_ADD(@today, INTERVAL 1 YEAR), '1년', DATE_ADD(@now, INTERVAL 2 HOUR),
-  60, 100, 500, 'N', NULL, 'Y', '한국주택금융공사', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'MBS 입찰', '0', 'A', NULL,
+  60, 100, 500, 'N', NULL, 'Y', '한국주택금융공사', NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'N', NULL, NULL, NULL, 'MBS 입찰', '0', 'A', NULL,
   NULL, '1', NULL, NULL, NULL, NULL, NULL, DATE_SUB(@now, INTERVAL 3 HOUR)),
  -- 5 CD: confirmed, opens in an hour
  (5, 'issuerm', 'C', 'ID', 'N', 'R', '주택금융 CD 91일', '주택금융 CD 91일', NULL, 'D', 3, 'C', 300, 500, 100, 'N', 500,
@@ -160,7 +160,7 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
  -- 12 MBS: awarded last week
  (12, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-9(3년)', 'MBS 2024-9', '3년물', 'I', 3, 'E', 600, 800, 400, 'N', 0,
   DATE_SUB(@today, INTERVAL 6 DAY), DATE_SUB(@today, INTERVAL 4 DAY), DATE_ADD(@today, INTERVAL 3 YEAR), '3년', DATE_SUB(@now, INTERVAL 6 DAY),
-  60, 100, 200, 'N', 3.4000, 'Y', '한국주택금융공사', 3.4000, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'KR3501M09', 'MBS 입찰', '0',
+  60, 100, 200, 'N', 3.4000, 'Y', '한국주택금융공사', 3.4000, NULL, NULL, NULL, NULL, NULL, NULL, 'N', NULL, NULL, 'KR3501M09', 'MBS 입찰', '0',
   'A', NULL, NULL, '5', DATE_SUB(@now, INTERVAL 146 HOUR), 'S', '정상 낙찰', DATE_SUB(@now, INTERVAL 142 HOUR), 600,
   DATE_SUB(@now, INTERVAL 8 DAY));
 
