@@ -243,6 +243,7 @@ namespace LormeRel.GarvaNia.Tests
                 var detail = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail");
                 Assert.Equal(1, detail.RowCount);
                 Assert.Equal(3.3m, Convert.ToDecimal(detail.GetRowCellValue(0, "OFFER")));
+                Assert.Equal("신규", detail.GetRowCellDisplayText(0, "ORDERSTATUS"));
                 Click(f, "btnPrint_Click", "btnPrint");
                 Assert.True(modal.Saw("자기주문현황"), string.Join(" | ", modal.Texts));
                 f.Close();
