@@ -286,6 +286,17 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void OrderResultsShowTheirGridOnOpening()
+        {
+            using(Main main = new Main()) {
+                Form f = Open(main, new FormOrderResultStatus(main.Login));
+                Control grid = TestEnv.Field<Control>(f, "grdAuction");
+                Assert.True(grid.Height > 100 && TestEnv.Shown(grid), grid.Bounds.ToString());
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void SelfTestShowsMemberDataSignsAndPlacesATestOrder()
         {
             TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID) VALUES (@p0, @p1, 'A', @p0)", IssuerID, BidderID);

@@ -222,6 +222,8 @@ namespace DevExpress.XtraEditors
             split.FixedPanel = FixedPanel.Panel1;
             split.SizeChanged += (s, e) => ApplyPosition();
         }
+        // The inner split follows the control's size also when that is set while the layout is suspended.
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); split.Size = ClientSize; }
         public SplitGroupPanel Panel1 { get; private set; }
         public SplitGroupPanel Panel2 { get; private set; }
         public bool Horizontal { get { return split.Orientation == Orientation.Vertical; } set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
