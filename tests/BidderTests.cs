@@ -251,6 +251,28 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void OrderStatusFooterSumsTheValidOrders()
+        {
+            int id = Auction("N", "ID", "N", "R");
+            Assert.Equal(0, Order(id, 3.3m, 500));
+            Assert.Equal(0, Order(id, 3.4m, 400));
+            Assert.Equal(0, Order(id, 3.5m, 100));
+            int cancelled = Convert.ToInt32(Db("SELECT ORDERNO FROM TB_BIDDING WHERE AUCTIONID = @p0 AND AMOUNT = 100", id));
+            Assert.Equal(0, new LormeRel.GarvaNia.Server.Remoting.Bidder.BidderHelper().CancelOrder(cancelled, "sign").errorCode);
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormOrderStatus(main));
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) grv.FocusedRowHandle = i;
+                Click(f, "grvBid_Click");
+                var table = (DataGridView)TestEnv.Field<Control>(f, "grdOrderDetail").Controls[0];
+                Assert.Equal("900억", table.Rows[table.RowCount - 1].Cells["colAmount"].Value);
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void OrderResultsListTheRangePrintAndExportToExcel()
         {
             int id = Auction("N", "ID", "N", "R");

@@ -68,7 +68,7 @@ namespace DevExpress.XtraGrid
     {
         internal GridSummaryItem() { FieldName = ""; DisplayFormat = ""; SummaryType = SummaryItemType.None; }
         public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
+        public virtual string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         internal string Format(object value)
         {
@@ -77,7 +77,13 @@ namespace DevExpress.XtraGrid
             catch (FormatException) { return Convert.ToString(value); }
         }
     }
-    public class GridColumnSummaryItem : GridSummaryItem { internal GridColumnSummaryItem() { } }
+    /// <summary>A column's summary; without a FieldName of its own it answers with its column's FieldName.</summary>
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        private readonly GridColumn column;
+        internal GridColumnSummaryItem(GridColumn column) { this.column = column; }
+        public override string FieldName { get { return string.IsNullOrEmpty(base.FieldName) ? column.FieldName : base.FieldName; } set { base.FieldName = value; } }
+    }
     /// <summary>A group summary; the stand-in shows no group rows, so it is kept only.</summary>
     public class GridGroupSummaryItem : GridSummaryItem
     {
@@ -170,7 +176,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn()
         {
             AppearanceCell = new AppearanceObject(); AppearanceHeader = new AppearanceObject(); OptionsColumn = new OptionsColumn();
-            OptionsFilter = new OptionsColumnFilter(); DisplayFormat = new FormatInfo(); SummaryItem = new GridColumnSummaryItem();
+            OptionsFilter = new OptionsColumnFilter(); DisplayFormat = new FormatInfo(); SummaryItem = new GridColumnSummaryItem(this);
             FieldName = ""; MinWidth = 20;
         }
         public string Name { get; set; }
