@@ -651,7 +651,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private string SummaryText(GridColumn c)
         {
             var s = c.SummaryItem;
-            string field = string.IsNullOrEmpty(s.FieldName) ? c.FieldName : s.FieldName;
+            string field = s.FieldName;
             switch (s.SummaryType)
             {
                 case SummaryItemType.Count: return s.Format(rows.Count);
