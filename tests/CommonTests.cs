@@ -194,6 +194,7 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(modal.Saw("입찰상세정보"));
                 Assert.True(pages > 0);
                 Assert.Contains(bondName, doc);   // the sheet is filled, not the bare template
+                if(bondClass == "C") { Assert.Contains(bondName + " (양도성예금증서)", doc); Assert.DoesNotContain("회사채", doc); }   // title and 채권종류
             }
         }
 

@@ -625,7 +625,9 @@ namespace LormeRel.GarvaNia.Client.Common
                 #region 단기
 
                 // 2. 타이틀
-                lblTitle.Text = dr["BONDNAME"].ToString() + " (일반채권)";
+                // CD and CP name their class in the title and 채권종류, as the detail forms do
+                string className = dr["BONDCLASS"].ToString().Equals("C") ? "양도성예금증서" : dr["BONDCLASS"].ToString().Equals("P") ? "기업어음" : null;
+                lblTitle.Text = dr["BONDNAME"].ToString() + " (" + (className ?? "일반채권") + ")";
 
                 // The short-term region prints only the end clock time, so it assumes a same-day
                 // auction, unlike the region above.
@@ -649,7 +651,7 @@ namespace LormeRel.GarvaNia.Client.Common
                         lblText9.Text = "발행구분";
                         txtData9.Text = CommonLib.GetIssuedBitName(dr["ISSUEDBIT"].ToString());
                         lblText11.Text = "채권종류";
-                        txtData11.Text = CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
+                        txtData11.Text = className ?? CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
                         // With no guarantor under SL or TL, the left side ends on row 6, so the
                         // ":" cells of rows 7, 8 and 9 are cleared.
                         xrTableCell9.Text = xrTableCell10.Text = xrTableCell11.Text = "";
@@ -662,7 +664,7 @@ namespace LormeRel.GarvaNia.Client.Common
                         lblText11.Text = "발행구분";
                         txtData11.Text = CommonLib.GetIssuedBitName(dr["ISSUEDBIT"].ToString());
                         lblText13.Text = "채권종류";
-                        txtData13.Text = CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
+                        txtData13.Text = className ?? CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
                         xrTableCell10.Text = xrTableCell11.Text = "";
                     }
                 }
@@ -683,7 +685,7 @@ namespace LormeRel.GarvaNia.Client.Common
                         lblText11.Text = "발행구분";
                         txtData11.Text = CommonLib.GetIssuedBitName(dr["ISSUEDBIT"].ToString());
                         lblText13.Text = "채권종류";
-                        txtData13.Text = CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
+                        txtData13.Text = className ?? CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
                         xrTableCell10.Text = xrTableCell11.Text = "";
                     }
                     else
@@ -694,7 +696,7 @@ namespace LormeRel.GarvaNia.Client.Common
                         lblText13.Text = "발행구분";
                         txtData13.Text = CommonLib.GetIssuedBitName(dr["ISSUEDBIT"].ToString());
                         lblText15.Text = "채권종류";
-                        txtData15.Text = CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
+                        txtData15.Text = className ?? CommonLib.GetBondTypeName(dr["BONDTYPE"].ToString());
                         xrTableCell11.Text = "";
                     }
                 }
