@@ -223,6 +223,26 @@ namespace LormeRel.GarvaNia.Tests
             view.Close();
         }
 
+        /// <summary>총입찰내역인쇄: the landscape report keeps 접수시간 on its page and its title above the headings.</summary>
+        [Fact]
+        public void ResultReportFitsItsLandscapePageTitleFirst()
+        {
+            int auctionID = NewAuction("인쇄공고채권", DateTime.Now.AddHours(-2), 30, "5");
+            Bid(auctionID, "btest1", 3.10m, 600, 60);
+            object page = null;
+            using (Modal modal = new Modal())
+            {
+                modal.OnShown = d => { if (d is FormPrinting) page = ((System.Collections.IList)typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem")))[0]; };
+                FormViewResult view = new FormViewResult(Set(auctionID), main);
+                view.Show();
+                TestEnv.Call(view, "btnPrintTotalResult_Click", null, EventArgs.Empty);
+                view.Close();
+            }
+            Func<string, System.Drawing.RectangleF> at = text => TestEnv.Field<System.Drawing.RectangleF>(TestEnv.Field<System.Collections.IEnumerable>(page, "Items").Cast<object>().First(i => TestEnv.Field<string>(i, "Text").StartsWith(text)), "Rect");
+            Assert.True(at("접수시간").Right <= TestEnv.Field<float>(page, "Width"));
+            Assert.True(at("인쇄공고채권").Bottom <= at("접수시간").Top);
+        }
+
         [Fact]
         public void FailedAuctionNeedsAMessageAndIsStoredAsFailed()
         {

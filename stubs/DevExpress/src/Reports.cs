@@ -431,8 +431,7 @@ namespace DevExpress.XtraReports.UI
             var reportFooter = Bands.OfType<ReportFooterBand>().FirstOrDefault();
             var detail = Bands.OfType<DetailBand>().FirstOrDefault();
             currentRow = rowsList.Count > 0 ? rowsList[0] : null;
-            NewPage();
-            if (reportHeader != null) PlaceBand(reportHeader);
+            NewPage(reportHeader);
             foreach (var gh in Bands.OfType<GroupHeaderBand>()) PlaceBand(gh);
             if (detail != null)
             {
@@ -444,8 +443,8 @@ namespace DevExpress.XtraReports.UI
             PrintingSystem.SetPages(pages);
         }
 
-        private float PageW { get { return Landscape ? PageHeight : PageWidth; } }
-        private float PageH { get { return Landscape ? PageWidth : PageHeight; } }
+        private float PageW { get { return PageWidth; } }
+        private float PageH { get { return PageHeight; } }
         private float ContentBottom
         {
             get { var f = Bands.OfType<PageFooterBand>().FirstOrDefault(); return PageH - Margins.Bottom - (f != null && f.Visible ? f.Height : 0); }
@@ -466,7 +465,7 @@ namespace DevExpress.XtraReports.UI
             return string.IsNullOrEmpty(member) && set.Tables.Count > 0 ? set.Tables[0] : null;
         }
 
-        private void NewPage()
+        private void NewPage(Band first = null)
         {
             page = new DocPage { Width = PageW, Height = PageH };
             pages.Add(page);
@@ -474,6 +473,7 @@ namespace DevExpress.XtraReports.UI
             var top = Bands.OfType<TopMarginBand>().FirstOrDefault();
             if (top != null && top.Visible) Render(top, 0, 0);
             y = Margins.Top;
+            if (first != null && first.Visible) { Render(first, Margins.Left, y); y += first.Height; }
             var ph = Bands.OfType<PageHeaderBand>().FirstOrDefault();
             if (ph != null && ph.Visible) { Render(ph, Margins.Left, y); y += ph.Height; }
         }
