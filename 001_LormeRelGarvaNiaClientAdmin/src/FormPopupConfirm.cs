@@ -553,7 +553,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			// Reads POPUPID from the focused row; this handler does not check for a negative
 			// handle first.
 			int focusPopupId = (int)this.grvPopupList.GetRowCellValue(this.grvPopupList.FocusedRowHandle, "POPUPID");
-			string url = "http://www.popup-service.example/auction_pop_test.asp?pop=" + focusPopupId.ToString();
+			string url = "http://" + CommonLib.GetWebServer() + "/auction_pop_test.asp?pop=" + focusPopupId.ToString();
 			// Starts the popup viewer from the application folder, with the popup's URL as its
 			// only argument.
 			Process.Start(System.IO.Path.Combine(Application.StartupPath, "LormeRelPopup.exe"), url);

@@ -1,16 +1,19 @@
 // Stand-in for the system's web server (not in the first commit): serves the folder WebRoot
 // (bin/www/) over HTTP at WebServer:WebServerPort, with the three notice-file pages the clients post to:
 //   GET  /<path>          a file under WebRoot (update/ServerList.xml and the files it lists, Files/Notices/<file>)
+//   GET  /auction_pop_test.asp?pop=N   popup N's HTML (TB_AUTOPOPUP.HTML through AdminHelper.GetPopup), for 팝업보기
 //   POST /upload.aspx     multipart upload (WebClient.UploadFile) -> Files/Notices/<file name>
 //   POST /rename.aspx     oldFile, newFile -> renames Files/Notices/oldFile to newFile
 //   POST /delFile.aspx    delFile -> deletes Files/Notices/delFile
 using System;
 using System.Collections.Specialized;
 using System.Configuration;
+using System.Data;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Web;
+using LormeRel.GarvaNia.Server.Remoting.Admin;
 
 namespace LormeRel.GarvaNia.Stubs.WebServer
 {
@@ -102,6 +105,14 @@ namespace LormeRel.GarvaNia.Stubs.WebServer
                 return;
             }
 
+            if (path.ToLowerInvariant() == "auction_pop_test.asp")
+            {
+                DataSet ds = new AdminHelper().GetPopup(int.Parse(req.QueryString["pop"]));
+                if (ds == null || ds.Tables[0].Rows.Count == 0) { Reply(ctx, 404, "not found"); return; }
+                Reply(ctx, 200, Convert.ToString(ds.Tables[0].Rows[0]["HTML"]), "text/html; charset=utf-8");
+                return;
+            }
+
             string full = Path.GetFullPath(Path.Combine(root, path));
             if (!full.StartsWith(root + Path.DirectorySeparatorChar) || !File.Exists(full))
             {
@@ -124,11 +135,11 @@ namespace LormeRel.GarvaNia.Stubs.WebServer
             return Path.Combine(root, NOTICES, name);
         }
 
-        static void Reply(HttpListenerContext ctx, int status, string text)
+        static void Reply(HttpListenerContext ctx, int status, string text, string type = "text/plain; charset=utf-8")
         {
             byte[] b = Encoding.UTF8.GetBytes(text);
             ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/plain; charset=utf-8";
+            ctx.Response.ContentType = type;
             ctx.Response.ContentLength64 = b.Length;
             ctx.Response.OutputStream.Write(b, 0, b.Length);
             ctx.Response.OutputStream.Close();
