@@ -186,10 +186,11 @@ namespace DevExpress.XtraEditors
         public GroupControl()
         {
             AppearanceCaption = new AppearanceObject(); AppearanceCaption.Changed += (s, e) => { UpdatePad(); Invalidate(); };
-            ShowCaption = true; UpdatePad();
+            ShowCaption = true;
         }
         public AppearanceObject AppearanceCaption { get; private set; }
-        internal bool ShowCaption { get; set; }
+        private bool showCaption;
+        internal bool ShowCaption { get { return showCaption; } set { showCaption = value; UpdatePad(); } }
         public Locations CaptionLocation { get; set; }
         private int CaptionHeight { get { return ShowCaption ? (AppearanceCaption.Font ?? Font).Height + 6 : 0; } }
         private void UpdatePad() { Padding = new Padding(2, CaptionHeight + 1, 2, 2); }
