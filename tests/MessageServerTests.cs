@@ -60,6 +60,7 @@ namespace LormeRel.GarvaNia.Tests
                 CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userA, DateTime.Now, 0, MsgCmd.MSG, text);
 
                 Assert.True(WaitFor(a, "MSG\x03", 10) && a.Has("\x03" + text));
+                a.Lines.Clear();   // the server marks the message sent before its next TIME
                 Assert.True(WaitFor(a, "TIME\x03", 3));
                 Assert.False(WaitFor(b, text, 2));
             }
