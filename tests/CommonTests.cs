@@ -179,6 +179,7 @@ namespace LormeRel.GarvaNia.Tests
             using(Form f = Show((Form)Activator.CreateInstance(formType, auctionID))) {
                 Assert.Empty(modal.Texts);
                 Assert.True(TestEnv.Field<Control>(f, "lblBondName").Text.Contains(bondName));
+                Assert.NotEqual("", TestEnv.Field<Control>(f, "lblIssuedBit").Text);   // 발행구분
 
                 int pages = 0;
                 string doc = "";
