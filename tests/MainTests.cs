@@ -84,11 +84,14 @@ namespace LormeRel.GarvaNia.Tests
                 Queue queue = TestEnv.Field<Queue>(f, "recvQueue");
                 lock(queue) {
                     queue.Enqueue("TIME\x0003" + "2030-01-02 03:04:05\x0003");
+                    // 낙찰통보 as IssuerHelper.SetAuctionResultDutch writes it
+                    queue.Enqueue("ACPT\x0003" + "2030-01-02 03:04:05\x0003" + "13;시험발행사;낙찰공고채권;시험증권;;응찰;btest;ID;R;500;400;3.2000;");
                     queue.Enqueue("MSG\x0003" + "2030-01-02 03:04:05\x0003시험 알림입니다");
                 }
                 TestEnv.Call(f, "tmrCheckMsg_Tick", f, EventArgs.Empty);
                 Assert.Equal(new DateTime(2030, 1, 2, 3, 4, 5), f.NowTime);
                 Assert.Contains("시험 알림입니다", (string)TestEnv.Field<ToolStripComboBox>(f, "scmbMessage").Items[0]);
+                Assert.Contains("[낙찰공고채권] 입찰에 총응찰수량 500억중 400억원이 낙찰", (string)TestEnv.Field<ToolStripComboBox>(f, "scmbMessage").Items[1]);
 
                 lock(queue) queue.Enqueue("EXIT\x0003" + "2030-01-02 03:04:06\x0003관리자가 접속을 종료하였습니다");
                 TestEnv.Call(f, "tmrCheckMsg_Tick", f, EventArgs.Empty);

@@ -222,8 +222,8 @@ namespace LormeRel.GarvaNia.Client.Main
 						{
 							string[] arr = tmpArr[2].Split(';');
 
-							if (arr.Length == 11)
-								ProcMessage(dtRecv, string.Format("[{0}] 입찰에 총응찰수량 {1}억중 {2}억원이 낙찰되었습니다. 낙찰승인해 주세요.", arr[2], arr[8], arr[9]));
+							if (arr.Length == 13)
+								ProcMessage(dtRecv, string.Format("[{0}] 입찰에 총응찰수량 {1}억중 {2}억원이 낙찰되었습니다. 낙찰승인해 주세요.", arr[2], arr[9], arr[10]));
 							else
 								ProcMessage(dtRecv, tmpArr[2]);
 						}
