@@ -138,7 +138,7 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
  -- 8 buy-back (환매, dutch): awarded yesterday
  (8, 'issuerm', 'N', 'BD', 'N', 'R', '주택금융공사채권 제88회(환매)', '주택금융공사채권 제88회', NULL, 'I', 3, 'S', 300, 300, 100, 'N', 0,
   DATE_SUB(@today, INTERVAL 1 DAY), DATE_SUB(@today, INTERVAL 400 DAY), DATE_ADD(@today, INTERVAL 330 DAY), '11개월',
-  DATE_SUB(@now, INTERVAL 1 DAY), 60, 100, 100, 'N', 3.1000, 'N', NULL, 3.5000, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
+  DATE_SUB(@now, INTERVAL 1 DAY), 60, 100, 100, 'O', 3.1000, 'N', NULL, 3.5000, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
   DATE_ADD(@today, INTERVAL 60 DAY), NULL, 'KR3501B88', '환매 입찰', '0', 'A', NULL, NULL, '5', DATE_SUB(@now, INTERVAL 26 HOUR), 'S',
   '환매 낙찰', DATE_SUB(@now, INTERVAL 22 HOUR), 300, DATE_SUB(@now, INTERVAL 3 DAY)),
  -- 9 general: failed (유찰) two days ago

@@ -89,6 +89,10 @@ namespace LormeRel.GarvaNia.Tests
                 CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userID, DateTime.Now, 0, MsgCmd.MSG, text);
                 Assert.True(Pump(() => Shows(f, text), 10));
                 Assert.NotEmpty(Application.OpenForms.OfType<FormPopup>());
+
+                // 낙찰통보 as IssuerHelper.SetAuctionResultDutch writes it
+                CommonManager.SetMessageID(MsgType.AUCTION, "test", userID, DateTime.Now, 0, MsgCmd.ACPT, "13;시험발행사;낙찰공고채권;시험증권;;응찰;btest;ID;R;500;400;3.2000;");
+                Assert.True(Pump(() => Shows(f, "[낙찰공고채권] 입찰에 총응찰수량 500억중 400억원이 낙찰"), 10));
                 foreach(FormPopup p in Application.OpenForms.OfType<FormPopup>().ToList()) p.Close();
 
                 CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userID, DateTime.Now, 0, MsgCmd.EXIT, "점검종료");

@@ -90,7 +90,7 @@ namespace LormeRel.GarvaNia.Client.Common
 			{ "BD", "환매(DUTCH)" }, { "BC", "환매(CONV)" }, { "TD", "환매(DUTCH)" }, { "TC", "환매(CONV)" } };
 		private static readonly string[,] bidMethod = { { "R", "수익률호가" }, { "S", "스프레드호가" } };
 		private static readonly string[,] auctionDisplay = { { "S", "부분공개" }, { "N", "비공개" }, { "D", "잔존수량" } };
-		private static readonly string[,] issuedBit = { { "N", "신규발행" }, { "M", "통합발행" } };
+		private static readonly string[,] issuedBit = { { "N", "신규발행" }, { "M", "통합발행" }, { "O", "기존발행" } };
 		private static readonly string[,] warrant = { { "N", "무" }, { "Y", "유" }, { "C", "담보부" } };
 		private static readonly string[,] intType = { { "D", "할인" }, { "C", "복리" }, { "I", "이표" }, { "S", "단리" }, { "F", "변동" } };
 		private static readonly string[,] options = { { "N", "없음" }, { "C", "Call" }, { "P", "Put" }, { "B", "Call/Put" } };

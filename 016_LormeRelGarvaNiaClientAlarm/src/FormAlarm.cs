@@ -379,9 +379,9 @@ namespace LormeRel.GarvaNia.Client.Alarm
         {
             string[] arr = strMsg.Split((char)';');
 
-            if (arr.Length != 11) return;
+            if (arr.Length != 13) return;
 
-            string sMsg = string.Format("[{0}] 입찰에 총응찰수량 {1}억중 {2}억원이 낙찰되었습니다. 낙찰승인해 주세요.", arr[2], arr[8], arr[9]);
+            string sMsg = string.Format("[{0}] 입찰에 총응찰수량 {1}억중 {2}억원이 낙찰되었습니다. 낙찰승인해 주세요.", arr[2], arr[9], arr[10]);
             InsertMessage(dtRecv, sMsg);
 
             SoundPlayer player = new SoundPlayer(Properties.Resources.news);
