@@ -179,6 +179,8 @@ namespace LormeRel.GarvaNia.Tests
             using(Form f = Show((Form)Activator.CreateInstance(formType, auctionID))) {
                 Assert.Empty(modal.Texts);
                 Assert.True(TestEnv.Field<Control>(f, "lblBondName").Text.Contains(bondName));
+                Control memo = TestEnv.Field<Control>(f, "lblDescript");   // 전달사항 shows all its lines, not one
+                Assert.Equal(memo.ClientSize.Height, memo.Controls[0].Height);
 
                 int pages = 0;
                 string doc = "";

@@ -591,7 +591,9 @@ namespace DevExpress.XtraEditors
     /// <summary>A multi-line text editor.</summary>
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { var tb = (TextBox)inner; tb.Multiline = true; tb.AcceptsReturn = true; tb.ScrollBars = ScrollBars.Vertical; tb.WordWrap = true; Size = new Size(100, 96); }
+        public MemoEdit() { var tb = (TextBox)inner; tb.Multiline = true; tb.AcceptsReturn = true; tb.ScrollBars = ScrollBars.Vertical; tb.WordWrap = true; Size = new Size(100, 96);
+            // Mono's TextBox takes its last requested height on handle creation; a docked one was never asked for this one
+            tb.HandleCreated += (s, e) => tb.Height = ClientSize.Height; }
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
