@@ -180,6 +180,8 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.Empty(modal.Texts);
                 Assert.True(TestEnv.Field<Control>(f, "lblBondName").Text.Contains(bondName));
                 Assert.NotEqual("", TestEnv.Field<Control>(f, "lblIssuedBit").Text);   // 발행구분
+                Control memo = TestEnv.Field<Control>(f, "lblDescript");   // 전달사항 shows all its lines, not one
+                Assert.Equal(memo.ClientSize.Height, memo.Controls[0].Height);
 
                 int pages = 0;
                 string doc = "";
