@@ -332,6 +332,20 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void AnalysisShowsTheBiddingMethod()
+        {
+            int auctionID = NewAuction("분석방법채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm', ISSUETYPE = 'IC' WHERE AUCTIONID = @p0", auctionID);
+            using (Modal modal = Dialogs())
+            {
+                FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
+                form.Show();
+                Assert.Equal("입찰/CONV", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblIssueType").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AnalysisClosePromptSavesTheChosenBenchmark()
         {
             int auctionID = NewAuction("벤치마크채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
