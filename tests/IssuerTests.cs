@@ -345,6 +345,23 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>응찰자실적 (낙찰결과's button): 낙찰수량 is what each company won, in 억.</summary>
+        [Fact]
+        public void BidderRecordShowsTheAwardedAmount()
+        {
+            string bondName = "실적채권" + DateTime.Now.Ticks % 100000;
+            DateTime start = DateTime.Now.AddHours(-2);
+            int auctionID = NewAuction(bondName, start, 30, "5");
+            Bid(auctionID, "btest1", 3.10m, 600, 60);
+            TestEnv.Sql("UPDATE TB_BIDDING SET ACPTAMOUNT = 600 WHERE AUCTIONID = @p0", auctionID);
+            using (new Modal())
+            using (LormeRel.GarvaNia.Client.Admin.FormBiddingGroupDetail form = new LormeRel.GarvaNia.Client.Admin.FormBiddingGroupDetail(bondName, start.Date))
+            {
+                form.Show();
+                Assert.Equal("600억", TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvAuction").GetRowCellDisplayText(0, "ACPTCOUNT"));
+            }
+        }
+
         [Fact]
         public void AnalysisClosePromptSavesTheChosenBenchmark()
         {
