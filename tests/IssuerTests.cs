@@ -81,7 +81,7 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         /// <summary>Fills a valid new general notice (Dutch, guaranteed, tomorrow 10:00–10:30).</summary>
-        void FillNotice(FormNoticeAuctionStd form, string bondName)
+        void FillNotice(FormBaseNotice form, string bondName)
         {
             DateTime day = DateTime.Today.AddDays(1);
             TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbBondType").SelectedIndex = 0;
@@ -133,6 +133,32 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal("시험보증", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(edit, "txtWarrantBy").Text);
             Assert.Equal(DateTime.Today.AddDays(1).AddHours(10).AddMinutes(30), TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(edit, "dteAuctionEndTime").Time);
             edit.Close();
+        }
+
+        /// <summary>환매 공시 gives no group name: the bond name stands for it (응찰실적관리, 응찰자실적 group by it).</summary>
+        [Fact]
+        public void BuyBackNoticeIsGroupedUnderItsBondName()
+        {
+            string bondName = "환매공시채권" + DateTime.Now.Ticks % 100000;
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionBuyBack form = new FormNoticeAuctionBuyBack(main);
+                form.Show();
+                FillNotice(form, bondName);
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionMax").Value = 1000;
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteIssueDate").DateTime = DateTime.Today.AddYears(-1);
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtKRCode").Text = "KR3501B88";
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speFaceRate").Value = 3.5m;
+                foreach (string n in new[] { "1", "2" })
+                {
+                    TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbAgency" + n).SelectedIndex = int.Parse(n);
+                    TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbCreditRating" + n).SelectedIndex = 0;
+                    TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteRating" + n).DateTime = DateTime.Today;
+                }
+                TestEnv.Call(form, "SaveAuctionNotice");
+                Assert.True(modal.Saw("정상적으로 등록되었습니다"), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal(bondName, TestEnv.Sql("SELECT GROUPNAME FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
         }
 
         [Fact]
