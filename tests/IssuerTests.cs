@@ -249,6 +249,20 @@ namespace LormeRel.GarvaNia.Tests
             view.Close();
         }
 
+        /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) is headed as a result, not as an MBS one.</summary>
+        [Fact]
+        public void SpreadResultIsNotHeadedMbs()
+        {
+            int auctionID = NewAuction("스프레드결과채권", DateTime.Now.AddHours(-2), 30, "5");
+            TestEnv.Sql("UPDATE TB_AUCTION SET BIDMETHOD = 'S' WHERE AUCTIONID = @p0", auctionID);
+            using (new Modal())
+            using (FormViewResultSp view = new FormViewResultSp(Set(auctionID), main))
+            {
+                view.Show();
+                Assert.Equal("낙찰결과", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "labelControl5").Text);
+            }
+        }
+
         /// <summary>총입찰내역인쇄: the landscape report keeps 접수시간 on its page and its title above the headings.</summary>
         [Fact]
         public void ResultReportFitsItsLandscapePageTitleFirst()
