@@ -81,7 +81,7 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         /// <summary>Fills a valid new general notice (Dutch, guaranteed, tomorrow 10:00–10:30).</summary>
-        void FillNotice(FormNoticeAuctionStd form, string bondName)
+        void FillNotice(FormBaseNotice form, string bondName)
         {
             DateTime day = DateTime.Today.AddDays(1);
             TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbBondType").SelectedIndex = 0;
@@ -133,6 +133,32 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal("시험보증", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(edit, "txtWarrantBy").Text);
             Assert.Equal(DateTime.Today.AddDays(1).AddHours(10).AddMinutes(30), TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(edit, "dteAuctionEndTime").Time);
             edit.Close();
+        }
+
+        /// <summary>환매 공시 gives no group name: the bond name stands for it (응찰실적관리, 응찰자실적 group by it).</summary>
+        [Fact]
+        public void BuyBackNoticeIsGroupedUnderItsBondName()
+        {
+            string bondName = "환매공시채권" + DateTime.Now.Ticks % 100000;
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionBuyBack form = new FormNoticeAuctionBuyBack(main);
+                form.Show();
+                FillNotice(form, bondName);
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionMax").Value = 1000;
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteIssueDate").DateTime = DateTime.Today.AddYears(-1);
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtKRCode").Text = "KR3501B88";
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speFaceRate").Value = 3.5m;
+                foreach (string n in new[] { "1", "2" })
+                {
+                    TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbAgency" + n).SelectedIndex = int.Parse(n);
+                    TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbCreditRating" + n).SelectedIndex = 0;
+                    TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteRating" + n).DateTime = DateTime.Today;
+                }
+                TestEnv.Call(form, "SaveAuctionNotice");
+                Assert.True(modal.Saw("정상적으로 등록되었습니다"), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal(bondName, TestEnv.Sql("SELECT GROUPNAME FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
         }
 
         [Fact]
@@ -221,6 +247,20 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(600, Convert.ToInt32(grid.GetRowCellValue(0, "ACPTAMOUNT")));
             Assert.Equal(400, Convert.ToInt32(grid.GetRowCellValue(1, "ACPTAMOUNT")));
             view.Close();
+        }
+
+        /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) is headed as a result, not as an MBS one.</summary>
+        [Fact]
+        public void SpreadResultIsNotHeadedMbs()
+        {
+            int auctionID = NewAuction("스프레드결과채권", DateTime.Now.AddHours(-2), 30, "5");
+            TestEnv.Sql("UPDATE TB_AUCTION SET BIDMETHOD = 'S' WHERE AUCTIONID = @p0", auctionID);
+            using (new Modal())
+            using (FormViewResultSp view = new FormViewResultSp(Set(auctionID), main))
+            {
+                view.Show();
+                Assert.Equal("낙찰결과", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "labelControl5").Text);
+            }
         }
 
         /// <summary>총입찰내역인쇄: the landscape report keeps 접수시간 on its page and its title above the headings.</summary>
@@ -329,6 +369,37 @@ namespace LormeRel.GarvaNia.Tests
                 form.Close();
             }
             Assert.Equal("3/6/6", TestEnv.Sql("SELECT CONCAT_WS('/', COMP_CNT, SELF_CNT, STAN_CNT) FROM TB_ISSUEANALYSIS WHERE AUCTIONID = @p0", auctionID));
+        }
+
+        [Fact]
+        public void AnalysisShowsTheBiddingMethod()
+        {
+            int auctionID = NewAuction("분석방법채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm', ISSUETYPE = 'IC' WHERE AUCTIONID = @p0", auctionID);
+            using (Modal modal = Dialogs())
+            {
+                FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
+                form.Show();
+                Assert.Equal("입찰/CONV", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblIssueType").Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>응찰자실적 (낙찰결과's button): 낙찰수량 is what each company won, in 억.</summary>
+        [Fact]
+        public void BidderRecordShowsTheAwardedAmount()
+        {
+            string bondName = "실적채권" + DateTime.Now.Ticks % 100000;
+            DateTime start = DateTime.Now.AddHours(-2);
+            int auctionID = NewAuction(bondName, start, 30, "5");
+            Bid(auctionID, "btest1", 3.10m, 600, 60);
+            TestEnv.Sql("UPDATE TB_BIDDING SET ACPTAMOUNT = 600 WHERE AUCTIONID = @p0", auctionID);
+            using (new Modal())
+            using (LormeRel.GarvaNia.Client.Admin.FormBiddingGroupDetail form = new LormeRel.GarvaNia.Client.Admin.FormBiddingGroupDetail(bondName, start.Date))
+            {
+                form.Show();
+                Assert.Equal("600억", TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvAuction").GetRowCellDisplayText(0, "ACPTCOUNT"));
+            }
         }
 
         [Fact]
