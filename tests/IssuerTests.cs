@@ -263,6 +263,18 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        [Fact]
+        public void BuyBackResultNamesItsBiddingMethod()
+        {
+            int auctionID = NewAuction("환매결과채권", DateTime.Now.AddHours(-2), 30, "5");
+            using (new Modal())
+            using (FormViewResultBuyBack view = new FormViewResultBuyBack(new AuctionSet { AuctionID = auctionID, IssueType = "BD", BondClass = "N", BidMethod = "R" }, main))
+            {
+                view.Show();
+                Assert.Equal("환매(DUTCH)", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "lblIssueType").Text);
+            }
+        }
+
         /// <summary>총입찰내역인쇄: the landscape report keeps 접수시간 on its page and its title above the headings.</summary>
         [Fact]
         public void ResultReportFitsItsLandscapePageTitleFirst()

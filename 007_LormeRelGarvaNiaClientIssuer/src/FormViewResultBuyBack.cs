@@ -9,6 +9,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
     {
         public FormViewResultBuyBack(AuctionSet auctionSet, IFormMain formMain) : base(auctionSet, formMain)
         {
+            // the general form names only the ID/IC/SL/TL bidding methods
+            Load += (s, e) => Controls.Find("lblIssueType", true)[0].Text = CommonLib.GetIssueTypeName(auctionSet.IssueType);
         }
     }
 }
