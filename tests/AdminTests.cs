@@ -339,6 +339,18 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void LostListShowsWhatWasLost()
+        {
+            string userID = NewBidder();
+            TestEnv.Sql("INSERT INTO TB_LOSTIDPW (USERID, LOSTTYPE, PROCMETHOD) VALUES (@p0, 'P', 'PE')", userID);
+            using(FormLostMgmt f = Show(new FormLostMgmt())) {
+                GridView v = Grid(f, "grvBidJoin");
+                Assert.True(Focus(v, "USERID", userID));
+                Assert.Equal("비밀번호", v.GetRowCellDisplayText(v.FocusedRowHandle, "LOSTTYPE"));   // as cmbLostType names it
+            }
+        }
+
+        [Fact]
         public void BidJoinListShowsOneIssuersRequestsByStatus()
         {
             string issuerID = (string)TestEnv.Sql("SELECT ISSUERID FROM TB_BIDDER ORDER BY ISSUERID LIMIT 1");
