@@ -185,6 +185,33 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal("E", TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", userID));
         }
 
+        [Fact]
+        public void AdminChangeOfThePhoneNumberIsSavedAtOnce()
+        {
+            string userID = NewID("je");
+            int joinNo = NewJoin(userID);
+            new LormeRel.GarvaNia.Server.Remoting.Admin.AdminHelper().AcceptJoinInfo(joinNo.ToString(), admin.UserID, "EDT");
+
+            using(FormMemberMgmt f = Show(new FormMemberMgmt(admin)))
+            using(Modal modal = new Modal()) {
+                TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
+                Click(f, "btnSearch_Click");
+                Assert.True(Focus(Grid(f, "grvMemberManage"), "JOINNO", joinNo));
+                // the dialogs' own message boxes and the certificate password open inside them: a Modal of their own closes those
+                modal.OnShown = d => {
+                    if(d is LormeRel.GarvaNia.Client.Member.FormMemInfoUpdate) {
+                        TestEnv.Field<TextEdit>(d, "txtPhoneNo").Text = "02-777-7777";
+                        using(new Modal { Answer = DialogResult.Yes })      // 즉시 갱신됩니다. 계속 하시겠습니까?
+                            Click(d, "btnSave_Click");
+                    } else if(d is LormeRel.GarvaNia.Client.Member.FormMemInfo)
+                        using(new Modal { OnShown = w => { if(w is FormCheckCertPW) TestEnv.Field<TextEdit>(w, "txtCertPW").Text = "pw"; } })
+                            Click(d, "btnAccept_Click");
+                };
+                Click(f, "btnEditMemberInfo_Click");
+            }
+            Assert.Equal("02-777-7777", TestEnv.Sql("SELECT PHONENO FROM TB_MEMBER WHERE USERID = @p0", userID));
+        }
+
         /// <summary>A logged-in CommClient and the lines it has received.</summary>
         sealed class Client : IDisposable
         {

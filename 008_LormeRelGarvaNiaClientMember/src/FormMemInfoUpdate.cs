@@ -178,7 +178,6 @@ namespace LormeRel.GarvaNia.Client.Member
                     chkTable.Rows.Add(chkRow);
                     ds.Tables.Add(chkTable);
 
-                    // Only the approval path sets DialogResult before closing.
                     this.DialogResult = DialogResult.OK;
 
                     Close();
@@ -209,6 +208,7 @@ namespace LormeRel.GarvaNia.Client.Member
                         chkTable.Rows.Add(chkRow);
                         ds.Tables.Add(chkTable);
 
+                        this.DialogResult = DialogResult.OK;
                         Close();
                     }
                 }
