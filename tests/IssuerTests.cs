@@ -264,6 +264,19 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void IssueAnalysisHeadingsShowBandAndColumnCaptions()
+        {
+            using (Modal modal = Dialogs())
+            using (FormIssueAnalysis form = new FormIssueAnalysis(main))
+            {
+                form.Show();
+                TestEnv.Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                var table = (DataGridView)TestEnv.Field<Control>(form, "grdAuction").Controls[0];
+                Assert.True(table.ColumnHeadersHeight >= 3 * (table.ColumnHeadersDefaultCellStyle.Font ?? table.Font).Height);
+            }
+        }
+
+        [Fact]
         public void BuyBackResultNamesItsBiddingMethod()
         {
             int auctionID = NewAuction("환매결과채권", DateTime.Now.AddHours(-2), 30, "5");

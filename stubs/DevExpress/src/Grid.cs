@@ -615,6 +615,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (dc.HeaderText.Contains("\n")) dc.HeaderCell.Style.WrapMode = DataGridViewTriState.True;
                     t.Columns.Add(dc);
                 }
+                // Mono sizes the header row for one line; a band caption over a column caption takes two or, wrapped, three
+                if (cols.Any(c => HeaderText(c).Contains("\n")))
+                {
+                    t.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                    t.ColumnHeadersHeight = 3 * (t.ColumnHeadersDefaultCellStyle.Font ?? t.Font).Height + 8;
+                }
                 if (cols.Count > 0)
                 {
                     var values = new object[cols.Count];
