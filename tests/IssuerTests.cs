@@ -263,6 +263,19 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>낙찰결과 of an FRN notice is headed as a result, not as an MBS one.</summary>
+        [Fact]
+        public void FrnResultIsNotHeadedMbs()
+        {
+            int auctionID = NewAuction("FRN결과채권", DateTime.Now.AddHours(-2), 30, "5");
+            using (new Modal())
+            using (FormViewResultFRN view = new FormViewResultFRN(Set(auctionID), main))
+            {
+                view.Show();
+                Assert.Equal("낙찰결과", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "labelControl5").Text);
+            }
+        }
+
         [Fact]
         public void IssueAnalysisHeadingsShowBandAndColumnCaptions()
         {

@@ -9,6 +9,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
     {
         public FormViewResultFRN(AuctionSet auctionSet, IFormMain formMain) : base(auctionSet, formMain)
         {
+            Controls.Find("labelControl5", true)[0].Text = "낙찰결과";   // the MBS form's heading
         }
     }
 }
