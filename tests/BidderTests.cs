@@ -318,6 +318,28 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>자기입찰결과: a spread auction's own award rate reads in bp, as its bid method is a spread.</summary>
+        [Fact]
+        public void OrderResultsShowASpreadAwardInBp()
+        {
+            int id = Auction("N", "ID", "N", "S");
+            Assert.Equal(0, Order(id, 12m, 300));
+            TestEnv.Sql("UPDATE TB_AUCTION SET AUCTIONDATE = DATE_SUB(NOW(), INTERVAL 3 HOUR), AUCTIONSTATUS = '5', AUCTIONRESULT = 'S' WHERE AUCTIONID = @p0", id);
+            TestEnv.Sql("UPDATE TB_BIDDING SET ACPTRATE = 12, ACPTAMOUNT = 300 WHERE AUCTIONID = @p0", id);
+            using(Main main = new Main())
+            using(new Modal()) {
+                Form f = Open(main, new FormOrderResultStatus(main.Login));
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddDays(1);
+                Click(f, "btnSearch_Click", "btnSearch");
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
+                int row = -1;
+                for(int i = 0; i < grv.RowCount; i++)
+                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
+                Assert.Equal("12bp", grv.GetRowCellDisplayText(row, "MEMACPTRATE"));
+                f.Close();
+            }
+        }
+
         [Fact]
         public void SelfTestShowsMemberDataSignsAndPlacesATestOrder()
         {
