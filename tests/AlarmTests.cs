@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
@@ -116,6 +117,27 @@ namespace LormeRel.GarvaNia.Tests
                 CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", user, DateTime.Now, 0, MsgCmd.MSG, text);
                 ListBox log = TestEnv.Field<ListBox>(comm, "lstLog");
                 Assert.True(Pump(() => log.Items.Cast<object>().Any(i => i.ToString().Contains(text)), 10));
+            }
+        }
+
+        [Fact]
+        public void FormCommInTheMainProgramReachesTheServerItsConfigNames()
+        {
+            // FormComm runs inside the main program, so it reads LormeRelAuction.exe.config (TCPServerIP)
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain main = AppDomain.CreateDomain("main", null, new AppDomainSetup { ApplicationBase = bin, ConfigurationFile = Path.Combine(bin, "LormeRelAuction.exe.config") });
+            try {
+                main.DoCallBack(ShowComm);
+                Assert.Equal(true, main.GetData("connected"));
+            } finally { AppDomain.Unload(main); }
+        }
+
+        static void ShowComm()
+        {
+            using(Form main = new Form())
+            using(FormComm comm = new FormComm(main.Handle.ToInt32(), "bidder1", "B")) {
+                comm.Show();
+                AppDomain.CurrentDomain.SetData("connected", comm.Connected);
             }
         }
     }
