@@ -207,6 +207,14 @@ namespace LormeRel.GarvaNia.Tests
             return new LormeRel.GarvaNia.Server.Remoting.Bidder.BidderHelper().InsertOrder(auctionID, BidderID, DateTime.Now, offer, amount, "sign").errorCode;
         }
 
+        [Fact]
+        public void MbbTakesTheTenOrdersOfTheMbsForm()
+        {
+            int id = Auction("L", "ID", "N", "R");
+            for(int i = 0; i < 6; i++)
+                Assert.Equal(0, Order(id, 4.1m + i / 100m, 100));
+        }
+
         static void PressSave(Control c)
         {
             foreach(Control child in c.Controls) {

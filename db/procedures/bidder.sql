@@ -5,9 +5,9 @@
 -- partly disclosed one (부분공개).
 DELIMITER //
 
--- order slots per bidder and auction: ten on the MBS form, five on the others
+-- order slots per bidder and auction: ten on the MBS form (MBS B and MBB L), five on the others
 CREATE FUNCTION F_MAXORDERS(pAUCTIONID INT) RETURNS INT NOT DETERMINISTIC READS SQL DATA
-RETURN IF((SELECT a.BONDCLASS FROM TB_AUCTION a WHERE a.AUCTIONID = pAUCTIONID) = 'B', 10, 5) //
+RETURN IF((SELECT a.BONDCLASS FROM TB_AUCTION a WHERE a.AUCTIONID = pAUCTIONID) IN ('B', 'L'), 10, 5) //
 
 -- 0 ok, 1 closed (not bidding now), 2 inside the no-change window
 CREATE FUNCTION F_CHANGEABLE(pAUCTIONID INT, pOFFER DECIMAL(12,4)) RETURNS INT NOT DETERMINISTIC READS SQL DATA
