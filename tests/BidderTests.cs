@@ -142,6 +142,18 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void SpreadSaleHeadsItsOffersInBp()
+        {
+            int id = Auction("N", "SL", "N", "S");
+            using(Main main = new Main())
+            using(new Modal()) {
+                Form f = Open(main, new FormBiddingSaleSp(id, main));
+                Assert.Equal("호가(bp)", TestEnv.Field<Control>(f, "lblTitleOffer").Text);
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void OrdersOutsideTheRulesAreRefusedBeforeSending()
         {
             int id = Auction("N", "ID", "N", "R");

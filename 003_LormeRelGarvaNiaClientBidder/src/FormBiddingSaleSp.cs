@@ -23,6 +23,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			DataRow rowDetail = ds.Tables[0].Rows[0];
 			lblTitle.Text = "주문하기(매출-스프레드)";
+			Controls.Find("lblTitleOffer", true)[0].Text = "호가(bp)";
 			grpInfo.Controls["lblTitleIssueRate"].Visible = false;
 			grpInfo.Controls["lblIssueRate"].Visible = false;
 			grpInfo.Controls["lblTitleFaceRate"].Text = "가산금리/산정";
