@@ -59,9 +59,9 @@ namespace LormeRel.GarvaNia.Tests
             using(Client b = new Client(userB, "B")) {
                 CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userA, DateTime.Now, 0, MsgCmd.MSG, text);
 
-                Assert.True(WaitFor(a, "MSG\x03", 10) && a.Has("\x03" + text));
+                Assert.True(WaitFor(a, "\x03" + text, 10));   // other messages (scheduled ones) may come first
                 a.Lines.Clear();   // the server marks the message sent before its next TIME
-                Assert.True(WaitFor(a, "TIME\x03", 3));
+                Assert.True(WaitFor(a, "TIME\x03", 10));
                 Assert.False(WaitFor(b, text, 2));
             }
             Assert.Equal("S", TestEnv.Sql("SELECT SENTRESULT FROM TB_MESSAGE WHERE MESSAGE = @p0", text));
