@@ -443,11 +443,9 @@ namespace DevExpress.XtraReports.UI
             PrintingSystem.SetPages(pages);
         }
 
-        private float PageW { get { return PageWidth; } }
-        private float PageH { get { return PageHeight; } }
         private float ContentBottom
         {
-            get { var f = Bands.OfType<PageFooterBand>().FirstOrDefault(); return PageH - Margins.Bottom - (f != null && f.Visible ? f.Height : 0); }
+            get { var f = Bands.OfType<PageFooterBand>().FirstOrDefault(); return PageHeight - Margins.Bottom - (f != null && f.Visible ? f.Height : 0); }
         }
 
         private List<DataRow> DetailRows()
@@ -467,7 +465,7 @@ namespace DevExpress.XtraReports.UI
 
         private void NewPage(Band first = null)
         {
-            page = new DocPage { Width = PageW, Height = PageH };
+            page = new DocPage { Width = PageWidth, Height = PageHeight };
             pages.Add(page);
             y = 0;
             var top = Bands.OfType<TopMarginBand>().FirstOrDefault();
@@ -480,9 +478,9 @@ namespace DevExpress.XtraReports.UI
         private void FinishPage()
         {
             var pf = Bands.OfType<PageFooterBand>().FirstOrDefault();
-            if (pf != null && pf.Visible) Render(pf, Margins.Left, PageH - Margins.Bottom - pf.Height);
+            if (pf != null && pf.Visible) Render(pf, Margins.Left, PageHeight - Margins.Bottom - pf.Height);
             var bm = Bands.OfType<BottomMarginBand>().FirstOrDefault();
-            if (bm != null && bm.Visible) Render(bm, 0, PageH - Margins.Bottom);
+            if (bm != null && bm.Visible) Render(bm, 0, PageHeight - Margins.Bottom);
         }
         private void PlaceBand(Band b)
         {
