@@ -60,17 +60,6 @@ namespace LormeRel.GarvaNia.Tests
 
         static GridView Grid(Form f, string name) { return TestEnv.Field<GridView>(f, name); }
 
-        /// <summary>Focuses the row whose field holds the value; false when no row does.</summary>
-        static bool Focus(GridView v, string field, object value)
-        {
-            for(int i = 0; i < v.RowCount; i++)
-                if(Convert.ToString(v.GetRowCellValue(i, field)) == Convert.ToString(value)) {
-                    v.FocusedRowHandle = i;
-                    return true;
-                }
-            return false;
-        }
-
         /// <summary>Runs a form's event handler (declared on the form or a base form) as its control would.</summary>
         static void Click(Form f, string handler)
         {
@@ -130,14 +119,14 @@ namespace LormeRel.GarvaNia.Tests
                         Click(d, "btnOK_Click");
                     }
                 };
-                Assert.True(Focus(v, "JOINNO", joinA));
+                Assert.True(TestEnv.Focus(v, "JOINNO", joinA));
                 Click(f, "btnMemeberAllow_Click");
                 Assert.True(modal.Saw("회원가입이 승인되었습니다."));
 
-                Assert.True(Focus(v, "JOINNO", joinC));
+                Assert.True(TestEnv.Focus(v, "JOINNO", joinC));
                 Click(f, "btnAllowCancel_Click");
                 Assert.True(modal.Saw("회원가입을 취소처리가 완료되었습니다."));
-                Assert.False(Focus(v, "JOINNO", joinC));
+                Assert.False(TestEnv.Focus(v, "JOINNO", joinC));
             }
             Assert.Contains("신청자" + approved.Substring(2, 4) + "님의 회원승인정보입니다.", TestEnv.Mail("test@127.0.0.1"));
             Assert.Equal("TST", TestEnv.Sql("SELECT INITIAL FROM TB_JOININFO WHERE JOINNO = @p0", joinA));
@@ -174,7 +163,7 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
                 Click(f, "btnSearch_Click");
                 GridView v = Grid(f, "grvMemberManage");
-                Assert.True(Focus(v, "JOINNO", joinNo));
+                Assert.True(TestEnv.Focus(v, "JOINNO", joinNo));
 
                 Click(f, "btnReport_Click");
                 Assert.True(modal.Saw("변경신청서"));
@@ -196,7 +185,7 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal()) {
                 TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
                 Click(f, "btnSearch_Click");
-                Assert.True(Focus(Grid(f, "grvMemberManage"), "JOINNO", joinNo));
+                Assert.True(TestEnv.Focus(Grid(f, "grvMemberManage"), "JOINNO", joinNo));
                 // the dialogs' own message boxes and the certificate password open inside them: a Modal of their own closes those
                 modal.OnShown = d => {
                     if(d is LormeRel.GarvaNia.Client.Member.FormMemInfoUpdate) {
@@ -258,10 +247,10 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal())
             using(FormConnection f = Show(new FormConnection())) {
                 GridView v = Grid(f, "grvConnect");
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "btnDisconnect_Click");
                 Assert.True(modal.Saw(userID + " 회원의 접속을 해제하였습니다."));
-                Assert.False(Focus(v, "USERID", userID));
+                Assert.False(TestEnv.Focus(v, "USERID", userID));
                 Assert.True(c.Got("EXIT\x03", 10));
             }
         }
@@ -274,9 +263,9 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal())
             using(FormAlramConnection f = Show(new FormAlramConnection())) {
                 GridView v = Grid(f, "grvConnect");
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "btnDisconnect_Click");
-                Assert.False(Focus(v, "USERID", userID));
+                Assert.False(TestEnv.Focus(v, "USERID", userID));
             }
             Assert.Equal(0L, Convert.ToInt64(TestEnv.Sql("SELECT COUNT(*) FROM TB_MEMBERALRAMCONNECT WHERE USERID = @p0 AND DISCONNDATE IS NULL", userID)));
         }
@@ -290,7 +279,7 @@ namespace LormeRel.GarvaNia.Tests
             using(FormMemEditMgmt f = Show(new FormMemEditMgmt(admin)))
             using(Modal modal = new Modal()) {
                 GridView v = Grid(f, "grvMemInfoEdit");
-                Assert.True(Focus(v, "PROCID", userID));
+                Assert.True(TestEnv.Focus(v, "PROCID", userID));
 
                 modal.Answer = DialogResult.Cancel;
                 Click(f, "btnAccept_Click");
@@ -314,7 +303,7 @@ namespace LormeRel.GarvaNia.Tests
 
             using(Modal modal = new Modal()) {
                 using(FormIssuerMgmt list = Show(new FormIssuerMgmt(admin))) {
-                    Assert.True(Focus(Grid(list, "grvIssuerManage"), "USERID", issuerID));
+                    Assert.True(TestEnv.Focus(Grid(list, "grvIssuerManage"), "USERID", issuerID));
                     Click(list, "btnEditIssuer_Click");
                     Assert.True(modal.Saw("발행기관 설정(신규)"));
                 }
@@ -350,7 +339,7 @@ namespace LormeRel.GarvaNia.Tests
             using(FormLostMgmt f = Show(new FormLostMgmt()))
             using(Modal modal = new Modal()) {
                 GridView v = Grid(f, "grvBidJoin");
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "grvBidJoin_Click");
                 Assert.True(TestEnv.Field<SimpleButton>(f, "btnReportProc").Enabled);
                 modal.OnShown = d => { if(d is FormEmailInput) { TestEnv.Field<TextEdit>(d, "txtEmail").Text = "paper@127.0.0.1"; Click(d, "btnOK_Click"); } };
@@ -359,7 +348,7 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.NotNull(TestEnv.Sql("SELECT PROCDATE FROM TB_LOSTIDPW WHERE USERID = @p0 ORDER BY SEQNO DESC LIMIT 1", userID));
 
                 // a new 8-digit password by e-mail
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "btnPWReTrans_Click");
             }
             Assert.Matches("^[0-9]{8}$", (string)TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID));
@@ -372,7 +361,7 @@ namespace LormeRel.GarvaNia.Tests
             TestEnv.Sql("INSERT INTO TB_LOSTIDPW (USERID, LOSTTYPE, PROCMETHOD) VALUES (@p0, 'P', 'PE')", userID);
             using(FormLostMgmt f = Show(new FormLostMgmt())) {
                 GridView v = Grid(f, "grvBidJoin");
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Assert.Equal("비밀번호", v.GetRowCellDisplayText(v.FocusedRowHandle, "LOSTTYPE"));   // as cmbLostType names it
             }
         }
@@ -405,7 +394,7 @@ namespace LormeRel.GarvaNia.Tests
                 Click(f, "btnSearch_Click");
                 GridView v = Grid(f, "grvGroup");
                 string group = (string)TestEnv.Sql("SELECT GROUPNAME FROM TB_AUCTION WHERE AUCTIONID = 10");     // awarded, with bids
-                Assert.True(Focus(v, "GROUPNAME", group));
+                Assert.True(TestEnv.Focus(v, "GROUPNAME", group));
                 DateTime saleDate = (DateTime)v.GetRowCellValue(v.FocusedRowHandle, "SALEDATE");
                 Click(f, "btnDetail_Click");
                 Assert.Contains(group + "|" + saleDate.ToString("yyyy-MM-dd"), main.Calls);
@@ -431,19 +420,19 @@ namespace LormeRel.GarvaNia.Tests
             using(FormCertMgmt f = Show(new FormCertMgmt(admin)))
             using(Modal modal = new Modal()) {
                 GridView v = Grid(f, "grvCertManage");
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "btnCertify_Click");
                 Assert.Equal("Y", TestEnv.Sql("SELECT CERTCREATABLE FROM TB_MEMBER WHERE USERID = @p0", userID));
-                Assert.True(Focus(v, "USERID", userID));
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "btnCertCancel_Click");
                 Assert.Equal("N", TestEnv.Sql("SELECT CERTCREATABLE FROM TB_MEMBER WHERE USERID = @p0", userID));
             }
 
             using(Modal modal = new Modal())
             using(FormCertExpire f = Show(new FormCertExpire())) {
-                Assert.True(Focus(Grid(f, "grvCert"), "USERID", userID));
+                Assert.True(TestEnv.Focus(Grid(f, "grvCert"), "USERID", userID));
                 Click(f, "btnDelete_Click");
-                Assert.False(Focus(Grid(f, "grvCert"), "USERID", userID));
+                Assert.False(TestEnv.Focus(Grid(f, "grvCert"), "USERID", userID));
             }
             Assert.Null(TestEnv.Sql("SELECT CERTDN FROM TB_MEMBER WHERE USERID = @p0", userID));
 
@@ -471,7 +460,7 @@ namespace LormeRel.GarvaNia.Tests
                 // a listed message opens in the editor with its text
                 string loaded = null;
                 modal.OnShown = d => { if(d is FormNewMessage) loaded = TestEnv.Field<MemoEdit>(d, "memMessage").Text; };
-                Assert.True(Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
+                Assert.True(TestEnv.Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
                 Click(f, "btnMessageEdit_Click");
                 Assert.Equal(text, loaded);
             }
@@ -494,7 +483,7 @@ namespace LormeRel.GarvaNia.Tests
                     Click(d, "btnSend_Click");
                 };
                 Click(f, "btnNewMessage_Click");
-                Assert.True(Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
+                Assert.True(TestEnv.Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
                 Click(f, "btnMessageDelete_Click");
                 Assert.False(c.Got(text, 8));
             }
@@ -522,7 +511,7 @@ namespace LormeRel.GarvaNia.Tests
                     Assert.True(modal.Saw("팝업 작성(신규)"));
 
                     GridView v = Grid(f, "grvPopupList");
-                    Assert.True(Focus(v, "POPUPID", popupID));
+                    Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "grvPopupList_Click");
                     DateTime end = DateTime.Today.AddDays(3).AddHours(18);
                     modal.OnShown = d => { if(d is FormPopupDate) { TestEnv.Field<DateEdit>(d, "dteEndDate").DateTime = end.Date; TestEnv.Field<TimeEdit>(d, "dteEndTime").Time = end; Click(d, "btnOK_Click"); } };
@@ -530,11 +519,11 @@ namespace LormeRel.GarvaNia.Tests
                     Assert.Equal("A", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
                     Assert.Equal(end, TestEnv.Sql("SELECT ENDDATE FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
 
-                    Assert.True(Focus(v, "POPUPID", popupID));
+                    Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "btnWait_Click");
                     Assert.Equal("D", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
 
-                    Assert.True(Focus(v, "POPUPID", popupID));
+                    Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "btnManagePopup_Click");
                     Assert.True(modal.Saw("팝업 수정 [" + popupID + "]"));
                 }
@@ -553,7 +542,7 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal())
             using(FormBuyBackList f = Show(new FormBuyBackList())) {
                 GridView v = Grid(f, "grvNoticeList");
-                Assert.True(Focus(v, "ISSUERID", "issuerm"));   // the seed buy-back: its issuer has a 환매 template
+                Assert.True(TestEnv.Focus(v, "ISSUERID", "issuerm"));   // the seed buy-back: its issuer has a 환매 template
                 Click(f, "btnSelect_Click");
                 Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
                 Assert.True(f.popupNo > 0);

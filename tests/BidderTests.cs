@@ -254,11 +254,7 @@ namespace LormeRel.GarvaNia.Tests
                 Form f = Open(main, new FormOrderStatus(main));
                 Split(f, 214);
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
-                int row = -1;
-                for(int i = 0; i < grv.RowCount; i++)
-                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
-                Assert.True(row >= 0);
-                grv.FocusedRowHandle = row;
+                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
                 Click(f, "grvBid_Click");
                 var detail = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail");
                 Assert.Equal(1, detail.RowCount);
@@ -283,8 +279,7 @@ namespace LormeRel.GarvaNia.Tests
             using(Modal modal = new Modal()) {
                 Form f = Open(main, new FormOrderStatus(main));
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
-                for(int i = 0; i < grv.RowCount; i++)
-                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) grv.FocusedRowHandle = i;
+                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
                 Click(f, "grvBid_Click");
                 var table = (DataGridView)TestEnv.Field<Control>(f, "grdOrderDetail").Controls[0];
                 Assert.Equal("900억", table.Rows[table.RowCount - 1].Cells["colAmount"].Value);
@@ -305,11 +300,7 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<DevExpress.XtraEditors.DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddDays(1);
                 Click(f, "btnSearch_Click", "btnSearch");
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
-                int row = -1;
-                for(int i = 0; i < grv.RowCount; i++)
-                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
-                Assert.True(row >= 0);
-                grv.FocusedRowHandle = row;
+                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
                 Click(f, "grvBid_Click");
                 Assert.Equal(1, TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail").RowCount);
                 Click(f, "btnPrint_Click", "btnPrint");
@@ -352,10 +343,8 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<DevExpress.XtraEditors.DateEdit>(f, "dteEndDate").DateTime = DateTime.Today.AddDays(1);
                 Click(f, "btnSearch_Click", "btnSearch");
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
-                int row = -1;
-                for(int i = 0; i < grv.RowCount; i++)
-                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
-                Assert.Equal("12bp", grv.GetRowCellDisplayText(row, "MEMACPTRATE"));
+                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
+                Assert.Equal("12bp", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "MEMACPTRATE"));
                 f.Close();
             }
         }
@@ -420,11 +409,7 @@ namespace LormeRel.GarvaNia.Tests
                 f.Show();
                 Application.DoEvents();
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
-                int row = -1;
-                for(int i = 0; i < grv.RowCount; i++)
-                    if((int)grv.GetRowCellValue(i, "AUCTIONID") == id) row = i;
-                Assert.True(row >= 0);
-                grv.FocusedRowHandle = row;
+                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
                 Click(f, "btnSelect_Click", "btnSelect");
                 Assert.True(DialogResult.OK == f.DialogResult, string.Join(" | ", modal.Texts));
                 Assert.Equal(id, f.auction.AuctionID);

@@ -57,16 +57,6 @@ namespace LormeRel.GarvaNia.Tests
 
         static void Click(object f, string handler) { TestEnv.Call(f, handler, f, EventArgs.Empty); }
 
-        static bool Focus(GridView v, string field, object value)
-        {
-            for(int i = 0; i < v.RowCount; i++)
-                if(Convert.ToString(v.GetRowCellValue(i, field)) == Convert.ToString(value)) {
-                    v.FocusedRowHandle = i;
-                    return true;
-                }
-            return false;
-        }
-
         [Fact]
         public void EncryptedTokensDecryptBackAndForeignStringsGiveEmpty()
         {
@@ -208,7 +198,7 @@ namespace LormeRel.GarvaNia.Tests
             int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT MAX(AUCTIONID) FROM TB_AUCTION WHERE AUCTIONSTATUS = '5'"));
             using(Modal modal = new Modal()) {
                 modal.OnShown = d => {
-                    Assert.True(Focus(TestEnv.Field<GridView>(d, "grvNoticeList"), "AUCTIONID", auctionID));
+                    Assert.True(TestEnv.Focus(TestEnv.Field<GridView>(d, "grvNoticeList"), "AUCTIONID", auctionID));
                     Click(d, "btnSelect_Click");
                 };
                 AuctionSet a = CommonLib.SelectedAuctionNo("낙찰결과정보", admin);
@@ -369,7 +359,7 @@ namespace LormeRel.GarvaNia.Tests
                 f.MdiParent = main;
                 Show(f);
                 GridView v = TestEnv.Field<GridView>(f, "grvMessage");
-                Assert.True(Focus(v, "MESSAGE", message));
+                Assert.True(TestEnv.Focus(v, "MESSAGE", message));
                 Click(f, "grvMessage_DoubleClick");
                 Assert.True(modal.Saw(message));
             }

@@ -89,6 +89,17 @@ namespace LormeRel.GarvaNia.Tests
             throw new MissingFieldException(target.GetType().Name, name);
         }
 
+        /// <summary>Focuses the row of a grid whose field holds the value; false when no row does.</summary>
+        public static bool Focus(DevExpress.XtraGrid.Views.Grid.GridView v, string field, object value)
+        {
+            for(int i = 0; i < v.RowCount; i++)
+                if(Convert.ToString(v.GetRowCellValue(i, field)) == Convert.ToString(value)) {
+                    v.FocusedRowHandle = i;
+                    return true;
+                }
+            return false;
+        }
+
         /// <summary>Whether a control lies wholly inside the client area of each of its parents, so a user sees it.</summary>
         public static bool Shown(Control c)
         {
