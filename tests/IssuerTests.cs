@@ -249,27 +249,17 @@ namespace LormeRel.GarvaNia.Tests
             view.Close();
         }
 
-        /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) is headed as a result, not as an MBS one.</summary>
-        [Fact]
-        public void SpreadResultIsNotHeadedMbs()
+        /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) and of an FRN notice, both shown on the MBS result form, is
+        /// headed as a result, not as an MBS one.</summary>
+        [Theory]
+        [InlineData(typeof(FormViewResultSp), "S")]
+        [InlineData(typeof(FormViewResultFRN), "R")]
+        public void SpreadAndFrnResultsAreNotHeadedMbs(Type formType, string bidMethod)
         {
-            int auctionID = NewAuction("스프레드결과채권", DateTime.Now.AddHours(-2), 30, "5");
-            TestEnv.Sql("UPDATE TB_AUCTION SET BIDMETHOD = 'S' WHERE AUCTIONID = @p0", auctionID);
+            int auctionID = NewAuction("결과채권", DateTime.Now.AddHours(-2), 30, "5");
+            TestEnv.Sql("UPDATE TB_AUCTION SET BIDMETHOD = @p1 WHERE AUCTIONID = @p0", auctionID, bidMethod);
             using (new Modal())
-            using (FormViewResultSp view = new FormViewResultSp(Set(auctionID), main))
-            {
-                view.Show();
-                Assert.Equal("낙찰결과", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "labelControl5").Text);
-            }
-        }
-
-        /// <summary>낙찰결과 of an FRN notice is headed as a result, not as an MBS one.</summary>
-        [Fact]
-        public void FrnResultIsNotHeadedMbs()
-        {
-            int auctionID = NewAuction("FRN결과채권", DateTime.Now.AddHours(-2), 30, "5");
-            using (new Modal())
-            using (FormViewResultFRN view = new FormViewResultFRN(Set(auctionID), main))
+            using (Form view = (Form)Activator.CreateInstance(formType, Set(auctionID), main))
             {
                 view.Show();
                 Assert.Equal("낙찰결과", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(view, "labelControl5").Text);
