@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using LormeRel.GarvaNia.Server.Common;
 using LormeRel.GarvaNia.Server.Remoting.Auction;
 using Xunit;
@@ -28,6 +29,17 @@ namespace LormeRel.GarvaNia.Tests
             DataSet ds = new AuctionHelper().GetAuctionResult(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
             Assert.NotNull(ds);
             Assert.True(ds.Tables[0].Rows.Count > 0);
+        }
+
+        [Fact]
+        public void MailerSendsThroughTheMailServerSetting()
+        {
+            string to = "mailer" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@127.0.0.1";
+            new LormeRel.GarvaNia.Mail.Mailer(to, "Mailer test", "<b>Mailer</b> body");
+            string mail = File.ReadAllText(Assert.Single(Directory.GetFiles(Environment.GetEnvironmentVariable("MAIL_DIR"), "*.eml"),
+                f => File.ReadAllText(f).Contains("\r\nTo: <" + to + ">\r\n")));
+            Assert.Contains("\r\nSubject: Mailer test\r\n", mail);
+            Assert.EndsWith("\r\n\r\n<b>Mailer</b> body\r\n", mail);
         }
     }
 }

@@ -16,7 +16,8 @@ namespace LormeRel.GarvaNia.Mail
 
             try
             {
-                string mailServer = "smtp.mailhost.example";
+                // the MailServer setting of the calling program's .config, else this name
+                string mailServer = System.Configuration.ConfigurationManager.AppSettings["MailServer"] ?? "smtp.mailhost.example";
                 string mailID = "sender@mailhost.example";
                 string mailPWD = "YOUR_MAIL_PASSWORD";
                 int smtpAuthenticate = 1;    // 0:인증하지 않음, 1:인증함

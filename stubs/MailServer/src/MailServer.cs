@@ -1,6 +1,6 @@
 // Stand-in for the system's mail server (not in the first commit): an SMTP server at
-// MailServer:MailServerPort (127.0.0.1:25) that takes HELO/EHLO, MAIL FROM, RCPT TO, DATA and QUIT
-// and stores each message it receives, as sent, in one file MailDir/<time>-<n>.eml.
+// MailServer:MailServerPort (127.0.0.1:25) that takes HELO/EHLO, MAIL FROM, RCPT TO, DATA, RSET and QUIT
+// and stores each message it receives, as sent, in one file MailDir/<time>-<n>.eml (RSET drops one in progress).
 using System;
 using System.Configuration;
 using System.IO;
@@ -58,7 +58,7 @@ namespace LormeRel.GarvaNia.Stubs.MailServer
                     while ((line = reader.ReadLine()) != null)
                     {
                         string verb = line.Length < 4 ? line.ToUpperInvariant() : line.Substring(0, 4).ToUpperInvariant();
-                        if (verb == "HELO" || verb == "EHLO" || verb == "MAIL" || verb == "RCPT")
+                        if (verb == "HELO" || verb == "EHLO" || verb == "MAIL" || verb == "RCPT" || verb == "RSET")
                             writer.WriteLine("250 OK");
                         else if (verb == "DATA")
                         {
