@@ -14,7 +14,7 @@ namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
     /// The start (018 FormLogin, 017 FormMain): the login form's own checks, the encrypted hand-over
-    /// to Main, the tabs each user type sees, the push-message handler and the lost-password mail.
+    /// to Main, the tabs each user type sees, the push-message handler, the lost-password mail and the lost-ID record.
     /// </summary>
     public class MainTests
     {
@@ -121,6 +121,27 @@ namespace LormeRel.GarvaNia.Tests
             f.Dispose();
             string passwd = Regex.Match(TestEnv.Mail(email), "비밀번호 </td><td[^>]*> ([0-9]{8}) ").Groups[1].Value;
             Assert.Equal(0, (int)new MemberHelper().CheckLogin(userID, passwd).Tables[0].Rows[0]["RETURN_RESULT"]);
+        }
+
+        [Fact]
+        public void LostIdIsToldAndRecordedOnlyForTheRightNumber()
+        {
+            string userID = "li" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TestEnv.Sql("INSERT INTO TB_MEMBER (USERID, PASSWORD, USERTYPE, USERNAME, COMPANYNO) " +
+                "SELECT @p0, 'pw', 'B', @p0, COMPANYNO FROM TB_MEMBER WHERE USERID = 'bidder1'", userID);
+            FormLostID f = new FormLostID();
+            using(Modal modal = new Modal()) {
+                TestEnv.Field<Control>(f, "txtUserName").Text = userID;
+                TestEnv.Field<Control>(f, "txtValue").Text = "0000000000";
+                TestEnv.Call(f, "btnIDSearch_Click", f, EventArgs.Empty);
+                Assert.Null(TestEnv.Sql("SELECT SEQNO FROM TB_LOSTIDPW WHERE USERID = @p0", userID));
+                TestEnv.Field<Control>(f, "txtValue").Text = (string)TestEnv.Sql("SELECT COMPANYNO FROM TB_MEMBER WHERE USERID = @p0", userID);
+                TestEnv.Call(f, "btnIDSearch_Click", f, EventArgs.Empty);
+                Assert.True(modal.Saw("입력된 정보가 틀렸거나 등록된 사용자가 아닙니다."));
+                Assert.True(modal.Saw("회원님의 아이디는 [" + userID + "] 입니다."));
+            }
+            f.Dispose();
+            Assert.Equal("I IA", TestEnv.Sql("SELECT CONCAT(LOSTTYPE, ' ', PROCMETHOD) FROM TB_LOSTIDPW WHERE USERID = @p0 AND PROCDATE IS NOT NULL", userID));
         }
 
         static System.Collections.Generic.IEnumerable<Form> OpenTickers()
