@@ -399,6 +399,20 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void SelectBidNamesTheBondType()
+        {
+            int id = Auction("N", "ID", "N", "R");   // bond type S, the column's default
+            using(Main main = new Main())
+            using(FormSelectBid f = new FormSelectBid(main.Login)) {
+                f.Show();
+                Application.DoEvents();
+                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
+                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
+                Assert.Equal("특수채", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "BONDTYPE"));
+            }
+        }
+
+        [Fact]
         public void SelectBidOffersTodaysOpenAuctions()
         {
             int id = Auction("F", "ID", "S", "S");
