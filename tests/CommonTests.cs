@@ -265,6 +265,19 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void MemberInfoUpdateDrawsTheCaptionOfTheApprovalCheck()
+        {
+            // the designer gives the caption a transparent colour; drawn as it is, the caption would not show
+            LoginUser bidder = User("B");
+            using(FormMemInfo info = Show(new FormMemInfo(bidder)))
+            using(FormMemInfoUpdate f = Show(new FormMemInfoUpdate(bidder.UserID, TestEnv.Field<DataSet>(info, "ds")))) {
+                CheckEdit check = TestEnv.Field<CheckEdit>(f, "chkBModify");
+                Assert.Equal("관리자 승인항목 변경하기", check.Text);
+                Assert.Equal(255, check.Controls[0].ForeColor.A);
+            }
+        }
+
+        [Fact]
         public void PasswordChangeNeedsTheCurrentPasswordThenSavesTheNewOne()
         {
             string userID = User("B").UserID;

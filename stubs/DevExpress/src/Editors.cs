@@ -309,7 +309,8 @@ namespace DevExpress.XtraEditors
         {
             if (properties.Appearance.BackColor != Color.Empty) inner.BackColor = properties.Appearance.BackColor;
             if (properties.ReadOnly && properties.AppearanceReadOnly.BackColor != Color.Empty) inner.BackColor = properties.AppearanceReadOnly.BackColor;
-            if (properties.Appearance.ForeColor != Color.Empty) inner.ForeColor = properties.Appearance.ForeColor;
+            // a transparent text colour stands for the skin's default one (drawn as it is, the text would not show)
+            if (properties.Appearance.ForeColor.A > 0) inner.ForeColor = properties.Appearance.ForeColor;
             if (properties.Appearance.Font != null) inner.Font = properties.Appearance.Font;
         }
         protected virtual void OnInnerFocus(bool got) { }

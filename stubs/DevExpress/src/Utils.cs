@@ -40,6 +40,8 @@ namespace DevExpress.Utils
             f.Alignment = h == HorzAlignment.Center ? StringAlignment.Center : h == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
             f.LineAlignment = v == VertAlignment.Top ? StringAlignment.Near : v == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center;
             if (w != WordWrap.Wrap) f.FormatFlags |= StringFormatFlags.NoWrap;
+            // libgdiplus sets far-aligned text flush with the rectangle and clips the last glyph's overhang (.NET pads the line)
+            f.FormatFlags |= StringFormatFlags.NoClip;
             return f;
         }
     }
