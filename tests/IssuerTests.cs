@@ -276,6 +276,12 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Call(form, "btnSearch_Click", null, EventArgs.Empty);
                 var table = (DataGridView)TestEnv.Field<Control>(form, "grdAuction").Controls[0];
                 Assert.True(table.ColumnHeadersHeight >= 3 * (table.ColumnHeadersDefaultCellStyle.Font ?? table.Font).Height);
+                // 20D and 60D under 전일기업금리(이동평균): each shows its part of the band caption above and its own caption below
+                var shot = new System.Drawing.Bitmap(table.Width, table.Height);
+                table.DrawToBitmap(shot, new System.Drawing.Rectangle(System.Drawing.Point.Empty, shot.Size));
+                Func<string, int, string> ink = (name, line) => { var r = table.GetCellDisplayRectangle(table.Columns[name].Index, -1, false); var s = ""; for (int y = r.Y + line * r.Height / 3 + 2; y < r.Y + (line + 1) * r.Height / 3 - 2; y++) for (int x = r.X + 2; x < r.Right - 2; x++) s += shot.GetPixel(x, y).GetBrightness() < 0.5 ? "#" : "."; return s; };
+                Assert.NotEqual(ink("colYTMAVG20D", 0), ink("colYTMAVG60D", 0));
+                Assert.NotEqual(ink("colYTMAVG20D", 1) + ink("colYTMAVG20D", 2), ink("colYTMAVG60D", 1) + ink("colYTMAVG60D", 2));
             }
         }
 

@@ -306,6 +306,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual List<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
         internal virtual string HeaderText(GridColumn c) { return c.Caption; }
+        internal virtual void PaintHeader(DataGridView t, DataGridViewCellPaintingEventArgs e) { }
 
         internal override void DataChanged() { LoadRows(false); }
         /// <summary>Reloads the rows and keeps the focused row.</summary>
@@ -532,6 +533,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.CellMouseClick += (s, e) => { if (IsShown) RaiseClick(MouseArgs(e.Button, 1)); };
             t.CellFormatting += (s, e) => { if (IsShown) FormatCell(e); };
             t.CellEndEdit += (s, e) => { if (IsShown) EndEdit(e.RowIndex, e.ColumnIndex); };
+            t.CellPainting += (s, e) => { if (IsShown) PaintHeader(t, e); };
         }
         private DXMouseEventArgs MouseArgs(MouseButtons b, int clicks)
         {
@@ -615,7 +617,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (dc.HeaderText.Contains("\n")) dc.HeaderCell.Style.WrapMode = DataGridViewTriState.True;
                     t.Columns.Add(dc);
                 }
-                // Mono sizes the header row for one line; a band caption over a column caption takes two or, wrapped, three
+                // Mono sizes the header row for one line; a band's line over a column caption that wraps takes three
                 if (cols.Any(c => HeaderText(c).Contains("\n")))
                 {
                     t.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -718,7 +720,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public new void AddRange(IEnumerable<GridBand> bands) { base.AddRange(bands); }
     }
 
-    /// <summary>A grid view whose columns are grouped under bands; the band caption heads each column.</summary>
+    /// <summary>A grid view whose columns are grouped under bands; the band caption heads its columns once, above their own captions.</summary>
     public class BandedGridView : GridView
     {
         public BandedGridView() { Bands = new GridBandCollection(); }
@@ -738,6 +740,31 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         {
             var b = c is BandedGridColumn ? ((BandedGridColumn)c).OwnerBand : null;
             return b == null || string.IsNullOrEmpty(b.Caption) ? c.Caption : b.Caption + "\n" + c.Caption;
+        }
+        /// <summary>A banded column's header: the top line is its part of the band caption, centred over the band's columns; its own caption below.</summary>
+        internal override void PaintHeader(DataGridView t, DataGridViewCellPaintingEventArgs e)
+        {
+            var c = e.RowIndex == -1 && e.ColumnIndex >= 0 ? t.Columns[e.ColumnIndex].Tag as BandedGridColumn : null;
+            if (c == null || c.OwnerBand == null || string.IsNullOrEmpty(c.OwnerBand.Caption)) return;
+            var band = t.Columns.Cast<DataGridViewColumn>().Where(d => d.Visible && d.Tag is BandedGridColumn && ((BandedGridColumn)d.Tag).OwnerBand == c.OwnerBand).OrderBy(d => d.DisplayIndex).ToList();
+            Rectangle r = e.CellBounds, top = new Rectangle(r.X - band.TakeWhile(d => d.Index != e.ColumnIndex).Sum(d => d.Width), r.Y, band.Sum(d => d.Width), r.Height / 3);
+            e.PaintBackground(e.ClipBounds, false);
+            using (var back = new SolidBrush(e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, r.X, r.Y + 1, r.Width - (band.Last() == t.Columns[e.ColumnIndex] ? 1 : 0), top.Height - 1);
+            using (var fore = new SolidBrush(e.CellStyle.ForeColor))
+            using (var format = new StringFormat(StringFormatFlags.LineLimit) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                Region clip = e.Graphics.Clip;
+                e.Graphics.SetClip(r, System.Drawing.Drawing2D.CombineMode.Intersect);
+                e.Graphics.DrawString(c.OwnerBand.Caption, e.CellStyle.Font, fore, top, format);
+                var own = Rectangle.FromLTRB(r.Left, top.Bottom + 1, r.Right, r.Bottom - 1);
+                e.Graphics.SetClip(own, System.Drawing.Drawing2D.CombineMode.Intersect);
+                string align = e.CellStyle.Alignment.ToString();
+                format.Alignment = align.EndsWith("Center") ? StringAlignment.Center : align.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Near;
+                e.Graphics.DrawString(c.Caption, e.CellStyle.Font, fore, own, format);
+                e.Graphics.Clip = clip;
+            }
+            e.Graphics.DrawLine(SystemPens.ControlDark, r.Left, top.Bottom, r.Right, top.Bottom);
+            e.Handled = true;
         }
     }
 }
