@@ -222,6 +222,23 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(40, Convert.ToInt32(TestEnv.Sql("SELECT AUCTIONTIME FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID)));
         }
 
+        /// <summary>An extension moves the 3-minute warning that the start confirmation set for a sealed (비공개) auction.</summary>
+        [Fact]
+        public void ExtendMovesTheSealedAuctionsClosingWarning()
+        {
+            int auctionID = NewAuction("연장경고채권", DateTime.Now.AddMinutes(-5), 30, "1");
+            Assert.True(new IssuerHelper().ConfirmAuctionNotice(auctionID, "sign"));
+            using (Dialogs())
+            {
+                FormAuctionTimeExtend form = new FormAuctionTimeExtend(Set(auctionID), main);
+                form.Show();
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speExtendMin").Value = 10;
+                TestEnv.Call(form, "btnApply_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(36, Convert.ToInt32(TestEnv.Sql("SELECT TIMESTAMPDIFF(MINUTE, a.AUCTIONDATE, m.RESERVETIME) FROM TB_MESSAGE m " +
+                "JOIN TB_AUCTION a ON a.AUCTIONID = m.AUCTIONID WHERE m.AUCTIONID = @p0 AND m.MESSAGE LIKE '%3분전%'", auctionID)));
+        }
+
         [Fact]
         public void DecidedResultIsWhatTheResultListShows()
         {

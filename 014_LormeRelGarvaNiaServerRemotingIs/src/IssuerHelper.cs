@@ -963,8 +963,8 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					}
 					else if( strAuctionDisplay == "N" && System.DateTime.Now < dtAuctionEndTime.AddMinutes(-4))   // 비공개.전면비공개
 					{
-						msg = string.Format("\"{0}\" 입찰의 마감시간 3분전에는 최우선호가의 수정/취소가 불가능합니다.", strBondName);
-						CommonManager.SetMessageAllEdit(dtAuctionEndTime.AddMinutes(-4), auctionID, msg, "마감시간 3분전에는 최우선호가의 수정/취소가 불가능합니다.");
+						msg = string.Format("\"{0}\" 입찰의 마감시간 3분전에는 호가의 수정/취소가 불가능합니다.", strBondName);
+						CommonManager.SetMessageAllEdit(dtAuctionEndTime.AddMinutes(-4), auctionID, msg, "마감시간 3분전에는 호가의 수정/취소가 불가능합니다.");
 					}
 
 					//입찰시간종료 (모두에게 메시지 발송)
