@@ -293,6 +293,20 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void MemberInfoChangeListIsSearchedByTheApplicantID()
+        {
+            string userID = NewBidder();
+            TestEnv.Sql("INSERT INTO TB_MEMBERHISTORY (USERID, USERNAME, COMPANYNO, PHONENO, PROCID) SELECT USERID, USERNAME, COMPANYNO, PHONENO, USERID FROM TB_MEMBER WHERE USERID = @p0", userID);
+            using(FormMemEditMgmt f = Show(new FormMemEditMgmt(admin))) {
+                TestEnv.Field<TextEdit>(f, "txtSearchText").Text = userID;   // the box labelled 신청자ID
+                Click(f, "btnSearch_Click");
+                GridView v = Grid(f, "grvMemInfoEdit");
+                Assert.Equal(1, v.RowCount);
+                Assert.Equal(userID, v.GetRowCellValue(0, "USERID"));
+            }
+        }
+
+        [Fact]
         public void IssuerRegistrationSavesKRCodeTermsFileAndPopupTemplate()
         {
             string issuerID = NewID("ti");
