@@ -536,6 +536,9 @@ namespace LormeRel.GarvaNia.Tests
                     Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "btnWait_Click");
                     Assert.Equal("D", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+                    Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
+                    Click(f, "grvPopupList_Click");
+                    Assert.True(TestEnv.Field<SimpleButton>(f, "btnAccept").Enabled);   // taken down, it can be posted again
 
                     Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "btnManagePopup_Click");
