@@ -553,16 +553,24 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(520, Convert.ToInt32(TestEnv.Sql("SELECT WIDTH FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID)));
         }
 
-        [Fact]
-        public void BuyBackListMakesAPopupForTheAuction()
+        [Theory]
+        [InlineData("BD")]
+        [InlineData("BC")]   // the issuer's 환매(CONV/DUTCH) template serves a conventional buy-back too
+        public void BuyBackListMakesAPopupForTheAuction(string issueType)
         {
-            using(Modal modal = new Modal())
-            using(FormBuyBackList f = Show(new FormBuyBackList())) {
-                GridView v = Grid(f, "grvNoticeList");
-                Assert.True(TestEnv.Focus(v, "ISSUERID", "issuerm"));   // the seed buy-back: its issuer has a 환매 template
-                Click(f, "btnSelect_Click");
-                Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
-                Assert.True(f.popupNo > 0);
+            int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT AUCTIONID FROM TB_AUCTION WHERE ISSUETYPE = 'BD' AND ISSUERID = 'issuerm' LIMIT 1"));
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUETYPE = @p1 WHERE AUCTIONID = @p0", auctionID, issueType);
+            try {
+                using(Modal modal = new Modal())
+                using(FormBuyBackList f = Show(new FormBuyBackList())) {
+                    GridView v = Grid(f, "grvNoticeList");
+                    Assert.True(TestEnv.Focus(v, "AUCTIONID", auctionID));   // the seed buy-back: its issuer has a 환매 template
+                    Click(f, "btnSelect_Click");
+                    Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
+                    Assert.True(f.popupNo > 0);
+                }
+            } finally {
+                TestEnv.Sql("UPDATE TB_AUCTION SET ISSUETYPE = 'BD' WHERE AUCTIONID = @p0", auctionID);
             }
         }
 
