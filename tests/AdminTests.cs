@@ -293,6 +293,20 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void MemberInfoChangeListIsSearchedByTheApplicantID()
+        {
+            string userID = NewBidder();
+            TestEnv.Sql("INSERT INTO TB_MEMBERHISTORY (USERID, USERNAME, COMPANYNO, PHONENO, PROCID) SELECT USERID, USERNAME, COMPANYNO, PHONENO, USERID FROM TB_MEMBER WHERE USERID = @p0", userID);
+            using(FormMemEditMgmt f = Show(new FormMemEditMgmt(admin))) {
+                TestEnv.Field<TextEdit>(f, "txtSearchText").Text = userID;   // the box labelled 신청자ID
+                Click(f, "btnSearch_Click");
+                GridView v = Grid(f, "grvMemInfoEdit");
+                Assert.Equal(1, v.RowCount);
+                Assert.Equal(userID, v.GetRowCellValue(0, "USERID"));
+            }
+        }
+
+        [Fact]
         public void IssuerRegistrationSavesKRCodeTermsFileAndPopupTemplate()
         {
             string issuerID = NewID("ti");
@@ -522,6 +536,9 @@ namespace LormeRel.GarvaNia.Tests
                     Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "btnWait_Click");
                     Assert.Equal("D", TestEnv.Sql("SELECT STATUS FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID));
+                    Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
+                    Click(f, "grvPopupList_Click");
+                    Assert.True(TestEnv.Field<SimpleButton>(f, "btnAccept").Enabled);   // taken down, it can be posted again
 
                     Assert.True(TestEnv.Focus(v, "POPUPID", popupID));
                     Click(f, "btnManagePopup_Click");
@@ -536,16 +553,24 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(520, Convert.ToInt32(TestEnv.Sql("SELECT WIDTH FROM TB_AUTOPOPUP WHERE POPUPID = @p0", popupID)));
         }
 
-        [Fact]
-        public void BuyBackListMakesAPopupForTheAuction()
+        [Theory]
+        [InlineData("BD")]
+        [InlineData("BC")]   // the issuer's 환매(CONV/DUTCH) template serves a conventional buy-back too
+        public void BuyBackListMakesAPopupForTheAuction(string issueType)
         {
-            using(Modal modal = new Modal())
-            using(FormBuyBackList f = Show(new FormBuyBackList())) {
-                GridView v = Grid(f, "grvNoticeList");
-                Assert.True(TestEnv.Focus(v, "ISSUERID", "issuerm"));   // the seed buy-back: its issuer has a 환매 template
-                Click(f, "btnSelect_Click");
-                Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
-                Assert.True(f.popupNo > 0);
+            int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT AUCTIONID FROM TB_AUCTION WHERE ISSUETYPE = 'BD' AND ISSUERID = 'issuerm' LIMIT 1"));
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUETYPE = @p1 WHERE AUCTIONID = @p0", auctionID, issueType);
+            try {
+                using(Modal modal = new Modal())
+                using(FormBuyBackList f = Show(new FormBuyBackList())) {
+                    GridView v = Grid(f, "grvNoticeList");
+                    Assert.True(TestEnv.Focus(v, "AUCTIONID", auctionID));   // the seed buy-back: its issuer has a 환매 template
+                    Click(f, "btnSelect_Click");
+                    Assert.True(modal.Saw("팝업이 정상적으로 생성되었습니다."));
+                    Assert.True(f.popupNo > 0);
+                }
+            } finally {
+                TestEnv.Sql("UPDATE TB_AUCTION SET ISSUETYPE = 'BD' WHERE AUCTIONID = @p0", auctionID);
             }
         }
 
