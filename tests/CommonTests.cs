@@ -230,6 +230,35 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void ApplicationShowsARequestedChangeOfTheUnderwritingCapacity()
+        {
+            // a pending company change that only turns 인수가능여부 over, as the update form's radio files it
+            LoginUser bidder = User("B");
+            string companyNo = (string)TestEnv.Sql("SELECT COMPANYNO FROM TB_MEMBER WHERE USERID = @p0", bidder.UserID);
+            TestEnv.Sql("INSERT INTO TB_COMPANYHISTORY (COMPANYNO, CORPORATIONNO, COMPANYNAME, CEONAME, WORKTYPE, WORKDETAIL, ZIPCODE, ZIPNO, ADDRESSDETAIL, UNDERWRITABLE, PROCID) " +
+                "SELECT c.COMPANYNO, c.CORPORATIONNO, c.COMPANYNAME, c.CEONAME, c.WORKTYPE, c.WORKDETAIL, c.ZIPCODE, c.ZIPNO, c.ADDRESSDETAIL, IF(c.UNDERWRITABLE = 'Y', 'N', 'Y'), @p1 FROM TB_COMPANY c WHERE c.COMPANYNO = @p0", companyNo, bidder.UserID);
+            List<string> texts = new List<string>();
+            try {
+                using(Modal modal = new Modal())
+                using(FormMemInfo f = Show(new FormMemInfo(bidder))) {
+                    modal.OnShown = d => {
+                        if(!(d is FormPrinting)) return;
+                        object pages = typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem"));
+                        foreach(object page in (System.Collections.IEnumerable)pages)
+                            foreach(object item in TestEnv.Field<System.Collections.IEnumerable>(page, "Items")) texts.Add(TestEnv.Field<string>(item, "Text"));
+                    };
+                    Click(f, "btnReport_Click");
+                }
+            } finally {
+                TestEnv.Sql("DELETE FROM TB_COMPANYHISTORY WHERE COMPANYNO = @p0 AND STATUS = 'W'", companyNo);
+            }
+            // caption, then the current and the requested value
+            int i = texts.IndexOf("인수가능여부");
+            Assert.True(i >= 0, string.Join(" | ", texts));
+            Assert.NotEqual(texts[i + 1], texts[i + 2]);
+        }
+
+        [Fact]
         public void ChangeRequestOfTheContactNameWaitsForApprovalAndOffersTheApplication()
         {
             LoginUser bidder = User("B");

@@ -30,7 +30,7 @@ namespace LormeRel.GarvaNia.Client.Member
 		private static readonly string[,] companyFields = {
 			{ "COMPANYNO", "사업자번호" }, { "CORPORATIONNO", "법인번호" }, { "COMPANYNAME", "법인명" }, { "CEONAME", "대표자" },
 			{ "WORKTYPE", "업태" }, { "WORKDETAIL", "종목" }, { "ZIPCODE", "우편번호" }, { "ADDRESS", "주소" },
-			{ "ADDRESSDETAIL", "상세주소" } };
+			{ "ADDRESSDETAIL", "상세주소" }, { "UNDERWRITABLE", "인수가능여부" } };
 
 		public ReportApplication(DataSet ds)
 		{
