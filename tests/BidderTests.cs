@@ -213,6 +213,25 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>최우선대량호가시 표시정보 shows only to the holder of a best-offer order of at least 최우선대량호가단위 (500억).</summary>
+        [Fact]
+        public void BestOfferSummaryNeedsTheLargeOrderUnit()
+        {
+            int id = Auction("N", "ID", "S", "R", 10);
+            using(Main main = new Main())
+            using(new Modal()) {
+                Form f = Open(main, new FormBiddingStd(id, main));
+                Control summary = TestEnv.Field<Control>(f, "grdAuctionSummary");
+                Assert.Equal(0, Order(id, 3.45m, 200));
+                TestEnv.Call(f, "GetBidInfo");
+                Assert.False(TestEnv.Shown(summary));
+                Assert.Equal(0, Order(id, 3.45m, 500));
+                TestEnv.Call(f, "GetBidInfo");
+                Assert.True(TestEnv.Shown(summary));
+                f.Close();
+            }
+        }
+
         /// <summary>Places an order through BidderHelper as a bidding form would.</summary>
         static int Order(int auctionID, decimal offer, int amount)
         {
