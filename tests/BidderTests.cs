@@ -274,6 +274,7 @@ namespace LormeRel.GarvaNia.Tests
                 Split(f, 214);
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvAuction");
                 Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
+                Assert.Equal("-  ", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "ISSUEAMOUNT"));   // 낙찰수량: none before the result
                 Click(f, "grvBid_Click");
                 var detail = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOrderDetail");
                 Assert.Equal(1, detail.RowCount);
