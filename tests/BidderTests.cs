@@ -213,6 +213,25 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>In the last 15 minutes the best offer may still be changed so that it keeps its place (수량↑), as the form allows.</summary>
+        [Fact]
+        public void LastQuarterHourBestOfferTakesAChangeThatKeepsItsPlace()
+        {
+            int id = Auction("N", "ID", "S", "R", 10);
+            Assert.Equal(0, Order(id, 3.45m, 200));
+            using(Main main = new Main())
+            using(Modal modal = new Modal()) {
+                Form f = Open(main, new FormBiddingStd(id, main));
+                Click(f, "btnEditOrders_Click", "btnEditOrder1");
+                Spin(f, "speAmount1", 300);
+                Click(f, "btnEditOrder_Click", "btnEditOrder");
+                Click(f, "btnEdit_OK_Click", "btnEdit_OK");
+                Assert.Empty(modal.Texts);
+                Assert.Equal(300, Convert.ToInt32(Db("SELECT AMOUNT FROM TB_BIDDING WHERE AUCTIONID = @p0 AND ORDERSTATUS = 'N'", id)));
+                f.Close();
+            }
+        }
+
         /// <summary>최우선대량호가시 표시정보 shows only to the holder of a best-offer order of at least 최우선대량호가단위 (500억).</summary>
         [Fact]
         public void BestOfferSummaryNeedsTheLargeOrderUnit()

@@ -2,7 +2,7 @@
 -- Rules: an order is taken only while the auction is bidding (confirmed, between start and end);
 -- a bidder holds at most 5 valid orders per auction; changes and cancels stop 3 minutes before
 -- the end of a sealed auction (비공개) and, for the best offer, 15 minutes before the end of a
--- partly disclosed one (부분공개).
+-- partly disclosed one (부분공개), but for a change that keeps its place.
 DELIMITER //
 
 -- order slots per bidder and auction: ten on the MBS form (MBS B and MBB L), five on the others
@@ -258,14 +258,21 @@ CREATE PROCEDURE UP_BIDDING_REPLACE(IN ORDERNO INT, IN AUCTIONID INT, IN USERID 
 BEGIN
   DECLARE vNow DATETIME(3) DEFAULT NOW(3);
   DECLARE vOldOffer DECIMAL(12,4);
+  DECLARE vOldAmount INT;
   DECLARE vResult INT;
   DECLARE vNew INT DEFAULT NULL;
-  SELECT b.OFFER INTO vOldOffer FROM TB_BIDDING b
+  SELECT b.OFFER, b.AMOUNT INTO vOldOffer, vOldAmount FROM TB_BIDDING b
   WHERE b.ORDERNO = ORDERNO AND b.AUCTIONID = AUCTIONID AND b.USERID = USERID AND b.ORDERSTATUS = 'N' FOR UPDATE;
   IF vOldOffer IS NULL THEN
     SET vResult = 1;
   ELSE
     SET vResult = F_CHANGEABLE(AUCTIONID, vOldOffer);
+  END IF;
+  -- the best offer of a partly disclosed auction may still change in its last 15 minutes when it keeps its place
+  -- (offer as good or better, amount no smaller), as the order forms allow
+  IF vResult = 2 AND AMOUNT >= vOldAmount AND (SELECT a.AUCTIONDISPLAY = 'S'
+      AND IF(F_ISBUYBACK(a.ISSUETYPE) = 1, OFFER >= vOldOffer, OFFER <= vOldOffer) FROM TB_AUCTION a WHERE a.AUCTIONID = AUCTIONID) THEN
+    SET vResult = 0;
   END IF;
   IF vResult = 0 THEN
     UPDATE TB_BIDDING b SET b.ORDERSTATUS = 'R', b.CANCELDATE = vNow WHERE b.ORDERNO = ORDERNO;
