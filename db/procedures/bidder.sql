@@ -2,7 +2,7 @@
 -- Rules: an order is taken only while the auction is bidding (confirmed, between start and end);
 -- a bidder holds at most 5 valid orders per auction; changes and cancels stop 3 minutes before
 -- the end of a sealed auction (비공개) and, for the best offer, 15 minutes before the end of a
--- partly disclosed one (부분공개).
+-- partly disclosed one (부분공개), but for a change that keeps its place.
 DELIMITER //
 
 -- order slots per bidder and auction: ten on the MBS form (MBS B and MBB L), five on the others
@@ -50,12 +50,12 @@ BEGIN
   FROM V_AUCTIONROW r JOIN TB_AUCTION a ON a.AUCTIONID = r.AUCTIONID WHERE r.AUCTIONID = pAUCTIONID;
 END //
 
--- best offer now: BESTOFFER, BESTOFFERAMOUNT, BESTMAXID (bidder of the first order at the best offer), end time
+-- best offer now: BESTOFFER, BESTOFFERAMOUNT, BESTMAXID (bidder of the largest order at the best offer of at least BESTMAXUNIT), end time
 CREATE PROCEDURE P_BIDDING_BEST(IN pAUCTIONID INT)
 BEGIN
   SELECT r.BESTOFFER, r.BESTOFFERAMOUNT,
     IFNULL((SELECT b.USERID FROM TB_BIDDING b WHERE b.AUCTIONID = r.AUCTIONID AND b.ORDERSTATUS = 'N'
-            AND b.OFFER = r.BESTOFFER ORDER BY b.AMOUNT DESC, b.RECEIPTDATE LIMIT 1), '') AS BESTMAXID,
+            AND b.OFFER = r.BESTOFFER AND b.AMOUNT >= r.BESTMAXUNIT ORDER BY b.AMOUNT DESC, b.RECEIPTDATE LIMIT 1), '') AS BESTMAXID,
     r.AUCTIONENDTIME, r.AUCTIONDATE, r.TOTALAMOUNT, r.TOTALCOUNT, r.CURSTATUS AS AUCTIONSTATUS
   FROM V_AUCTIONROW r WHERE r.AUCTIONID = pAUCTIONID;
 END //
@@ -148,7 +148,8 @@ END //
 -- the bidder's auctions. Without dates: today's auctions; with dates (BPAST T): auctions in the range the bidder bid in
 CREATE PROCEDURE UP_AUCTION_GETBIDDINGLIST(IN USERID VARCHAR(20), IN STARTDATE DATETIME, IN ENDDATE DATETIME, IN BPAST VARCHAR(1))
 BEGIN
-  -- the issued-bit name as the bidding forms show it; the bid method as its code, which the order lists compare with "S"
+  -- the issued-bit name as the bidding forms show it; the bid method as its code, which the order lists compare with "S";
+  -- the issue amount NULL until the result, which 주문현황 shows as "-"
   SELECT r.AUCTIONID, r.ISSUERID, r.BONDCLASS, r.BONDNAME, r.GROUPNAME, r.DETAILNAME, r.INTTYPE, r.INTPERIOD,
     a.BONDTYPE, r.AUCTIONAMOUNT, r.AUCTIONMAX, r.AUCTIONMIN, r.ISUNLIMITEDMAX, r.MAXAMOUNT, r.SALEDATE,
     r.ISSUEDATE, r.MATURITYDATE, r.MATURITY, r.AUCTIONDATE, r.AUCTIONTIME, r.BIDUNIT, r.BESTMAXUNIT, r.ISSUERATE,
@@ -158,7 +159,7 @@ BEGIN
     r.AUCTIONENDTIME, r.AUCTIONENDDATE, r.CURSTATUS, r.ISSUERNAME, r.COMPANYNAME, r.PHONENO, r.WORKPART,
     r.BONDCLASSVALUE, r.BIDMETHODSTR, r.ISSUETYPESTR, r.INTTYPESTR, r.TOTALAMOUNT, r.TOTALCOUNT, r.USERCNT,
     r.MAXOFFER, r.MINOFFER, r.AVGOFFER, r.BIDDINGACPTAMOUNT, r.COUNTACPTORDER, r.COUNTORDER, r.TOTALORDERAMOUNT,
-    r.MAXACPTOFFER, r.MINACPTOFFER, r.WHIGHTEDAVG, r.ISSUEAMOUNT, r.BESTOFFER, r.BESTOFFERAMOUNT, r.AVGRATE,
+    r.MAXACPTOFFER, r.MINACPTOFFER, r.WHIGHTEDAVG, a.ISSUEAMOUNT, r.BESTOFFER, r.BESTOFFERAMOUNT, r.AVGRATE,
     a.BIDMETHOD,
     CASE a.ISSUEDBIT WHEN 'N' THEN '신규발행' WHEN 'M' THEN '통합발행' ELSE a.ISSUEDBIT END AS ISSUEDBIT,
     F_ISSUETYPENAME(a.ISSUETYPE) AS ISSUETYPE, a.ISSUETYPE AS ISSUETYPEVALUE,
@@ -257,14 +258,21 @@ CREATE PROCEDURE UP_BIDDING_REPLACE(IN ORDERNO INT, IN AUCTIONID INT, IN USERID 
 BEGIN
   DECLARE vNow DATETIME(3) DEFAULT NOW(3);
   DECLARE vOldOffer DECIMAL(12,4);
+  DECLARE vOldAmount INT;
   DECLARE vResult INT;
   DECLARE vNew INT DEFAULT NULL;
-  SELECT b.OFFER INTO vOldOffer FROM TB_BIDDING b
+  SELECT b.OFFER, b.AMOUNT INTO vOldOffer, vOldAmount FROM TB_BIDDING b
   WHERE b.ORDERNO = ORDERNO AND b.AUCTIONID = AUCTIONID AND b.USERID = USERID AND b.ORDERSTATUS = 'N' FOR UPDATE;
   IF vOldOffer IS NULL THEN
     SET vResult = 1;
   ELSE
     SET vResult = F_CHANGEABLE(AUCTIONID, vOldOffer);
+  END IF;
+  -- the best offer of a partly disclosed auction may still change in its last 15 minutes when it keeps its place
+  -- (offer as good or better, amount no smaller), as the order forms allow
+  IF vResult = 2 AND AMOUNT >= vOldAmount AND (SELECT a.AUCTIONDISPLAY = 'S'
+      AND IF(F_ISBUYBACK(a.ISSUETYPE) = 1, OFFER >= vOldOffer, OFFER <= vOldOffer) FROM TB_AUCTION a WHERE a.AUCTIONID = AUCTIONID) THEN
+    SET vResult = 0;
   END IF;
   IF vResult = 0 THEN
     UPDATE TB_BIDDING b SET b.ORDERSTATUS = 'R', b.CANCELDATE = vNow WHERE b.ORDERNO = ORDERNO;
