@@ -144,6 +144,21 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal("I IA", TestEnv.Sql("SELECT CONCAT(LOSTTYPE, ' ', PROCMETHOD) FROM TB_LOSTIDPW WHERE USERID = @p0 AND PROCDATE IS NOT NULL", userID));
         }
 
+        [Fact]
+        public void SaleStatusListsTheIssuersRunningSale()
+        {
+            FormMain f = NewMain("issuers", "F");
+            using(Modal modal = new Modal()) {
+                f.Show();
+                modal.Answer = DialogResult.No;     // 매출현황
+                TestEnv.Call(f, "btnAuctionStatus_Click", f, EventArgs.Empty);
+                Assert.False(modal.Saw("진행중인 매출이 없습니다."), string.Join(" | ", modal.Texts));
+            }
+            Form status = Array.Find(f.MdiChildren, c => c.Text == "매출현황");
+            Assert.Single(((System.Data.DataTable)TestEnv.Field<DevExpress.XtraGrid.GridControl>(status, "grdStatus").DataSource).Select("AUCTIONID = 7"));
+            f.Dispose();
+        }
+
         static System.Collections.Generic.IEnumerable<Form> OpenTickers()
         {
             foreach(Form f in Application.OpenForms) if(f is FormTicker) yield return f;
