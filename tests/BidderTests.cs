@@ -438,20 +438,6 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
-        public void SelectBidNamesTheBondType()
-        {
-            int id = Auction("N", "ID", "N", "R");   // bond type S, the column's default
-            using(Main main = new Main())
-            using(FormSelectBid f = new FormSelectBid(main.Login)) {
-                f.Show();
-                Application.DoEvents();
-                var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
-                Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
-                Assert.Equal("특수채", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "BONDTYPE"));
-            }
-        }
-
-        [Fact]
         public void SelectBidOffersTodaysOpenAuctions()
         {
             int id = Auction("F", "ID", "S", "S");
@@ -463,6 +449,7 @@ namespace LormeRel.GarvaNia.Tests
                 Application.DoEvents();
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
                 Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
+                Assert.Equal("특수채", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "BONDTYPE"));   // bond type S, the column's default
                 Click(f, "btnSelect_Click", "btnSelect");
                 Assert.True(DialogResult.OK == f.DialogResult, string.Join(" | ", modal.Texts));
                 Assert.Equal(id, f.auction.AuctionID);
