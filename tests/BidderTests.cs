@@ -440,7 +440,7 @@ namespace LormeRel.GarvaNia.Tests
         [Fact]
         public void SelectBidOffersTodaysOpenAuctions()
         {
-            int id = Auction("F", "ID", "S", "S");
+            int id = Auction("F", "ID", "D", "S");
             TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS, PROCID) VALUES (@p0, @p1, 'A', @p0)", IssuerID, BidderID);
             using(Main main = new Main())
             using(Modal modal = new Modal())
@@ -450,6 +450,7 @@ namespace LormeRel.GarvaNia.Tests
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
                 Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
                 Assert.Equal("특수채", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "BONDTYPE"));   // bond type S, the column's default
+                Assert.Equal("잔존수량", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "AUCTIONDISPLAY"));
                 Click(f, "btnSelect_Click", "btnSelect");
                 Assert.True(DialogResult.OK == f.DialogResult, string.Join(" | ", modal.Texts));
                 Assert.Equal(id, f.auction.AuctionID);
