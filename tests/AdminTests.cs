@@ -422,6 +422,12 @@ namespace LormeRel.GarvaNia.Tests
                 TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(f, "tabList").SelectedTabPage = TestEnv.Field<DevExpress.XtraTab.XtraTabPage>(f, "tbpDuration");
                 Click(f, "btnSearch_Click");
                 Assert.True(Grid(f, "grvDuration").RowCount > 0);
+
+                TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(f, "tabList").SelectedTabPage = TestEnv.Field<DevExpress.XtraTab.XtraTabPage>(f, "tbpGroup");
+                // the range is one of 매출일: MBS 2024-10 (auction 4) is sold the day after its auction
+                TestEnv.Field<DateEdit>(f, "dteStartDate").DateTime = TestEnv.Field<DateEdit>(f, "dteEndDate").DateTime = (DateTime)TestEnv.Sql("SELECT SALEDATE FROM TB_AUCTION WHERE AUCTIONID = 4");
+                Click(f, "btnSearch_Click");
+                Assert.True(TestEnv.Focus(v, "GROUPNAME", TestEnv.Sql("SELECT GROUPNAME FROM TB_AUCTION WHERE AUCTIONID = 4")));
             }
         }
 
