@@ -387,6 +387,20 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
+        public void HidingAShownBoardMessageTellsEveryone()
+        {
+            IssuerHelper helper = new IssuerHelper();
+            DateTime start = DateTime.Now.AddMinutes(-1), end = DateTime.Now.AddHours(1);
+            Assert.True(helper.SetIssuerMessage(Issuer, "숨길 알림", start, end, "Y", "시험발행사"));
+            int msgNo = Convert.ToInt32(TestEnv.Sql("SELECT MAX(MSGNO) FROM TB_ISSUERMESSAGE WHERE USERID = @p0", Issuer));
+            TestEnv.Sql("UPDATE TB_MESSAGE SET SENTRESULT = 'S' WHERE ISSUERMSGNO = @p0", msgNo);   // announced, as the message server marks it
+            string removed = "SELECT COUNT(*) FROM TB_MESSAGE WHERE CREATEID = @p0 AND MESSAGE = '(알림판) 시험발행사 알림 내용이 삭제 되었습니다.'";
+            long before = Convert.ToInt64(TestEnv.Sql(removed, Issuer));
+            Assert.True(helper.EditIssuerMessage(msgNo, Issuer, "숨길 알림", start, end, "N", "시험발행사", "알림중"));
+            Assert.Equal(before + 1, Convert.ToInt64(TestEnv.Sql(removed, Issuer)));
+        }
+
+        [Fact]
         public void BidderJoinIsApproved()
         {
             TestEnv.Sql("REPLACE INTO TB_BIDDER (ISSUERID, BIDDERID, STATUS) VALUES (@p0, 'btest1', 'W')", Issuer);

@@ -789,11 +789,11 @@ BEGIN
   WHERE n.MSGNO = MSGNO;
 END //
 
--- the pending message that announces the board notice (MSGNO of TB_MESSAGE)
+-- the message that announces the board notice, sent or not (MSGNO of TB_MESSAGE): hiding a shown notice tells everyone
 CREATE PROCEDURE UP_MESSAGE_ISSUERMSGEXIST(IN MSGNO INT)
 BEGIN
   SELECT m.MSGNO FROM TB_MESSAGE m
-  WHERE m.ISSUERMSGNO = MSGNO AND m.COMMAND = 'ISSUERMSG' AND m.SENTRESULT IS NULL AND m.CANCELED = 'N'
+  WHERE m.ISSUERMSGNO = MSGNO AND m.COMMAND = 'ISSUERMSG' AND m.CANCELED = 'N'
   ORDER BY m.MSGNO DESC;
 END //
 

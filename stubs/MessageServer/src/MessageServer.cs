@@ -67,7 +67,6 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
         const string EOL = "\x01\x02";
 
         static readonly List<Session> sessions = new List<Session>();
-        static readonly HashSet<int> sentMessages = new HashSet<int>();
         static readonly object db = new object();   // the project's server code is called by one thread at a time
         static string[] arguments;
 
@@ -327,7 +326,6 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
             foreach (DataRow dr in t.Rows)
             {
                 int msgNo = Convert.ToInt32(dr["MSGNO"]);
-                if (sentMessages.Contains(msgNo)) continue;
                 if (t.Columns.Contains("SENTRESULT") && dr["SENTRESULT"].ToString().Length > 0) continue;
 
                 string target = dr["TARGETTYPE"].ToString();
@@ -344,7 +342,6 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
                     s.Send(cmd, time, msg);
                     sent++;
                 }
-                sentMessages.Add(msgNo);
                 CommonManager.UpdateMsgResult(msgNo, sent > 0 ? "S" : "F");
                 Log(string.Format("message {0} {1} to {2}{3}: {4} session(s)", msgNo, cmd, target, receiveID, sent));
             }
