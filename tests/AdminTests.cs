@@ -151,20 +151,24 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(admin.UserID, TestEnv.Sql("SELECT ACEPTERID FROM TB_MEMBER WHERE USERID = @p0", userID));
         }
 
+        /// <summary>회원관리's full list, at a new member whose application the admin accepted with the given code.</summary>
+        FormMemberMgmt MemberMgmtAt(string userID, string code)
+        {
+            int joinNo = NewJoin(userID);
+            new LormeRel.GarvaNia.Server.Remoting.Admin.AdminHelper().AcceptJoinInfo(joinNo.ToString(), admin.UserID, code);
+            FormMemberMgmt f = Show(new FormMemberMgmt(admin));
+            TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
+            Click(f, "btnSearch_Click");
+            Assert.True(TestEnv.Focus(Grid(f, "grvMemberManage"), "JOINNO", joinNo));
+            return f;
+        }
+
         [Fact]
         public void WithdrawMemberAndPrintTheApplication()
         {
             string userID = NewID("jw");
-            int joinNo = NewJoin(userID);
-            new LormeRel.GarvaNia.Server.Remoting.Admin.AdminHelper().AcceptJoinInfo(joinNo.ToString(), admin.UserID, "WDR");
-
-            using(FormMemberMgmt f = Show(new FormMemberMgmt(admin)))
+            using(FormMemberMgmt f = MemberMgmtAt(userID, "WDR"))
             using(Modal modal = new Modal()) {
-                TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
-                Click(f, "btnSearch_Click");
-                GridView v = Grid(f, "grvMemberManage");
-                Assert.True(TestEnv.Focus(v, "JOINNO", joinNo));
-
                 Click(f, "btnReport_Click");
                 Assert.True(modal.Saw("변경신청서"));
 
@@ -178,14 +182,8 @@ namespace LormeRel.GarvaNia.Tests
         public void AdminChangeOfThePhoneNumberIsSavedAtOnce()
         {
             string userID = NewID("je");
-            int joinNo = NewJoin(userID);
-            new LormeRel.GarvaNia.Server.Remoting.Admin.AdminHelper().AcceptJoinInfo(joinNo.ToString(), admin.UserID, "EDT");
-
-            using(FormMemberMgmt f = Show(new FormMemberMgmt(admin)))
+            using(FormMemberMgmt f = MemberMgmtAt(userID, "EDT"))
             using(Modal modal = new Modal()) {
-                TestEnv.Field<ComboBoxEdit>(f, "cmbAdminAgree").SelectedIndex = 1;     // 전체
-                Click(f, "btnSearch_Click");
-                Assert.True(TestEnv.Focus(Grid(f, "grvMemberManage"), "JOINNO", joinNo));
                 // the dialogs' own message boxes and the certificate password open inside them: a Modal of their own closes those
                 modal.OnShown = d => {
                     if(d is LormeRel.GarvaNia.Client.Member.FormMemInfoUpdate) {
