@@ -112,11 +112,11 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
  -- 3 FRN (partly disclosed): bidding now
  (3, 'issuerm', 'F', 'ID', 'S', 'S', '주택금융공사 FRN 제7회', '주택금융공사 FRN 제7회', NULL, 'I', 3, 'S', 500, 700, 300, 'N', 0,
   @today, DATE_ADD(@today, INTERVAL 2 DAY), DATE_ADD(@today, INTERVAL 2 YEAR), '2년', DATE_SUB(@now, INTERVAL 15 MINUTE),
-  150, 100, 200, 'N', NULL, 'N', NULL, NULL, NULL, NULL, 0.5000, -0.5000, 'CD 91일물', '이자지급일 직전 영업일 CD 91일물', NULL,
+  150, 100, 200, 'N', NULL, 'N', NULL, NULL, NULL, NULL, 5.0000, 1.0000, 'CD 91일물', '이자지급일 직전 영업일 CD 91일물', NULL,
   DATE_ADD(@today, INTERVAL 3 MONTH), NULL, NULL, 'FRN 입찰', '0', 'A', NULL, NULL, '2', DATE_SUB(@now, INTERVAL 1 HOUR), NULL, NULL, NULL,
   NULL, DATE_SUB(@now, INTERVAL 1 DAY)),
  -- 4 MBS: notice waiting for the issuer's start confirmation (later today)
- (4, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-10(1년)', 'MBS 2024-10', '1년물', 'I', 3, 'E', 1200, 1500, 800, 'N', 0,
+ (4, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-10(1년물)', 'MBS 2024-10', '1년물', 'I', 3, 'B', 1200, 1200, 1200, 'N', 0,
   DATE_ADD(@today, INTERVAL 1 DAY), DATE_ADD(@today, INTERVAL 3 DAY), DATE_ADD(@today, INTERVAL 1 YEAR), '1년', DATE_ADD(@now, INTERVAL 2 HOUR),
   60, 100, 500, 'N', NULL, 'Y', '한국주택금융공사', NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'N', NULL, NULL, NULL, 'MBS 입찰', '0', 'A', NULL,
   NULL, '1', NULL, NULL, NULL, NULL, NULL, DATE_SUB(@now, INTERVAL 3 HOUR)),
@@ -158,7 +158,7 @@ INSERT INTO TB_AUCTION (AUCTIONID, ISSUERID, BONDCLASS, ISSUETYPE, AUCTIONDISPLA
   120, 100, 0, 'N', 3.1500, 'N', NULL, 3.1000, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'KR3502A52', '매출 입찰', '0', 'A',
   NULL, NULL, '5', DATE_SUB(@now, INTERVAL 170 HOUR), 'S', '매출 완료', DATE_SUB(@now, INTERVAL 165 HOUR), 400, DATE_SUB(@now, INTERVAL 9 DAY)),
  -- 12 MBS: awarded last week
- (12, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-9(3년)', 'MBS 2024-9', '3년물', 'I', 3, 'E', 600, 800, 400, 'N', 0,
+ (12, 'issuerm', 'B', 'ID', 'N', 'R', 'MBS 2024-9(3년물)', 'MBS 2024-9', '3년물', 'I', 3, 'B', 600, 600, 600, 'N', 0,
   DATE_SUB(@today, INTERVAL 6 DAY), DATE_SUB(@today, INTERVAL 4 DAY), DATE_ADD(@today, INTERVAL 3 YEAR), '3년', DATE_SUB(@now, INTERVAL 6 DAY),
   60, 100, 200, 'N', 3.4000, 'Y', '한국주택금융공사', 3.4000, NULL, NULL, NULL, NULL, NULL, NULL, 'N', NULL, NULL, 'KR3501M09', 'MBS 입찰', '0',
   'A', NULL, NULL, '5', DATE_SUB(@now, INTERVAL 146 HOUR), 'S', '정상 낙찰', DATE_SUB(@now, INTERVAL 142 HOUR), 600,
@@ -215,7 +215,9 @@ INSERT INTO TB_ISSUERMESSAGE (USERID, MESSAGE, STARTDATE, ENDDATE, BVIEW, REGDAT
 
 INSERT INTO TB_AUTOPOPUP (AUCTIONID, POPUPTITLE, HTML, WIDTH, HEIGHT, ISSCROLL, ISPRIME, STATUS, STARTDATE, ENDDATE, INPUTDATE) VALUES
  (1, '주택금융공사채권 제101회', '<html><body><h3>주택금융공사채권 제101회</h3><p>입찰공고</p></body></html>', 420, 320, 'N', 'N', 'A',
-  DATE_SUB(@now, INTERVAL 1 DAY), DATE_ADD(@now, INTERVAL 1 DAY), DATE_SUB(@now, INTERVAL 1 DAY));
+  DATE_SUB(@now, INTERVAL 1 DAY), DATE_ADD(@now, INTERVAL 1 DAY), DATE_SUB(@now, INTERVAL 1 DAY)),
+ (4, 'MBS 2024-10(1년물)', '<html><body><h3>MBS 2024-10(1년물)</h3><p>입찰공고</p></body></html>', 420, 320, 'N', 'N', 'W',
+  NULL, NULL, DATE_SUB(@now, INTERVAL 3 HOUR));
 
 INSERT INTO TB_MEMBERCONNECT (USERID, IPADDRESS, CONNDATE, DISCONNDATE) VALUES
  ('bidder1', '127.0.0.1', DATE_SUB(@now, INTERVAL 3 DAY), DATE_SUB(@now, INTERVAL 3 DAY));

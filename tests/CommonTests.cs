@@ -430,7 +430,7 @@ namespace LormeRel.GarvaNia.Tests
             // an FRN awarded 500억 at 18bp: 15bp 200억 and 18bp 300억 awarded, 22bp 200억 not
             int id = Convert.ToInt32(TestEnv.Sql("INSERT INTO TB_AUCTION (ISSUERID, BONDCLASS, ISSUETYPE, BIDMETHOD, BONDNAME, AUCTIONAMOUNT, SALEDATE, ISSUEDATE, "
                 + "MATURITYDATE, AUCTIONDATE, AUCTIONSTATUS, AUCTIONRESULT, ISSUERATE, ISSUEAMOUNT) VALUES ('issuerm', 'F', 'ID', 'S', '낙찰범위 FRN', 500, "
-                + "CURDATE(), CURDATE(), DATE_ADD(CURDATE(), INTERVAL 2 YEAR), DATE_SUB(CURDATE(), INTERVAL 1 DAY), '5', 'S', 18, 500); SELECT LAST_INSERT_ID()"));
+                + "CURDATE(), CURDATE(), DATE_ADD(CURDATE(), INTERVAL 2 YEAR), NOW(), '5', 'S', 18, 500); SELECT LAST_INSERT_ID()"));
             TestEnv.Sql("INSERT INTO TB_BIDDING (AUCTIONID, USERID, ORDERDATE, RECEIPTDATE, OFFER, AMOUNT, ACPTAMOUNT) VALUES (@p0, 'bidder1', NOW(), NOW(), 15, 200, 200), "
                 + "(@p0, 'bidder2', NOW(), NOW(), 18, 300, 300), (@p0, 'bidder2', NOW(), NOW(), 22, 200, 0)", id);
             Main main = new Main();

@@ -104,7 +104,7 @@ namespace LormeRel.GarvaNia.Client.Auction
             // If the call fails, the grid and the status text keep the previous results.
             try
             {
-                dataSetAuction = auctionHelper.GetAuctionResult(dteStart.DateTime, dteEnd.DateTime);
+                dataSetAuction = auctionHelper.GetAuctionResult(dteStart.DateTime, dteEnd.DateTime.AddDays(1));
             }
             catch (Exception e)
             {
