@@ -135,7 +135,8 @@ namespace LormeRel.GarvaNia.Tests
             edit.Close();
         }
 
-        /// <summary>환매 공시 gives no group name: the bond name stands for it (응찰실적관리, 응찰자실적 group by it).</summary>
+        /// <summary>환매 공시 gives no group name: the bond name stands for it (응찰실적관리, 응찰자실적 group by it);
+        /// 공시수정 shows its stored 차기이자지급일 (of a 6-month interest period).</summary>
         [Fact]
         public void BuyBackNoticeIsGroupedUnderItsBondName()
         {
@@ -145,6 +146,7 @@ namespace LormeRel.GarvaNia.Tests
                 FormNoticeAuctionBuyBack form = new FormNoticeAuctionBuyBack(main);
                 form.Show();
                 FillNotice(form, bondName);
+                TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbIntPeriod").SelectedIndex = 2;
                 TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionMax").Value = 1000;
                 TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteIssueDate").DateTime = DateTime.Today.AddYears(-1);
                 TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtKRCode").Text = "KR3501B88";
@@ -159,6 +161,26 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(modal.Saw("정상적으로 등록되었습니다"), string.Join(" | ", modal.Texts));
             }
             Assert.Equal(bondName, TestEnv.Sql("SELECT GROUPNAME FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
+            int auctionID = Convert.ToInt32(TestEnv.Sql("SELECT MAX(AUCTIONID) FROM TB_AUCTION WHERE BONDNAME = @p0", bondName));
+            using (FormNoticeAuctionBuyBack edit = new FormNoticeAuctionBuyBack(auctionID, main, true))
+            {
+                edit.Show();
+                Assert.Equal(TestEnv.Sql("SELECT NEXTINTDATE FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID), TestEnv.Field<DevExpress.XtraEditors.DateEdit>(edit, "dteNextIntDate").DateTime);
+            }
+        }
+
+        /// <summary>The seed's guaranteed MBS notice has no ratings, as the notice form keeps none for a guaranteed
+        /// issue (its 공시수정 would store the shown ones as blank rows).</summary>
+        [Fact]
+        public void GuaranteedSeedMbsNoticeOpensWithoutRatings()
+        {
+            using (new Modal())
+            using (FormNoticeAuctionMBS edit = new FormNoticeAuctionMBS(4, main, true))
+            {
+                edit.Show();
+                Assert.Equal("Y", TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(edit, "radWarrant").EditValue);
+                Assert.Equal("", TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(edit, "cmbAgency1").Text);
+            }
         }
 
         [Fact]

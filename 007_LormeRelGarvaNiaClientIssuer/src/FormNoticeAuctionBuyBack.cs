@@ -125,8 +125,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 dteMaturityDate.DateTime = (DateTime)dr["MATURITYDATE"];
 
                 dteSaleDate.DateTime = (DateTime)dr["SALEDATE"];
-                dteNextIntDate.DateTime = (DateTime)dr["NEXTINTDATE"];
                 dteAuctionDate.DateTime = dt.Date;           //낙찰일
+                dteNextIntDate.DateTime = (DateTime)dr["NEXTINTDATE"];
                 dteAuctionStartTime.Time = dt;
                 // AUCTIONTIME is read as a number of minutes. Example: a start of 10:00 with 30
                 // minutes gives an end time of 10:30.
