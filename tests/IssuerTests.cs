@@ -169,15 +169,17 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
-        /// <summary>The seed's guaranteed MBS notice has no ratings, as the notice form keeps none for a guaranteed
-        /// issue (its 공시수정 would store the shown ones as blank rows).</summary>
+        /// <summary>The seed's MBS notice opens as the MBS form writes it: 채권종류 MBS (its 공시수정 would store MBB
+        /// otherwise), guaranteed and without ratings (the form keeps none for a guaranteed issue and would store the
+        /// shown ones as blank rows).</summary>
         [Fact]
-        public void GuaranteedSeedMbsNoticeOpensWithoutRatings()
+        public void SeedMbsNoticeOpensAsTheMbsFormWritesIt()
         {
             using (new Modal())
             using (FormNoticeAuctionMBS edit = new FormNoticeAuctionMBS(4, main, true))
             {
                 edit.Show();
+                Assert.Equal("MBS", TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(edit, "cmbBondType").Text);
                 Assert.Equal("Y", TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(edit, "radWarrant").EditValue);
                 Assert.Equal("", TestEnv.Field<DevExpress.XtraEditors.ComboBoxEdit>(edit, "cmbAgency1").Text);
             }
