@@ -136,7 +136,7 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         /// <summary>환매 공시 gives no group name: the bond name stands for it (응찰실적관리, 응찰자실적 group by it);
-        /// 공시수정 shows its stored 차기이자지급일 (of a 6-month interest period).</summary>
+        /// 공시수정 shows its stored 차기이자지급일 (of a 6-month interest period) and its 표면이율 as 0.00.</summary>
         [Fact]
         public void BuyBackNoticeIsGroupedUnderItsBondName()
         {
@@ -166,6 +166,7 @@ namespace LormeRel.GarvaNia.Tests
             {
                 edit.Show();
                 Assert.Equal(TestEnv.Sql("SELECT NEXTINTDATE FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID), TestEnv.Field<DevExpress.XtraEditors.DateEdit>(edit, "dteNextIntDate").DateTime);
+                Assert.Equal("3.50", TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(edit, "speFaceRate").Text);   // its designer's 0.00
             }
         }
 

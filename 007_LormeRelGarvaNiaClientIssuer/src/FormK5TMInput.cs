@@ -51,6 +51,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.speMinRate.Location = new System.Drawing.Point(130, 15);
             this.speMinRate.Name = "speMinRate";
             this.speMinRate.Properties.DisplayFormat.FormatString = "0.000";
+            this.speMinRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.speMinRate.Properties.Increment = 0.001M;
             this.speMinRate.Properties.IsFloatValue = true;
             this.speMinRate.Properties.MaxValue = 100M;
@@ -61,6 +62,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.speMaxRate.Location = new System.Drawing.Point(130, 42);
             this.speMaxRate.Name = "speMaxRate";
             this.speMaxRate.Properties.DisplayFormat.FormatString = "0.000";
+            this.speMaxRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.speMaxRate.Properties.Increment = 0.001M;
             this.speMaxRate.Properties.IsFloatValue = true;
             this.speMaxRate.Properties.MaxValue = 100M;

@@ -61,6 +61,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speFaceRate.Size = new System.Drawing.Size(100, 21);
 			this.pnlRight.Controls.Add(this.speFaceRate);
 			this.speFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speFaceRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speFaceRate.Properties.Increment = 0.01M;
 			this.speFaceRate.Properties.IsFloatValue = true;
 			this.speFaceRate.Properties.MaxValue = 100M;

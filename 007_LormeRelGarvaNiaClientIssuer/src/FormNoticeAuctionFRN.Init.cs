@@ -73,6 +73,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speMergeBondFaceRate.Size = new System.Drawing.Size(55, 21);
 			this.grpMergeBond.Controls.Add(this.speMergeBondFaceRate);
 			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speMergeBondFaceRate.Properties.Increment = 0.01M;
 			this.speMergeBondFaceRate.Properties.IsFloatValue = true;
 			this.speMergeBondFaceRate.Properties.MaxValue = 100M;
@@ -105,6 +106,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speIssueRate.Size = new System.Drawing.Size(100, 21);
 			this.pnlRight.Controls.Add(this.speIssueRate);
 			this.speIssueRate.Properties.DisplayFormat.FormatString = "#,##0";
+			this.speIssueRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speIssueRate.Properties.Increment = 1M;
 			this.speIssueRate.Properties.IsFloatValue = false;
 			this.speIssueRate.Properties.MaxValue = 9999M;
@@ -123,6 +125,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speFaceRateMin.Size = new System.Drawing.Size(100, 21);
 			this.pnlRight.Controls.Add(this.speFaceRateMin);
 			this.speFaceRateMin.Properties.DisplayFormat.FormatString = "0.00";
+			this.speFaceRateMin.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speFaceRateMin.Properties.Increment = 0.01M;
 			this.speFaceRateMin.Properties.IsFloatValue = true;
 			this.speFaceRateMin.Properties.MaxValue = 100M;
@@ -144,6 +147,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speFaceRateMax.Size = new System.Drawing.Size(100, 21);
 			this.pnlRight.Controls.Add(this.speFaceRateMax);
 			this.speFaceRateMax.Properties.DisplayFormat.FormatString = "0.00";
+			this.speFaceRateMax.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speFaceRateMax.Properties.Increment = 0.01M;
 			this.speFaceRateMax.Properties.IsFloatValue = true;
 			this.speFaceRateMax.Properties.MaxValue = 100M;

@@ -69,6 +69,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speMergeBondFaceRate.Size = new System.Drawing.Size(55, 21);
 			this.grpMergeBond.Controls.Add(this.speMergeBondFaceRate);
 			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speMergeBondFaceRate.Properties.Increment = 0.01M;
 			this.speMergeBondFaceRate.Properties.IsFloatValue = true;
 			this.speMergeBondFaceRate.Properties.MaxValue = 100M;
@@ -101,6 +102,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speIssueRate.Size = new System.Drawing.Size(100, 21);
 			this.pnlRight.Controls.Add(this.speIssueRate);
 			this.speIssueRate.Properties.DisplayFormat.FormatString = "#,##0";
+			this.speIssueRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speIssueRate.Properties.Increment = 1M;
 			this.speIssueRate.Properties.IsFloatValue = false;
 			this.speIssueRate.Properties.MaxValue = 9999M;

@@ -84,6 +84,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speMergeBondFaceRate.Location = new System.Drawing.Point(238, 360);
 			this.speMergeBondFaceRate.Name = "speMergeBondFaceRate";
 			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speMergeBondFaceRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speMergeBondFaceRate.Properties.Increment = 0.01M;
 			this.speMergeBondFaceRate.Properties.IsFloatValue = true;
 			this.speMergeBondFaceRate.Properties.MaxValue = 100M;
@@ -103,6 +104,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speFaceRate.Location = new System.Drawing.Point(111, 425);
 			this.speFaceRate.Name = "speFaceRate";
 			this.speFaceRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speFaceRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speFaceRate.Properties.Increment = 0.01M;
 			this.speFaceRate.Properties.IsFloatValue = true;
 			this.speFaceRate.Properties.MaxValue = 100M;
@@ -114,6 +116,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.speIssueRate.Location = new System.Drawing.Point(111, 450);
 			this.speIssueRate.Name = "speIssueRate";
 			this.speIssueRate.Properties.DisplayFormat.FormatString = "0.00";
+			this.speIssueRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.speIssueRate.Properties.Increment = 0.01M;
 			this.speIssueRate.Properties.IsFloatValue = true;
 			this.speIssueRate.Properties.MaxValue = 100M;
