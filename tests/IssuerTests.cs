@@ -185,6 +185,52 @@ namespace LormeRel.GarvaNia.Tests
             }
         }
 
+        /// <summary>MBS 8 Trench: a new notice uploads its attachment for all eight tranches (첨부취소 was left enabled,
+        /// which the save reads as "keep the stored file"), and an unchanged 공시수정 keeps it (SetFileName got null).</summary>
+        [Fact]
+        public void Mbs8NoticeKeepsItsAttachmentThroughAnUnchangedEdit()
+        {
+            string group = "MBS8시험" + DateTime.Now.Ticks % 100000, file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), group + ".txt");
+            System.IO.File.WriteAllText(file, "첨부");
+            DateTime day = DateTime.Today.AddDays(1);
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionMBS8 form = new FormNoticeAuctionMBS8(main);
+                form.Show();
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteAuctionDate").DateTime = day;
+                TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteIssueDate").DateTime = TestEnv.Field<DevExpress.XtraEditors.DateEdit>(form, "dteSaleDate").DateTime = day;
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speBidUnit").Value = 10;
+                TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(form, "radWarrant").SelectedIndex = 1;
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtWarrantBy").Text = "시험보증";
+                typeof(FormNoticeAuctionMBS8).GetField("fileName1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, file);
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtFileName1").Text = System.IO.Path.GetFileName(file);
+                for (int k = 1; k <= 8; k++)
+                {
+                    TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtBondName" + k).Text = group;
+                    TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtTrench" + k).Text = "T" + k;
+                    TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speAuctionAmount" + k).Value = 300;
+                    TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtBaseRate" + k).Text = TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtBaseRateRule" + k).Text = "국고";
+                    TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(form, "dteAuctionStartTime" + k).Time = day.AddHours(10);
+                    TestEnv.Field<DevExpress.XtraEditors.TimeEdit>(form, "dteAuctionEndTime" + k).Time = day.AddHours(10).AddMinutes(30);
+                }
+                TestEnv.Call(form, "btnApplyAuction_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("신규입찰 공시가 정상적으로 등록되었습니다."), string.Join(" | ", modal.Texts));
+            }
+            int first = Convert.ToInt32(TestEnv.Sql("SELECT MIN(AUCTIONID) FROM TB_AUCTION WHERE GROUPNAME = @p0", group));
+            string stored = first + "_" + System.IO.Path.GetFileName(file), names = "SELECT GROUP_CONCAT(DISTINCT IFNULL(FILENAME1, '-')) FROM TB_AUCTION WHERE GROUPNAME = @p0";
+            Assert.Equal(stored, TestEnv.Sql(names, group));
+            using (System.Net.WebClient web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+                Assert.Equal("첨부", web.DownloadString("http://127.0.0.1/Files/Notices/" + stored));
+            using (Modal modal = Dialogs())
+            {
+                FormNoticeAuctionMBS8 edit = new FormNoticeAuctionMBS8(main, Enumerable.Range(first, 8).ToArray());
+                edit.Show();
+                TestEnv.Call(edit, "btnApplyAuction_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("신규입찰 공시가 정상적으로 수정되었습니다."), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal(stored, TestEnv.Sql(names, group));
+        }
+
         [Fact]
         public void NoticeWithoutBondNameIsRefused()
         {

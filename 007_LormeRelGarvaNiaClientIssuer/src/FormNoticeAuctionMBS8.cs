@@ -32,6 +32,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
 				DevExpress.Utils.SuperToolTip toolTip = new DevExpress.Utils.SuperToolTip();			
 				
+			btnCancel1.Enabled = btnCancel2.Enabled = false;
 			if(bUpdate)  // 공시수정인 경우
 			{
 				issuerHelper = new IssuerHelper();
