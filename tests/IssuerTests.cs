@@ -452,12 +452,28 @@ namespace LormeRel.GarvaNia.Tests
                 FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
                 form.Show();
                 Assert.Equal("3 년(3)", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblComInfo").Text);
+                // 비교등급 (AA, 3년) of the day before the auction day, as 전일 says (no benchmark chosen yet)
+                Assert.Equal(TestEnv.Sql("SELECT TRUNCATE(T08, 3) FROM TB_VALUATION WHERE CODE = 'AA' AND CHECKDATE = CURDATE() - INTERVAL 2 DAY"), form.drAuction["COMPARERATING1"]);
                 Assert.Equal(4, TestEnv.Field<DevExpress.XtraCharts.ChartControl>(form, "chart5").Series[0].Points.Count);
                 TestEnv.Call(form, "btnSave_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "저장안내: 저장되었습니다." }, modal.Texts); // no failure dialog before it
                 form.Close();
             }
             Assert.Equal("3/6/6", TestEnv.Sql("SELECT CONCAT_WS('/', COMP_CNT, SELF_CNT, STAN_CNT) FROM TB_ISSUEANALYSIS WHERE AUCTIONID = @p0", auctionID));
+        }
+
+        [Fact]
+        public void AnalysisOfASixMonthBondReadsTheSixMonthIssuerCurve()
+        {
+            int auctionID = NewAuction("분석6개월채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm', MATURITYDATE = DATE_ADD(ISSUEDATE, INTERVAL 6 MONTH) WHERE AUCTIONID = @p0", auctionID);
+            using (Modal modal = Dialogs())
+            {
+                FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
+                form.Show();
+                Assert.Equal(TestEnv.Sql("SELECT TRUNCATE(T02, 2) FROM TB_VALUATION WHERE CODE = 'issuerm' AND CHECKDATE = CURDATE() - INTERVAL 2 DAY"), form.drAuction["COMPANY1"]);
+                form.Close();
+            }
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		/// </summary>
 		private string[] strColVal = {"VALUE_01","VALUE_02","VALUE_03","VALUE_04","VALUE_05","VALUE_06","VALUE_07","VALUE_08",
 										"VALUE_09","VALUE_10","VALUE_11","VALUE_12","VALUE_12_1","VALUE_13"};
-		private string[] strColYTM = {"YTM_3M","YTM_9M","YTM_6M","YTM_12M","YTM_18M","YTM_24M","YTM_30M","YTM_36M",
+		private string[] strColYTM = {"YTM_3M","YTM_6M","YTM_9M","YTM_12M","YTM_18M","YTM_24M","YTM_30M","YTM_36M",
 										 "YTM_48M","YTM_60M","YTM_84M","YTM_120M","YTM_180M","YTM_240M"};
 		private int[] intTerm = {3,6,9,12,18,24,30,36,48,60,84,120,180,240};
 									 

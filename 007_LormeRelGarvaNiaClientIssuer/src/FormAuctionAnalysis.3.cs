@@ -408,9 +408,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                         drCheck["COMPARERATING"] = ds.Tables[3].Rows[0]["CODE"];
                         drCheck["COMPAREMATURITY"] = this.cmbCompare3.Text;
 
-                        // This checks the row count of table 0, not table 3. When the benchmark
-                        // returned two rows, table 3 must also have two rows.
-                        if (ds.Tables[0].Rows.Count > 1)
+                        if (ds.Tables[3].Rows.Count > 1)
                         {
                             // SelectedIndex + 2 is the chosen tenor column offset. If nothing is
                             // selected (-1), column 1 is read.
