@@ -288,6 +288,12 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(600, Convert.ToInt32(grid.GetRowCellValue(0, "ACPTAMOUNT")));
             Assert.Equal(400, Convert.ToInt32(grid.GetRowCellValue(1, "ACPTAMOUNT")));
             view.Close();
+
+            // 낙찰내역 of an IS issuer lists the auction among its results, not only its sales
+            FormAuctionAddSaleResult list = new FormAuctionAddSaleResult(main);
+            list.Show();
+            Assert.True(TestEnv.Focus(TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvAuction"), "AUCTIONID", auctionID));
+            list.Close();
         }
 
         /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) and of an FRN notice, both shown on the MBS result form, is

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 namespace LormeRel.GarvaNia.Client.Common
 {
     /// <summary>
-    /// Asks which list to open. Mode 1 (낙찰결과): Yes = 매출결과, No = 입찰결과. Mode 2 (입찰현황):
+    /// Asks which list to open. Mode 1 (낙찰결과): Yes = 매출포함, No = 입찰결과. Mode 2 (입찰현황):
     /// Yes = 입찰별 현황, No = 매출현황. Closing the window gives Cancel.
     /// </summary>
     public class FormSaleOrGroup : Form
@@ -22,7 +22,7 @@ namespace LormeRel.GarvaNia.Client.Common
             {
                 this.Text = "낙찰결과";
                 this.lblMessage.Text = "조회하실 낙찰결과를 선택하여 주십시오.";
-                this.btnYes.Text = "매출결과";
+                this.btnYes.Text = "매출포함";
                 this.btnNo.Text = "입찰결과";
             }
             else

@@ -232,8 +232,8 @@ namespace LormeRel.GarvaNia.Client.Main
 		}
 
 		/// <summary>
-		/// Result menu. "IS" users only get the sales result. "A" users choose between sales and
-		/// auction results. Everyone else gets the auction result.
+		/// Result menu. "IS" users get the results with their sales and add-on sales. "A" users choose
+		/// between these and the auction results. Everyone else gets the auction result.
 		/// </summary>
 		private void btnView_Click(object sender, System.EventArgs e)
 		{
@@ -256,7 +256,7 @@ namespace LormeRel.GarvaNia.Client.Main
             else if (Login.UserType.Equals("A"))//관리자 세부 메뉴(매출포함)
             {
                 // Argument 1 selects a different prompt mode than the 2 used in
-                // btnAuctionStatus_Click. Yes opens sales results and No opens auction results.
+                // btnAuctionStatus_Click. Yes opens the results with sales and No the auction results.
                 FormSaleOrGroup sgroup = new FormSaleOrGroup(1);
                 DialogResult dr = sgroup.ShowDialog();
                 if (dr == DialogResult.Yes)
