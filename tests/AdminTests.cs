@@ -475,6 +475,12 @@ namespace LormeRel.GarvaNia.Tests
                 Click(f, "btnNewMessage_Click");
                 Assert.True(c.Got(text, 10));
 
+                // the 전송 대상 filter 특정회원 lists only the messages to one member
+                TestEnv.Field<ComboBoxEdit>(f, "cmbTargetType").SelectedIndex = 6;
+                Click(f, "btnSearch_Click");
+                DataTable t = ((DataSet)TestEnv.Field<DevExpress.XtraGrid.GridControl>(f, "grdMsgManage").DataSource).Tables[0];
+                Assert.All(t.Select(), r => Assert.Equal("X", r["TARGETTYPE"]));
+
                 // a listed message opens in the editor with its text
                 string loaded = null;
                 modal.OnShown = d => { if(d is FormNewMessage) loaded = TestEnv.Field<MemoEdit>(d, "memMessage").Text; };

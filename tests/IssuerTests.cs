@@ -335,6 +335,17 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal(600, Convert.ToInt32(grid.GetRowCellValue(0, "ACPTAMOUNT")));
             Assert.Equal(400, Convert.ToInt32(grid.GetRowCellValue(1, "ACPTAMOUNT")));
             view.Close();
+
+            // 낙찰내역 (the administrator's, 상품별): all 1,000억 went to bids, nothing to 잔액인수
+            main.Login.UserType = "A";
+            using (FormAuctionResult list = new FormAuctionResult(main))
+            {
+                list.Show();
+                grid = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvGroup");
+                Assert.True(TestEnv.Focus(grid, "GROUPNAME", "낙찰공고채권"));
+                Assert.Equal("1,000억", grid.GetRowCellDisplayText(grid.FocusedRowHandle, "BIDISSUEAMOUNT"));
+                Assert.Equal("0억", grid.GetRowCellDisplayText(grid.FocusedRowHandle, "ACPTISSUEAMOUNT"));
+            }
         }
 
         /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) and of an FRN notice, both shown on the MBS result form, is

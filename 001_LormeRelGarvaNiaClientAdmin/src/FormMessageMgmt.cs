@@ -581,6 +581,8 @@ namespace LormeRel.GarvaNia.Client.Admin
 				case 4:
 					return "B";		// 응찰자
 				case 5:
+					return "O";		// 준응찰회원
+				case 6:
 					return "X";		// 특정 회원
 				default:
 					return null;
