@@ -341,6 +341,17 @@ namespace LormeRel.GarvaNia.Tests
             list.Show();
             Assert.True(TestEnv.Focus(TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvAuction"), "AUCTIONID", auctionID));
             list.Close();
+
+            // 낙찰내역 (the administrator's, 상품별): all 1,000억 went to bids, nothing to 잔액인수
+            main.Login.UserType = "A";
+            using (FormAuctionResult results = new FormAuctionResult(main))
+            {
+                results.Show();
+                grid = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(results, "grvGroup");
+                Assert.True(TestEnv.Focus(grid, "GROUPNAME", "낙찰공고채권"));
+                Assert.Equal("1,000억", grid.GetRowCellDisplayText(grid.FocusedRowHandle, "BIDISSUEAMOUNT"));
+                Assert.Equal("0억", grid.GetRowCellDisplayText(grid.FocusedRowHandle, "ACPTISSUEAMOUNT"));
+            }
         }
 
         /// <summary>낙찰결과 of a spread notice (일반공시-스프레드) and of an FRN notice, both shown on the MBS result form, is
