@@ -405,6 +405,28 @@ namespace LormeRel.GarvaNia.Tests
             Assert.True(at("인쇄공고채권").Bottom <= at("접수시간").Top);
         }
 
+        /// <summary>매출 낙찰내역인쇄: the header names the issuer, the total bid and the sale rate, as the result screen does.</summary>
+        [Fact]
+        public void SaleResultReportShowsItsRateAndTotalBid()
+        {
+            DateTime start = DateTime.Now.AddHours(-2);
+            int auctionID = NewAuction("매출인쇄채권", start, 30, "5");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUETYPE = 'SL', ISSUERATE = 3.15, ISSUEAMOUNT = 600, AUCTIONRESULT = 'S' WHERE AUCTIONID = @p0", auctionID);
+            Bid(auctionID, "btest1", 3.15m, 600, 60);
+            string header = null;
+            using (Modal modal = new Modal())
+            {
+                modal.OnShown = d => { if (d is FormPrinting) header = string.Join(" ", TestEnv.Field<System.Collections.IEnumerable>(((System.Collections.IList)typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem")))[0], "Items").Cast<object>().Select(i => TestEnv.Field<string>(i, "Text"))); };
+                FormViewAddSaleResult view = new FormViewAddSaleResult("매출인쇄채권", Issuer, start.Date, main);
+                view.Show();
+                TestEnv.Call(view, "btnPrintResult_Click", null, EventArgs.Empty);
+                view.Close();
+            }
+            Assert.Contains("발행기관 : 시험발행사", header);
+            Assert.Contains("총응찰수량 : 600억", header);
+            Assert.Contains("낙찰금리 : 3.15%", header);
+        }
+
         [Fact]
         public void FailedAuctionNeedsAMessageAndIsStoredAsFailed()
         {
