@@ -440,6 +440,47 @@ namespace LormeRel.GarvaNia.Tests
             form.Close();
         }
 
+        /// <summary>잔액인수 of an MBS short of bids: the issuer's row at its rate closes the amount, so that rate is the cut-off
+        /// (the grid stand-in counted the added row only when idle, after the cut-off was taken: 0.00%).</summary>
+        [Fact]
+        public void MbsBalanceUnderwritingRateIsTheCutOffWhenBidsFallShort()
+        {
+            int auctionID = NewAuction("MBS잔액인수채권", DateTime.Now.AddHours(-2), 30, "2");
+            Bid(auctionID, "btest1", 3.15m, 300, 60);
+            AuctionSet set = Set(auctionID);
+            set.BondClass = "B";
+            FormDecideResultMBS form = new FormDecideResultMBS(set, main);
+            form.Show();
+            TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtAcptRate").Text = "3.50";
+            TestEnv.Call(form, "btnAcptProcess_Click", null, EventArgs.Empty);
+            Assert.Equal("3.50", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueRate").Text);
+            Assert.Equal(2, TestEnv.Field<int>(form, "cntSuccessOrder"));
+            form.Close();
+        }
+
+        /// <summary>낙찰내역's 상품별 tab: 입찰낙찰수량 is what the bidders won, 잔액인수수량 what the issuer's 잔액인수 order took
+        /// (they showed the total bids and the whole issue amount).</summary>
+        [Fact]
+        public void ResultGroupTabSplitsTheAwardIntoBiddersAndBalanceUnderwriting()
+        {
+            string group = "잔액인수그룹" + DateTime.Now.Ticks % 100000;
+            int auctionID = NewAuction(group, DateTime.Now.AddHours(-2), 30, "5");
+            Bid(auctionID, "btest1", 3.10m, 600, 60);
+            Bid(auctionID, Issuer, 3.50m, 1000, 1800);
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUEAMOUNT = 1000, AUCTIONRESULT = 'S' WHERE AUCTIONID = @p0", auctionID);
+            TestEnv.Sql("UPDATE TB_BIDDING SET ACPTAMOUNT = IF(USERID = @p1, 400, 600) WHERE AUCTIONID = @p0", auctionID, Issuer);
+            main.Login.UserType = "IM";
+            using (new Modal())
+            using (FormAuctionResult form = new FormAuctionResult(main))
+            {
+                form.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView grid = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGroup");
+                Assert.True(TestEnv.Focus(grid, "GROUPNAME", group));
+                Assert.Equal("600억", grid.GetRowCellDisplayText(grid.FocusedRowHandle, "BIDISSUEAMOUNT"));
+                Assert.Equal("400억", grid.GetRowCellDisplayText(grid.FocusedRowHandle, "ACPTISSUEAMOUNT"));
+            }
+        }
+
         [Fact]
         public void BoardMessageIsWrittenAndListed()
         {

@@ -311,9 +311,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void DataChanged() { LoadRows(false); }
         /// <summary>Reloads the rows and keeps the focused row.</summary>
         public void RefreshData() { LoadRows(true); }
-        /// <summary>Changes in the bound rows (added, removed, edited, filtered) show at the next idle moment.</summary>
+        /// <summary>Changes in the bound rows (added, removed, edited, filtered) count at once, as DevExpress's rows do
+        /// (a handler that adds a row reads the view next); the table shows them at the next idle moment.</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            rows.Clear(); rows.AddRange(((DataView)sender).Cast<DataRowView>());
             if (refreshQueued || GridControl == null) return;
             if (!GridControl.IsHandleCreated) { LoadRows(true); return; }
             refreshQueued = true;
