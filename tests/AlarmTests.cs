@@ -73,7 +73,10 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(Pump(() => Shows(f, "서버에 연결되었습니다"), 10));
                 Assert.False(TestEnv.Field<Control>(f, "grpLogin").Visible);
                 Assert.True(Pump(() => Convert.ToInt32(TestEnv.Sql("SELECT COUNT(*) FROM TB_MEMBERALRAMCONNECT WHERE USERID = @p0 AND DISCONNDATE IS NULL", userID)) == 1, 5));
-                f.Hide();
+
+                // the connection drops (the message server restarts): the alarm says so and offers to reconnect
+                TestEnv.Call(TestEnv.Field<object>(f, "ipClient"), "Disconnect");
+                Assert.True(modal.Saw("네트워크 연결이 종료되었습니다"));
             }
         }
 

@@ -331,6 +331,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
             {
                 InsertMessage(dtRecv, string.Format("서버에 연결되었습니다.(등급:{0})", strUserType));
 
+                bFailLogin = false;
                 grpLogin.Visible = false;
 
                 RegistryKey rk;
