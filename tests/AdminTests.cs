@@ -195,6 +195,11 @@ namespace LormeRel.GarvaNia.Tests
                             Click(d, "btnAccept_Click");
                 };
                 Click(f, "btnEditMemberInfo_Click");
+                // searched again, the list shows the member's new number
+                Click(f, "btnSearch_Click");
+                GridView v = Grid(f, "grvMemberManage");
+                Assert.True(TestEnv.Focus(v, "USERID", userID));
+                Assert.Equal("02-777-7777", v.GetRowCellValue(v.FocusedRowHandle, "PHONENO"));
             }
             Assert.Equal("02-777-7777", TestEnv.Sql("SELECT PHONENO FROM TB_MEMBER WHERE USERID = @p0", userID));
         }
