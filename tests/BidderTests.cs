@@ -265,7 +265,7 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.Equal(0, Order(id, 4.1m + i / 100m, 100));
         }
 
-        static void PressSave(Control c)
+        internal static void PressSave(Control c)
         {
             foreach(Control child in c.Controls) {
                 if(child is Button && child.Text.Replace("&", "") == "Save") { ((Button)child).PerformClick(); return; }
@@ -351,7 +351,9 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.NotNull(opened);
                 string file = opened.Split('\n')[1];
                 Assert.Contains("자기입찰결과_", file);
-                Assert.True(new System.IO.FileInfo(file).Length > 0);
+                // the file ends with the footer's totals as the grid shows them
+                var shown = (DataGridView)TestEnv.Field<Control>(f, "grdAuction").Controls[0];
+                Assert.Contains(">" + shown.Rows[shown.RowCount - 1].Cells["colBondName"].Value + "</td>", System.IO.File.ReadAllText(file));
                 System.IO.File.Delete(file);
                 f.Close();
             }

@@ -376,6 +376,12 @@ namespace LormeRel.GarvaNia.Tests
                 Func<string, int, string> ink = (name, line) => { var r = table.GetCellDisplayRectangle(table.Columns[name].Index, -1, false); var s = ""; for (int y = r.Y + line * r.Height / 3 + 2; y < r.Y + (line + 1) * r.Height / 3 - 2; y++) for (int x = r.X + 2; x < r.Right - 2; x++) s += shot.GetPixel(x, y).GetBrightness() < 0.5 ? "#" : "."; return s; };
                 Assert.NotEqual(ink("colYTMAVG20D", 0), ink("colYTMAVG60D", 0));
                 Assert.NotEqual(ink("colYTMAVG20D", 1) + ink("colYTMAVG20D", 2), ink("colYTMAVG60D", 1) + ink("colYTMAVG60D", 2));
+                // 엑셀: the file heads each column as the grid does, under its band
+                modal.OnShown = d => { if (d.Text == "Microsoft Excel Document") BidderTests.PressSave(d); };
+                TestEnv.Call(form, "btnToExcel_Click", null, EventArgs.Empty);
+                string file = modal.Texts.Find(t => t.Contains("파일을 열 수 없습니다")).Split('\n')[1];
+                Assert.Contains("<th>전일기업금리(이동평균)<br style=\"mso-data-placement:same-cell\">20D</th>", System.IO.File.ReadAllText(file));
+                System.IO.File.Delete(file);
             }
         }
 

@@ -348,14 +348,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void EndInit() { if (--lockLayout < 0) lockLayout = 0; DataChanged(); }
         internal bool Locked { get { return lockLayout > 0; } }
         internal virtual void LayoutChanged() { }
+        internal virtual List<string> FooterTexts() { return null; }
 
-        /// <summary>Writes the shown rows (captions and display texts) as an HTML table a spreadsheet program opens.</summary>
+        /// <summary>Writes the shown rows (captions under their bands, display texts, the footer's totals) as an HTML table a spreadsheet program opens.</summary>
         public void ExportToXls(string fileName, XlsExportOptions options)
         {
             var cols = VisibleColumns;
             var sb = new StringBuilder();
             sb.Append("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"></head><body><table border=\"1\">\r\n<tr>");
-            foreach (var c in cols) sb.Append("<th>").Append(Html(c.Caption)).Append("</th>");
+            foreach (var c in cols) sb.Append("<th>").Append(Html(HeaderText(c)).Replace("\n", "<br style=\"mso-data-placement:same-cell\">")).Append("</th>");
             sb.Append("</tr>\r\n");
             for (int i = 0; i < rows.Count; i++)
             {
@@ -368,6 +369,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 sb.Append("</tr>\r\n");
             }
+            var footer = FooterTexts();
+            if (footer != null) sb.Append("<tr>").Append(string.Concat(footer.Select(t => "<td style=\"mso-number-format:'\\@'\">" + Html(t) + "</td>"))).Append("</tr>\r\n");
             sb.Append("</table></body></html>");
             File.WriteAllText(fileName, sb.ToString(), new UTF8Encoding(true));
         }
@@ -657,6 +660,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return (DataGridViewContentAlignment)(1 << (row * 4 + col));
         }
 
+        internal override List<string> FooterTexts()
+        {
+            var cols = VisibleColumns;
+            return OptionsView.ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None) ? cols.Select(SummaryText).ToList() : null;
+        }
         /// <summary>Footer text of a column's summary: sum, count or the CustomSummaryCalculate handlers' total.</summary>
         private string SummaryText(GridColumn c)
         {
