@@ -674,5 +674,17 @@ namespace LormeRel.GarvaNia.Tests
                 form.Close();
             }
         }
+
+        /// <summary>A CD's 입찰현황 window bears the title FormMain looks for before opening another.</summary>
+        [Fact]
+        public void CDStatusWindowIsTitledAsMainLooksItUp()
+        {
+            int auctionID = NewAuction("현황CD", DateTime.Now.AddMinutes(-5), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET BONDCLASS = 'C' WHERE AUCTIONID = @p0", auctionID);
+            FormAuctionStatus form = new FormAuctionStatus(Set(auctionID), main);
+            form.Show();
+            Assert.Equal("입찰현황(CD-" + auctionID + ")", form.Text);
+            form.Close();
+        }
     }
 }

@@ -157,6 +157,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				case "L":
 					bondClass = "MBB";
 					break;
+				case "C":
+					bondClass = "CD";
+					break;
+				case "P":
+					bondClass = "CP";
+					break;
 			}
 
 			//발행구분별 화면설정
