@@ -243,8 +243,7 @@ namespace LormeRel.GarvaNia.Tests
                 using(FormMemInfo f = Show(new FormMemInfo(bidder))) {
                     modal.OnShown = d => {
                         if(!(d is FormPrinting)) return;
-                        object pages = typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem"));
-                        foreach(object page in (System.Collections.IEnumerable)pages)
+                        foreach(object page in TestEnv.Pages(d))
                             foreach(object item in TestEnv.Field<System.Collections.IEnumerable>(page, "Items")) texts.Add(TestEnv.Field<string>(item, "Text"));
                     };
                     Click(f, "btnReport_Click");

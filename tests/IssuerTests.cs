@@ -80,6 +80,16 @@ namespace LormeRel.GarvaNia.Tests
             return new AuctionSet { AuctionID = auctionID, IssueType = "ID", BondClass = "N", BidMethod = "R" };
         }
 
+        /// <summary>낙찰공고(MBS/MBB) of an MBS auction, shown.</summary>
+        FormDecideResultMBS MbsDecision(int auctionID)
+        {
+            AuctionSet set = Set(auctionID);
+            set.BondClass = "B";
+            FormDecideResultMBS form = new FormDecideResultMBS(set, main);
+            form.Show();
+            return form;
+        }
+
         /// <summary>Fills a valid new general notice (Dutch, guaranteed, tomorrow 10:00–10:30).</summary>
         void FillNotice(FormBaseNotice form, string bondName)
         {
@@ -406,7 +416,7 @@ namespace LormeRel.GarvaNia.Tests
             object page = null;
             using (Modal modal = new Modal())
             {
-                modal.OnShown = d => { if (d is FormPrinting) page = ((System.Collections.IList)typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem")))[0]; };
+                modal.OnShown = d => { if (d is FormPrinting) page = TestEnv.Pages(d)[0]; };
                 FormViewResult view = new FormViewResult(Set(auctionID), main);
                 view.Show();
                 TestEnv.Call(view, "btnPrintTotalResult_Click", null, EventArgs.Empty);
@@ -428,7 +438,7 @@ namespace LormeRel.GarvaNia.Tests
             string header = null;
             using (Modal modal = new Modal())
             {
-                modal.OnShown = d => { if (d is FormPrinting) header = string.Join(" ", TestEnv.Field<System.Collections.IEnumerable>(((System.Collections.IList)typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestEnv.Field<DevExpress.XtraPrinting.PrintingSystem>(d, "printingSystem")))[0], "Items").Cast<object>().Select(i => TestEnv.Field<string>(i, "Text"))); };
+                modal.OnShown = d => { if (d is FormPrinting) header = string.Join(" ", TestEnv.Field<System.Collections.IEnumerable>(TestEnv.Pages(d)[0], "Items").Cast<object>().Select(i => TestEnv.Field<string>(i, "Text"))); };
                 FormViewAddSaleResult view = new FormViewAddSaleResult("매출인쇄채권", Issuer, start.Date, main);
                 view.Show();
                 TestEnv.Call(view, "btnPrintResult_Click", null, EventArgs.Empty);
@@ -462,10 +472,7 @@ namespace LormeRel.GarvaNia.Tests
             int auctionID = NewAuction("MBS컷오프채권", DateTime.Now.AddHours(-2), 30, "2");
             Bid(auctionID, "btest1", 3.15m, 300, 60);
             Bid(auctionID, "btest2", 3.05m, 500, 120);
-            AuctionSet set = Set(auctionID);
-            set.BondClass = "B";
-            FormDecideResultMBS form = new FormDecideResultMBS(set, main);
-            form.Show();
+            FormDecideResultMBS form = MbsDecision(auctionID);
             DevExpress.XtraEditors.TextEdit amount = TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueAmount");
             amount.Text = "600";
             TestEnv.Call(form, "txtIssueAmount_Leave", null, EventArgs.Empty);
@@ -481,10 +488,7 @@ namespace LormeRel.GarvaNia.Tests
         {
             int auctionID = NewAuction("MBS잔액인수채권", DateTime.Now.AddHours(-2), 30, "2");
             Bid(auctionID, "btest1", 3.15m, 300, 60);
-            AuctionSet set = Set(auctionID);
-            set.BondClass = "B";
-            FormDecideResultMBS form = new FormDecideResultMBS(set, main);
-            form.Show();
+            FormDecideResultMBS form = MbsDecision(auctionID);
             TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtAcptRate").Text = "3.50";
             TestEnv.Call(form, "btnAcptProcess_Click", null, EventArgs.Empty);
             Assert.Equal("3.50", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueRate").Text);

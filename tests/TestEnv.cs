@@ -89,6 +89,13 @@ namespace LormeRel.GarvaNia.Tests
             throw new MissingFieldException(target.GetType().Name, name);
         }
 
+        /// <summary>The pages a FormPrinting shows (the printing stand-in's laid-out pages, each with its Items).</summary>
+        public static System.Collections.IList Pages(Form printing)
+        {
+            return (System.Collections.IList)typeof(DevExpress.XtraPrinting.PrintingSystem).GetProperty("Pages", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(Field<DevExpress.XtraPrinting.PrintingSystem>(printing, "printingSystem"));
+        }
+
         /// <summary>Focuses the row of a grid whose field holds the value; false when no row does.</summary>
         public static bool Focus(DevExpress.XtraGrid.Views.Grid.GridView v, string field, object value)
         {
