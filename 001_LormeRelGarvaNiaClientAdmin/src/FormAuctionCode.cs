@@ -79,7 +79,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             {
                 // Row handles 0 to n-1 are compared with the saved ID; if none matches, the focus
                 // stays where rebinding left it.
-                for (int i = 0; i < dsTemp.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvAuction.RowCount; i++)
                 {
                     if (nAuctionID == (int)grvAuction.GetRowCellValue(i, "AUCTIONID"))
                     {
