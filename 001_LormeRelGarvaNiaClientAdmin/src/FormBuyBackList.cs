@@ -441,7 +441,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 		private void btnSelect_Click(object sender, System.EventArgs e)
 		{
-            if (this.grvNoticeList.RowCount == 0)
+            if (this.grvNoticeList.RowCount == 0 || this.grvNoticeList.SelectedRowsCount == 0)
             {
                 // btnSelect carries DialogResult.OK. Resetting to None keeps the form open, and
                 // any path that leaves the result untouched closes the dialog with OK.
