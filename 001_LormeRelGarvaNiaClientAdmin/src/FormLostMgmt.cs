@@ -660,6 +660,11 @@ namespace LormeRel.GarvaNia.Client.Admin
 							MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]"+exc.Message, "오류" , MessageBoxButtons.OK, MessageBoxIcon.Warning );
 							return;
 						}
+						if(passWord == null)
+						{
+							MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.", "오류" , MessageBoxButtons.OK, MessageBoxIcon.Warning );
+							return;
+						}
 
 						try
 						{
@@ -737,11 +742,13 @@ namespace LormeRel.GarvaNia.Client.Admin
 				if(!result2)
 				{
 					MessageBox.Show("메일 설정이 잘못되었습니다.\n" , "메일 설정 오류" , MessageBoxButtons.OK , MessageBoxIcon.Warning);
+					return;
 				}							
 			}
 			catch(Exception ex)
 			{
 				MessageBox.Show("메일 설정이 잘못되었습니다.\n" + ex.Message , "메일 설정 오류" , MessageBoxButtons.OK , MessageBoxIcon.Warning);
+				return;
 			}
 			
 			// The password stored on the server becomes newPW here. On failure the error is shown
@@ -750,7 +757,11 @@ namespace LormeRel.GarvaNia.Client.Admin
 			try
 			{
 				// 패스워드를 바꾸어준다
-				helper.ChangePasswd(userID, newPW, "패스워드 재전송 - 생성된 패스워드를 Email으로 전송합니다.");
+				if(!helper.ChangePasswd(userID, newPW, "패스워드 재전송 - 생성된 패스워드를 Email으로 전송합니다."))
+				{
+					MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.", "오류" , MessageBoxButtons.OK, MessageBoxIcon.Warning );
+					return;
+				}
 			}
 			catch( Exception exc )
 			{
