@@ -171,6 +171,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 		private void btnIssueComp_Click(object sender, EventArgs e)
 		{
+			if (grvMemberManage.FocusedRowHandle < 0)
+				return;
+
 			string userid = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).ToString();
 			string userName = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERNAME")).ToString();
 			string compName = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "COMPANYNAME")).ToString();
@@ -233,6 +236,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 		private void btnMemeberAllow_Click(object sender, EventArgs e)
 		{
+			if (grvMemberManage.FocusedRowHandle < 0)
+				return;
+
 			string userinit = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"INITIAL")).ToString();
 			string usercode = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO")).ToString();
 			string mailAddress = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"EMAIL")).ToString();
