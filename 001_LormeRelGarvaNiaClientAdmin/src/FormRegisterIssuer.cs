@@ -79,6 +79,11 @@ namespace LormeRel.GarvaNia.Client.Admin
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            cmbBondClass1.SelectedIndex = cmbBondClass2.SelectedIndex = cmbBondClass3.SelectedIndex = cmbBondClass4.SelectedIndex = cmbBondClass5.SelectedIndex = 0;
+            cmbIssueType1.SelectedIndex = cmbIssueType2.SelectedIndex = cmbIssueType3.SelectedIndex = cmbIssueType4.SelectedIndex = cmbIssueType5.SelectedIndex = 0;
+            txtWidth1.Text = txtWidth2.Text = txtWidth3.Text = txtWidth4.Text = txtWidth5.Text = "0";
+            txtHeight1.Text = txtHeight2.Text = txtHeight3.Text = txtHeight4.Text = txtHeight5.Text = "0";
+            baseHtml1 = baseHtml2 = baseHtml3 = baseHtml4 = baseHtml5 = null;
             
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -325,8 +330,11 @@ namespace LormeRel.GarvaNia.Client.Admin
                 rowPopup1["ISSUERID"] = this.userID;
                 rowPopup1["BONDCLASS"] = GetBondClassCode(cmbBondClass1.SelectedIndex);
                 rowPopup1["ISSUETYPE"] = GetIssueTypeCode(cmbIssueType1.SelectedIndex);
-                rowPopup1["WIDTH"] = int.Parse(txtWidth1.Text.Trim());
-                rowPopup1["HEIGHT"] = int.Parse(txtHeight1.Text.Trim());
+                int width1, height1;
+                if (!GetPopupSize(txtWidth1, txtHeight1, out width1, out height1))
+                    return;
+                rowPopup1["WIDTH"] = width1;
+                rowPopup1["HEIGHT"] = height1;
                 rowPopup1["BASEHTML"] = baseHtml1;
                 tb2.Rows.Add(rowPopup1);
             }
@@ -337,8 +345,11 @@ namespace LormeRel.GarvaNia.Client.Admin
                 rowPopup2["ISSUERID"] = this.userID;
                 rowPopup2["BONDCLASS"] = GetBondClassCode(cmbBondClass2.SelectedIndex);
                 rowPopup2["ISSUETYPE"] = GetIssueTypeCode(cmbIssueType2.SelectedIndex);
-                rowPopup2["WIDTH"] = int.Parse(txtWidth2.Text.Trim());
-                rowPopup2["HEIGHT"] = int.Parse(txtHeight2.Text.Trim());
+                int width2, height2;
+                if (!GetPopupSize(txtWidth2, txtHeight2, out width2, out height2))
+                    return;
+                rowPopup2["WIDTH"] = width2;
+                rowPopup2["HEIGHT"] = height2;
                 rowPopup2["BASEHTML"] = baseHtml2;
                 tb2.Rows.Add(rowPopup2);
             }
@@ -349,8 +360,11 @@ namespace LormeRel.GarvaNia.Client.Admin
                 rowPopup3["ISSUERID"] = this.userID;
                 rowPopup3["BONDCLASS"] = GetBondClassCode(cmbBondClass3.SelectedIndex);
                 rowPopup3["ISSUETYPE"] = GetIssueTypeCode(cmbIssueType3.SelectedIndex);
-                rowPopup3["WIDTH"] = int.Parse(txtWidth3.Text.Trim());
-                rowPopup3["HEIGHT"] = int.Parse(txtHeight3.Text.Trim());
+                int width3, height3;
+                if (!GetPopupSize(txtWidth3, txtHeight3, out width3, out height3))
+                    return;
+                rowPopup3["WIDTH"] = width3;
+                rowPopup3["HEIGHT"] = height3;
                 rowPopup3["BASEHTML"] = baseHtml3;
                 tb2.Rows.Add(rowPopup3);
             }
@@ -361,8 +375,11 @@ namespace LormeRel.GarvaNia.Client.Admin
                 rowPopup4["ISSUERID"] = this.userID;
                 rowPopup4["BONDCLASS"] = GetBondClassCode(cmbBondClass4.SelectedIndex);
                 rowPopup4["ISSUETYPE"] = GetIssueTypeCode(cmbIssueType4.SelectedIndex);
-                rowPopup4["WIDTH"] = int.Parse(txtWidth4.Text.Trim());
-                rowPopup4["HEIGHT"] = int.Parse(txtHeight4.Text.Trim());
+                int width4, height4;
+                if (!GetPopupSize(txtWidth4, txtHeight4, out width4, out height4))
+                    return;
+                rowPopup4["WIDTH"] = width4;
+                rowPopup4["HEIGHT"] = height4;
                 rowPopup4["BASEHTML"] = baseHtml4;
                 tb2.Rows.Add(rowPopup4);
             }
@@ -373,8 +390,11 @@ namespace LormeRel.GarvaNia.Client.Admin
                 rowPopup5["ISSUERID"] = this.userID;
                 rowPopup5["BONDCLASS"] = GetBondClassCode(cmbBondClass5.SelectedIndex);
                 rowPopup5["ISSUETYPE"] = GetIssueTypeCode(cmbIssueType5.SelectedIndex);
-                rowPopup5["WIDTH"] = int.Parse(txtWidth5.Text.Trim());
-                rowPopup5["HEIGHT"] = int.Parse(txtHeight5.Text.Trim());
+                int width5, height5;
+                if (!GetPopupSize(txtWidth5, txtHeight5, out width5, out height5))
+                    return;
+                rowPopup5["WIDTH"] = width5;
+                rowPopup5["HEIGHT"] = height5;
                 rowPopup5["BASEHTML"] = baseHtml5;
                 tb2.Rows.Add(rowPopup5);
             }
@@ -625,6 +645,20 @@ namespace LormeRel.GarvaNia.Client.Admin
             }
         }
 
+        /// <summary>
+        /// Reads a popup's width and height; a box that holds no number is reported and gives false.
+        /// </summary>
+        private bool GetPopupSize(DevExpress.XtraEditors.TextEdit txtWidth, DevExpress.XtraEditors.TextEdit txtHeight, out int width, out int height)
+        {
+            height = 0;
+            if (!int.TryParse(txtWidth.Text.Trim(), out width) || !int.TryParse(txtHeight.Text.Trim(), out height))
+            {
+                MessageBox.Show("팝업의 크기를 숫자로 입력해 주십시오.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+            return true;
+        }
+
         private void btnHTMLPreview1_Click(object sender, EventArgs e)
         {
             string strFolderPath = FormPopUp.CacheFolder();
@@ -648,7 +682,10 @@ namespace LormeRel.GarvaNia.Client.Admin
             sw.WriteLine(pre + baseHtml1.Replace("[[^", "{").Replace("^]]", "}") + post);
             sw.Close();
 
-            FormPopUp popup = new FormPopUp("Popup01.htm", int.Parse(this.txtWidth1.Text), int.Parse(this.txtHeight1.Text));
+            int width1, height1;
+            if (!GetPopupSize(this.txtWidth1, this.txtHeight1, out width1, out height1))
+                return;
+            FormPopUp popup = new FormPopUp("Popup01.htm", width1, height1);
             popup.Show();
         }
 
@@ -666,7 +703,10 @@ namespace LormeRel.GarvaNia.Client.Admin
             sw.WriteLine(pre + baseHtml2.Replace("[[^", "{").Replace("^]]", "}") + post);
             sw.Close();
 
-            FormPopUp popup = new FormPopUp("Popup02.htm", int.Parse(this.txtWidth2.Text), int.Parse(this.txtHeight2.Text));
+            int width2, height2;
+            if (!GetPopupSize(this.txtWidth2, this.txtHeight2, out width2, out height2))
+                return;
+            FormPopUp popup = new FormPopUp("Popup02.htm", width2, height2);
             popup.Show();
         }
 
@@ -684,7 +724,10 @@ namespace LormeRel.GarvaNia.Client.Admin
             sw.WriteLine(pre + baseHtml3.Replace("[[^", "{").Replace("^]]", "}") + post);
             sw.Close();
 
-            FormPopUp popup = new FormPopUp("Popup03.htm", int.Parse(this.txtWidth3.Text), int.Parse(this.txtHeight3.Text));
+            int width3, height3;
+            if (!GetPopupSize(this.txtWidth3, this.txtHeight3, out width3, out height3))
+                return;
+            FormPopUp popup = new FormPopUp("Popup03.htm", width3, height3);
             popup.Show();
         }
 
@@ -702,7 +745,10 @@ namespace LormeRel.GarvaNia.Client.Admin
             sw.WriteLine(pre + baseHtml4.Replace("[[^", "{").Replace("^]]", "}") + post);
             sw.Close();
 
-            FormPopUp popup = new FormPopUp("Popup04.htm", int.Parse(this.txtWidth4.Text), int.Parse(this.txtHeight4.Text));
+            int width4, height4;
+            if (!GetPopupSize(this.txtWidth4, this.txtHeight4, out width4, out height4))
+                return;
+            FormPopUp popup = new FormPopUp("Popup04.htm", width4, height4);
             popup.Show();
         }
 
@@ -720,7 +766,10 @@ namespace LormeRel.GarvaNia.Client.Admin
             sw.WriteLine(pre + baseHtml5.Replace("[[^", "{").Replace("^]]", "}") + post);
             sw.Close();
 
-            FormPopUp popup = new FormPopUp("Popup05.htm", int.Parse(this.txtWidth5.Text), int.Parse(this.txtHeight5.Text));
+            int width5, height5;
+            if (!GetPopupSize(this.txtWidth5, this.txtHeight5, out width5, out height5))
+                return;
+            FormPopUp popup = new FormPopUp("Popup05.htm", width5, height5);
             popup.Show();
         }
 
