@@ -646,7 +646,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return;
 			}
 
-			if(dsIssuerInfo != null)
+			if(dsIssuerInfo != null && dsIssuerInfo.Tables.Count > 0 && dsIssuerInfo.Tables[0].Rows.Count > 0)
 			{
 				DataRow dataRow		= dsIssuerInfo.Tables[0].Rows[0];
 				string urlName		= string.Format("http://www.issuer-info.example/ir/ir_main_sub.asp?com_code={0}", (string)dataRow["KRCODE"]); // 발행기관
