@@ -23,6 +23,10 @@ namespace LormeRel.GarvaNia.Client.Bidder
         /// </summary>
         int memTotal = 0;
         int memCount = 0;
+        /// <summary>
+        /// Set when the bidding list load fails, so the activation that follows the error box does not reload.
+        /// </summary>
+        bool skipActivatedReload = false;
         DataView dvAuction;
         DataView dvBuyBack;
         DataView dvMBS;
@@ -289,6 +293,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             }
             catch (Exception ee)
             {
+                skipActivatedReload = true;
                 MessageBox.Show(ee.Message);
             }
         }
@@ -331,6 +336,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             }
             catch (Exception ee)
             {
+                skipActivatedReload = true;
                 MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ee.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // On failure the grids keep their previous data and the saved focus is not
                 // touched.
@@ -712,6 +718,11 @@ namespace LormeRel.GarvaNia.Client.Bidder
         private void FormOrderStatus_Activated(object sender, EventArgs e)
         {
             // Refreshes every time the form regains focus, on top of the timer.
+            if (skipActivatedReload)
+            {
+                skipActivatedReload = false;
+                return;
+            }
             InitGridData();
         }
 
