@@ -452,12 +452,26 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			try
 			{
 				AuctionHelper _helper = new AuctionHelper();
+				// Remember the focused auction so it stays focused after the refresh.
+				DataRow focusedRow = grvBid.GetDataRow(grvBid.FocusedRowHandle);
+				object focusedId = focusedRow != null ? focusedRow["AUCTIONID"] : null;
+
 				//이 유저가 주문가능한 경쟁입찰 리스트 조회
 				ds = _helper.GetAuctionIngList(_login.UserID);
 
 				grdBid.DataSource = ds;
 				// Binds the first table, so a DataSet with no tables throws and is handled below.
 				grdBid.DataMember = ds.Tables[0].TableName;
+
+				for (int i = 0; focusedId != null && i < grvBid.RowCount; i++)
+				{
+					DataRow r = grvBid.GetDataRow(i);
+					if (r != null && focusedId.Equals(r["AUCTIONID"]))
+					{
+						grvBid.FocusedRowHandle = i;
+						break;
+					}
+				}
 
 				// RowCount is read after rebinding. An empty list disables selection, and that
 				// also blocks double-click.
