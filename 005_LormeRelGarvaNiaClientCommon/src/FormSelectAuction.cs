@@ -133,6 +133,10 @@ namespace LormeRel.GarvaNia.Client.Common {
                         // Only user type "A" loads data for this list type.
                         if ( _login.UserType.Equals("A") ) {
                             ds = helper.GetAuctionStatusList(null, "5");
+                        } else {
+                            btnSelect.Enabled = false;
+                            btnMBS8Select.Enabled = false;
+                            return;
                         }
                     } catch ( Exception ex ) {
                         MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
