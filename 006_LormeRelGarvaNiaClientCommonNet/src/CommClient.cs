@@ -75,11 +75,6 @@ namespace LormeRel.GarvaNia.Client.Common.Net
         /// </summary>
         public void Close()
         {
-            if (m_queRecv != null)
-            {
-                m_queRecv = null;
-            }
-
             if (m_receiveThread != null)
             {
                 m_receiveThread.Abort();
@@ -131,7 +126,7 @@ namespace LormeRel.GarvaNia.Client.Common.Net
         public bool SendToServer(string strType, string strSend)
         {
             // Requires a successful Connect first.
-            if (m_client.Connected == false)
+            if (m_client == null || m_client.Connected == false)
             {
                 return false;
             }
@@ -213,6 +208,13 @@ namespace LormeRel.GarvaNia.Client.Common.Net
             }
             catch (Exception)
             {
+                string strMsgQue = string.Format("DISCONNECTED\x0003{0}\x0003{1}",
+                                                     DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                                                     "서버와의 연결이 끊어졌습니다.");
+                lock (m_queRecv)
+                {
+                    m_queRecv.Enqueue(strMsgQue);
+                }
                 return;
             }
         }
