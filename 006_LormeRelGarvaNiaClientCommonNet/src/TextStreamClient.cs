@@ -106,15 +106,20 @@ namespace LormeRel.GarvaNia.Client.Common.Net
         {
             // Null here means closed; it also comes back at end of stream or after a caught
             // IOException.
-            if (m_socket == null) { return (null); }
+            StreamReader reader = m_reader;
+            if (m_socket == null || reader == null) { return (null); }
 
             string strRes = null;
             try
             {
                 lock (thisLock)
                 {
-                    strRes = m_reader.ReadLine();
+                    strRes = reader.ReadLine();
                 }
+            }
+            catch (ObjectDisposedException)
+            {
+                // Closed by Dispose on another thread; treated as closed.
             }
             catch (IOException ioe)
             {
