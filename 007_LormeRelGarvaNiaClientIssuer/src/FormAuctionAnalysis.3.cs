@@ -468,7 +468,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     drCheck["YTMAVG120D2"] = 0m;
                     drCheck["YTMAVG240D2"] = 0m;
                     int count = 0;
-                    if (ds.Tables.Count >= 8 && ds.Tables[7].Rows.Count > 0)
+                    if (ds.Tables.Count >= 8 && ds.Tables[7].Rows.Count > 0 && maturityIdx_1 != -1)
                     {
                         // The day-2 averages are computed only when the newest history row is the
                         // auction date itself. count then shifts the day-1 windows by one row so
