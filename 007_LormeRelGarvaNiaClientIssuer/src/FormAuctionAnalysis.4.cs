@@ -80,6 +80,10 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				else if(Result == DialogResult.Yes)
 				{
 					this.btnSave_Click(this, e);
+					if(saveStatus > 1)
+					{
+						e.Cancel = true;
+					}
 				}										
 			}
 		}
