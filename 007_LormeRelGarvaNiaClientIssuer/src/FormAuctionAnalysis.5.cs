@@ -461,7 +461,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 								break;
 							}
 						}
-						this.chart6.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint(string.Format("{0:0.00}", d), new double[] { udtAmount } ));
+						this.chart6.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint(string.Format("{0:0.000}", d), new double[] { udtAmount } ));
 					}
 				}
 				else
@@ -483,8 +483,9 @@ namespace LormeRel.GarvaNia.Client.Issuer
 								udtAmount += (int)ds.Tables[6].Rows[j]["AMOUNT"];
 						}
 						// The label's upper bound is shown as dTempMax minus 0.001, which is the
-						// last 0.001 step that the half-open bin still includes.
-						this.chart6.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint(string.Format("{0:0.00}~{1:0.00}", d, dTempMax - (decimal)0.001 ), new double[] { udtAmount } ));
+						// last 0.001 step that the half-open bin still includes; bins narrower than 0.01
+						// show three decimals, so neighbouring bins keep apart.
+						this.chart6.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint(string.Format(dRange < 0.01m ? "{0:0.000}~{1:0.000}" : "{0:0.00}~{1:0.00}", d, dTempMax - (decimal)0.001 ), new double[] { udtAmount } ));
 					}
 				}
 			}
