@@ -137,7 +137,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             if (result == DialogResult.Yes)
             {
                 // 전자서명
-                string signMessage = string.Format("입찰번호 : {0}\n입찰연장시간 : {0}분", auction.AuctionID, speExtendMin.Value);
+                string signMessage = string.Format("입찰번호 : {0}\n입찰연장시간 : {1}분", auction.AuctionID, speExtendMin.Value);
                 CertResult certResult = CommonLib.CertifyData(frmMain.Login.CertDN, signMessage);
                 // A signing error returns without closing, so the user can sign again.
                 if (certResult.errorCode != 0)
