@@ -363,9 +363,9 @@ namespace LormeRel.GarvaNia.Client.Issuer
             dteAuctionStartTime.Time = dteAuctionDate.DateTime.Add(dteAuctionStartTime.Time.TimeOfDay);
             DateTime startTime = dteAuctionStartTime.Time;
 
-			// Start times up to midnight today are treated as elapsed; this check runs before the
+			// Start times up to the server's current time are treated as elapsed; this check runs before the
 			// same-day check so that case gets the elapsed message.
-			if(startTime<=DateTime.Today)
+			if(startTime<=frmMain.NowTime)
 			{
 				MessageBox.Show(
 							"현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.",
