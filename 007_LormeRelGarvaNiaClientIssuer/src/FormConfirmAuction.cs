@@ -123,11 +123,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
         {
             DateTime auctDate = (DateTime)ds.Tables[0].Rows[0]["AUCTIONDATE"];
 
-            // The window is checked against the client's local date, while the signed text below
-            // takes its time from frmMain.NowTime. AUCTIONDATE carries a time, so an auction later
-            // today passes this check. On the 10th, an auction at 10th 10:00 is past midnight and
-            // goes on, while 10th 00:00 or earlier is refused.
-            if (auctDate <= DateTime.Today)
+            // The start is checked against frmMain.NowTime, the server clock the signed text below
+            // also takes its time from. AUCTIONDATE carries a time, so an auction later
+            // today passes this check. At 10th 09:00, an auction at 10th 10:00 goes on, while one
+            // at 10th 09:00 or earlier is refused.
+            if (auctDate <= frmMain.NowTime)
             {
                 MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.",
                                                     "개시확인 시간경과오류",
