@@ -1716,12 +1716,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
         /// <param name="e"></param>
         private void btnAccept_Click(object sender, System.EventArgs e)
         {
-            // Only an auction starting later today can be confirmed. It must be after today's
-            // midnight and no later than tomorrow's midnight, by the local clock. If today is day
-            // D, an AUCTIONDATE of D 10:00 passes, while D-1 10:00 and D+1 10:00 are both
-            // rejected. Either rejection closes the dialog before the user is asked to sign.
+            // Only an auction starting later today can be confirmed. It must be after the current
+            // server time (frmMain.NowTime) and no later than tomorrow's midnight. If today is day D and
+            // it is now 09:00, an AUCTIONDATE of D 10:00 passes, while D 08:00, D-1 10:00 and
+            // D+1 10:00 are all rejected. Either rejection closes the dialog before the user is asked to sign.
             DateTime beginTime = (DateTime)ds.Tables[0].Rows[0]["AUCTIONDATE"];
-            if(beginTime <= DateTime.Today)
+            if(beginTime <= frmMain.NowTime)
             {
                 MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.",
                     "개시확인 시간경과오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
