@@ -1687,11 +1687,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		private void btnAccept_Click(object sender, System.EventArgs e)
 		{
 			DateTime dtAuctDate = (DateTime)ds.Tables[0].Rows[0]["AUCTIONDATE"];
-			// The window is set by midnight, not by the current time. Confirmation is accepted
-			// only when AUCTIONDATE is after today's midnight and no later than tomorrow's
-			// midnight. An auction at 10:00 today passes. One at 00:00 today is treated as
-			// elapsed. One at 09:00 tomorrow is refused as not today.
-			if ( dtAuctDate <= DateTime.Today )
+			// The window starts at the server time (frmMain.NowTime) and ends at tomorrow's midnight.
+			// Confirmation is accepted only when AUCTIONDATE is after that time and no later than
+			// tomorrow's midnight. An auction at 10:00 today passes before 10:00. One whose start
+			// has passed is treated as elapsed. One at 09:00 tomorrow is refused as not today.
+			if ( dtAuctDate <= frmMain.NowTime )
 			{
 				MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.", "개시확인 시간경과오류",
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
