@@ -88,10 +88,10 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		{
 			// 시간부터 입찰공시의 시작시간을 지났는지 체크
 			DateTime auctionDt = (DateTime)ds.Tables[0].Rows[0]["AUCTIONDATE"];
-			// Together with the next check, only an auction after today's midnight and no later
-			// than tomorrow's midnight passes. At 10:00 today it passes; at exactly 00:00 today it
-			// is rejected; at 00:00 tomorrow it still passes.
-			if (auctionDt <= DateTime.Today)
+			// Together with the next check, only an auction after the server time and no later
+			// than tomorrow's midnight passes. At 10:00 today it passes only before 10:00; once
+			// its start time is reached it is rejected; at 00:00 tomorrow it still passes.
+			if (auctionDt <= frmMain.NowTime)
 			{
 				MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n" + "입찰공시를 취소합니다.",
 					"개시확인 시간경과오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
