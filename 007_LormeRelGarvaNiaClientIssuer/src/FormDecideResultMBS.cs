@@ -104,6 +104,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
         private string underWriterID = "";
         private string underWriterName = "";
         private int auctionAmount = 0;
+        private bool acptInserted = false;
 
         private AuctionSet auctSet = new AuctionSet();
         private string issueType = "D";
@@ -400,7 +401,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 // Min and max are both the scheduled auction amount. As a result, btnDecide
                 // accepts only an issue amount exactly equal to it.
                 this.auctionMax = this.auctionMin = (int)row2["AUCTIONAMOUNT"];
-                this.totalAmount = (int)row2["TOTALAMOUNT"];
+                this.totalAmount = row2["TOTALAMOUNT"].Equals(DBNull.Value) ? 0 : (int)row2["TOTALAMOUNT"];
 
                 this.lblBondName.Text = (string)row2["BONDNAME"];
                 string str = CommonLib.GetAuctionDisplayName(row2["AUCTIONDISPLAY"].ToString());
@@ -431,8 +432,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 }
                 // Shows "-" when there is no best-offer amount or it is zero.
                 this.lblBestOffer.Text = row2["BESTOFFERAMOUNT"].Equals(DBNull.Value) || (((int)row2["BESTOFFERAMOUNT"]) == 0) ? "-" : string.Format(this.strFormat + " {1:#,##0}억", row2["BESTOFFER"], row2["BESTOFFERAMOUNT"]);
-                // A null total is shown as 0억. totalAmount itself is read earlier with a direct
-                // cast.
+                // A null total is shown as 0억. totalAmount itself is read earlier, with a null
+                // taken as 0.
                 this.lblTotalAmount.Text = row2["TOTALAMOUNT"].Equals(DBNull.Value) ? "0억" : ((int)row2["TOTALAMOUNT"]).ToString("#,##0억");
                 // Lower offers come first, and ties go to the earlier receipt. The running totals,
                 // the cut-off rate and the award order all rely on this order.
@@ -1775,16 +1776,19 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
         /// <summary>
         /// Stores the residual bid on the server and replaces ds and dvBidding with what the server
-        /// returns. A failure is only shown to the user.
+        /// returns. A failure is shown to the user and leaves acptInserted false.
         /// </summary>
         private void InsertAcptRecord()
         {
           decimal acptRate = decimal.Parse(txtAcptRate.Text.Trim().Replace(",", ""));
+          acptInserted = false;
           IssuerHelper helper = new IssuerHelper();
           try
           {
-            ds = helper.SetAcptOfferInsert(auctSet.AuctionID, acptRate, auctionMax, auctionEndTime, frmMain.Login.UserID);
-            dvBidding = new DataView(ds.Tables[1], "", "OFFER ASC, RECEIPTDATE ASC", DataViewRowState.CurrentRows);
+            DataSet inserted = helper.SetAcptOfferInsert(auctSet.AuctionID, acptRate, auctionMax, auctionEndTime, frmMain.Login.UserID);
+            dvBidding = new DataView(inserted.Tables[1], "", "OFFER ASC, RECEIPTDATE ASC", DataViewRowState.CurrentRows);
+            ds = inserted;
+            acptInserted = true;
           }
           catch (Exception ex)
           {
@@ -1841,6 +1845,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
           if (MessageBox.Show(msg, "낙찰공시확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
           {
             InsertAcptRecord();
+            if (!acptInserted)
+              return;
             int[] orderNo = new int[cntSuccessOrder];
             int[] amount = new int[cntSuccessOrder];
             int[] successAmount = new int[cntSuccessOrder];
@@ -1854,7 +1860,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             // issue amount.
             for (int i = 0; i < cntSuccessOrder; i++)
             {
-              DataRow bidding = dvBidding.Table.Rows[i];
+              DataRow bidding = dvBidding[i].Row;
               orderNo[i] = (int)bidding["ORDERNO"];
               amount[i] = (int)bidding["AMOUNT"];
               if (issueAmount < (sumAmount + amount[i]))
@@ -1884,7 +1890,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             sb.AppendLine(string.Format("입찰번호:{0}\n", auctSet.AuctionID));
             sb.AppendLine("낙찰공고결과:낙찰\n");
             if (auctSet.BidMethod.Equals("R"))
-              sb.AppendLine(string.Format("낙찰금리:{0:#,##0}%\n", issueRate));
+              sb.AppendLine(string.Format("낙찰금리:{0:0.00}%\n", issueRate));
             else
               sb.AppendLine(string.Format("낙찰금리:{0:#,##0}bp\n", issueRate));
             sb.AppendLine(string.Format("낙찰수량:{0:#,##0}억\n", issueAmount));
@@ -1949,6 +1955,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
           if (MessageBox.Show(msg, "낙찰공시확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
           {
             InsertAcptRecord();
+            if (!acptInserted)
+              return;
             int[] orderNo = new int[cntSuccessOrder];
             int[] amount = new int[cntSuccessOrder];
             int[] successAmount = new int[cntSuccessOrder];
@@ -1960,7 +1968,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             // Same fill rule as the Dutch path, but each row's own OFFER is also sent.
             for (int i = 0; i < cntSuccessOrder; i++)
             {
-              DataRow row = grvBidding.GetDataRow(i);
+              DataRow row = dvBidding[i].Row;
               orderNo[i] = (int)row["ORDERNO"];
               amount[i] = (int)row["AMOUNT"];
               offer[i] = (decimal)row["OFFER"];
@@ -1990,7 +1998,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             sb.AppendLine(string.Format("입찰번호:{0}\n", auctSet.AuctionID));
             sb.AppendLine("낙찰공고결과:낙찰\n");
             if (auctSet.BidMethod.Equals("R"))
-              sb.AppendLine(string.Format("낙찰금리:{0:#,##0}%\n", issueRate));
+              sb.AppendLine(string.Format("낙찰금리:{0:0.00}%\n", issueRate));
             else
               sb.AppendLine(string.Format("낙찰금리:{0:#,##0}bp\n", issueRate));
             sb.AppendLine(string.Format("낙찰수량:{0:#,##0}억\n", issueAmount));
