@@ -51,7 +51,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             try
             {
                 if (bAdmin)
-                    ds = issuerHelper.GetBuyBackBondList(cmbIssuer.SelectedText, bondClass);
+                    ds = issuerHelper.GetBuyBackBondList(cmbIssuer.Text, bondClass);
                 else
                     ds = issuerHelper.GetBuyBackBondList(company, bondClass);
             }
