@@ -262,7 +262,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			}
 
 			// 발행예정수량이 입찰단위수량의 정수배 인지 체크
-			if((speAuctionAmount.Value % speBidUnit.Value) != 0)
+			if(speBidUnit.Value != 0 && (speAuctionAmount.Value % speBidUnit.Value) != 0)
 			{
 				MessageBox.Show("발행예정수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionAmount.Focus();
@@ -293,7 +293,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				return;
 			}
 
-			if(((decimal)((int)speAuctionMin.Value) % speBidUnit.Value) != 0)
+			if(speBidUnit.Value != 0 && ((decimal)((int)speAuctionMin.Value) % speBidUnit.Value) != 0)
 			{
 				MessageBox.Show("발행최소수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionMin.Focus();
@@ -314,7 +314,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				return;
 			}
 
-			if(((decimal)((int)speAuctionMax.Value) % speBidUnit.Value) != 0)
+			if(speBidUnit.Value != 0 && ((decimal)((int)speAuctionMax.Value) % speBidUnit.Value) != 0)
 			{
 				MessageBox.Show("발행최대수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionMax.Focus();
