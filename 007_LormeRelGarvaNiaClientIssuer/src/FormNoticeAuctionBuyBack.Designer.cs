@@ -50,14 +50,15 @@ namespace LormeRel.GarvaNia.Client.Issuer
             {
                 int maturity_year = 0, maturity_month = 0, maturity_date = 0;
                 DateTime tmp = auctionDate;
-                for (; tmp < maturityDate; tmp = tmp.AddYears(1))
+                for (; tmp <= maturityDate; tmp = tmp.AddYears(1))
                     maturity_year++;
                 maturity_year -= 1;
                 tmp = tmp.AddYears(-1);
-                for (; tmp < maturityDate; tmp = tmp.AddMonths(1))
+                DateTime monthBase = tmp;
+                for (; tmp <= maturityDate; tmp = monthBase.AddMonths(maturity_month))
                     maturity_month++;
                 maturity_month -= 1;
-                tmp = tmp.AddMonths(-1);
+                tmp = monthBase.AddMonths(maturity_month);
                 for (; tmp < maturityDate; tmp = tmp.AddDays(1))
                     maturity_date++;
 
