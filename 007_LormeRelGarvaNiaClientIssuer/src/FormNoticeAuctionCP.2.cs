@@ -132,9 +132,9 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 }
 
                 if( nDay>0)
-                    this.txtMaturity.Text = string.Format( "{0}일", nDay);
+                    this.txtMaturity.Text = string.Format( "{0}년 {1}개월 {2}일", nYear, nMonth, nDay);
                 else
-                    this.txtMaturity.Text = "0년";
+                    this.txtMaturity.Text = string.Format( "{0}년 {1}개월", nYear, nMonth);
             }
         }
         
