@@ -295,6 +295,14 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				return;
 			}
       
+			// 입찰단위 체크
+			if(speBidUnit.Value <= 0)
+			{
+				MessageBox.Show("입찰단위수량을 입력하여 주십시오.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);  
+				speBidUnit.Focus();
+				return;
+			}
+
 			// 호가수량이 입찰단위수량의 배수가 아닐 경우
 			if(speAuctionAmount.Value % speBidUnit.Value != 0)
 			{
