@@ -285,6 +285,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					auctionInfo.creditRatingArray[i].RatingDate = arrCreditRating[i].RatingDate;
 				}
 			}
+			if(this.speBidUnit.Value <= 0)
+			{
+				MessageBox.Show("입찰단위수량을 입력하여 주십시오.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				this.speBidUnit.Focus();
+				return;
+			}
 			if(this.speAuctionAmount.Value <= 0)
 			{
 				MessageBox.Show("발행예정수량을 입력하여 주십시오.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
