@@ -228,9 +228,9 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				return;
 			}
 
-			// Checked before the non-zero bid unit check further down, so a zero bid unit reaches
-			// this modulo first.
-			if ( speAuctionAmount.Value % speBidUnit.Value != 0 )
+			// Checked before the non-zero bid unit check further down; a zero bid unit skips
+			// this modulo and is reported by that later check.
+			if ( speBidUnit.Value > 0 && speAuctionAmount.Value % speBidUnit.Value != 0 )
 			{
 				MessageBox.Show("발행예정수량은 입찰단위수량의 정수배 이어야 합니다.","입력 오류",MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionAmount.Focus();
