@@ -79,13 +79,14 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				// year still before maturity.
 				iYear--;
 				dtTemp = dtTemp.AddYears(-1);
+				DateTime dtMonthBase = dtTemp;
 
 				// Whole months, counted the same way. For example, 2024-01-15 to 2024-07-15 ends
 				// the year step at 0 and returns "6개월".
 				while(dtTemp < dtMaturity)
 				{
 					iMonth++;
-					dtTemp = dtTemp.AddMonths(1);
+					dtTemp = dtMonthBase.AddMonths(iMonth);
 				}
 
 				if (dtMaturity.Day == dtIssue.Day)
@@ -104,7 +105,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				// Example: 2024-01-15 to 2025-03-20 gives 1 year and 2 months to 2025-03-15, plus
 				// 5 days, so "1년 02개월 05일".
 				iMonth--;
-				dtTemp = dtTemp.AddMonths(-1);
+				dtTemp = dtMonthBase.AddMonths(iMonth);
 
 				while(dtTemp < dtMaturity)
 				{
