@@ -478,37 +478,37 @@ namespace LormeRel.GarvaNia.Client.Issuer
             switch (nMBSIndex)
             {
                 case 1:
-                    // Here the full DateTime of dteAuctionDate is used, not its .Date, so any time
-                    // part it holds is added to the end time.
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime1.Time.TimeOfDay);
+                    // Only the date part of dteAuctionDate is used, so any time part it holds
+                    // does not shift the end time.
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime1.Time.TimeOfDay);
                     break;
 
                 case 2:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime2.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime2.Time.TimeOfDay);
                     break;
 
                 case 3:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime3.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime3.Time.TimeOfDay);
                     break;
 
                 case 4:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime4.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime4.Time.TimeOfDay);
                     break;
 
                 case 5:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime5.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime5.Time.TimeOfDay);
                     break;
 
                 case 6:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime6.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime6.Time.TimeOfDay);
                     break;
 
                 case 7:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime7.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime7.Time.TimeOfDay);
                     break;
 
                 case 8:
-                    myDate = dteAuctionDate.DateTime.Add(dteAuctionEndTime8.Time.TimeOfDay);
+                    myDate = dteAuctionDate.DateTime.Date.Add(dteAuctionEndTime8.Time.TimeOfDay);
                     break;
             }
             return myDate;
