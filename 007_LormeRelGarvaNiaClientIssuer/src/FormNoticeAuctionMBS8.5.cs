@@ -817,12 +817,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
             }
             if (flag2)
             {
-                // The same two names go to all eight notices. flag2 is reassigned on each call, so
-                // afterwards it reflects only the last call.
+                // The same two names go to all eight notices. flag2 stays false once any call
+                // fails.
                 for (int n = 0; n < this.auctionID.Length; n++)
                 {
                     // text2 and text3 stay null for an untouched or deleted file.
-                    flag2 = issuerHelper.SetFileName(this.auctionID[n], text2, text3);
+                    flag2 = issuerHelper.SetFileName(this.auctionID[n], text2, text3) && flag2;
                 }
             }
             if (!flag2)
