@@ -445,7 +445,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     {
                         if (dr["FACERATE"].ToString() != null) this.speMergeBondFaceRate.Value = decimal.Parse(dr["FACERATE"].ToString());
                         this.txtMergeBond.Text = dr["MERGEBOND"].Equals(System.DBNull.Value) ? "" : dr["MERGEBOND"].ToString();
-                        this.dteMergeBondIssueDate.DateTime = (DateTime)dr["MERGEBONDISSUEDATE"];
+                        this.dteMergeBondIssueDate.DateTime = dr["MERGEBONDISSUEDATE"].Equals(System.DBNull.Value) ? System.DateTime.Today : (DateTime)dr["MERGEBONDISSUEDATE"];
                     }
 
                     // Status 1 keeps the issue rate read-only, even though SL/TL enabled it just
