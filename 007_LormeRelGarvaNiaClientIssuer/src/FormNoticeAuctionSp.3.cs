@@ -586,7 +586,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			}
 			sb.Append(string.Format("기준금리:{0}\n", aninfo.BaseRate));
             sb.Append(string.Format("산정방식:{0}\n", aninfo.BaseRateRule));
-            if (aninfo.IssueRate > 0)
+            if (aninfo.IssueRate != 0)
                 sb.Append(string.Format("스프레드:{0:#,##0}bp\n", aninfo.IssueRate));
 			sb.Append(string.Format("만기일:{0:yyyy-MM-dd}\n", aninfo.MaturityDate));
 			sb.Append(string.Format("입찰시작:{0:yyyy-MM-dd HH:mm:ss}\n", aninfo.AuctionDate));
@@ -712,6 +712,13 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오."
                         + "\n[참조]" + ie.Message,
                         "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
+                if (!B_RESULT)
+                {
+                    MessageBox.Show("입력된 데이터에 오류가 있습니다. 확인하시고 다시 시도해 주십시오"
+                                        , "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
 
