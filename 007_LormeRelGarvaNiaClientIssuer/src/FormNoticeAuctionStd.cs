@@ -281,6 +281,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				speAuctionAmount.Focus();
 				return;
 			}
+			if(speBidUnit.Value <= 0) 
+			{
+				MessageBox.Show("입찰단위수량을 입력하여 주십시오.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				speBidUnit.Focus();
+				return;
+			}
 			// The remainder is taken on decimals. An amount of 150 with a unit of 100 is rejected.
 			if(speAuctionAmount.Value % speBidUnit.Value != 0) 
 			{
