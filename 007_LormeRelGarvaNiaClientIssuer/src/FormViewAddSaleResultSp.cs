@@ -1264,7 +1264,7 @@ namespace LormeRel.GarvaNia.Client.Issuer {
             this.lblBaseRule.SuperTip.Items.Add(itemContent);
             
             if ( ((string)drResult["ISSUETYPE"]).Equals("SL") || ((string)drResult["ISSUETYPE"]).Equals("TL") ) {
-                this.lblIssueRate.Text = string.Format("{0:#,##0}bp",((decimal)drResult["ISSUERATE"]));
+                this.lblIssueRate.Text = drResult["ISSUERATE"].Equals(DBNull.Value) ? "-" : string.Format("{0:#,##0}bp",((decimal)drResult["ISSUERATE"]));
             }
             // The short-circuit test checks for DBNull before the int cast, so a null amount shows
             // "-" instead of throwing. A zero amount also shows "-".
