@@ -2470,10 +2470,10 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 rowBid["RECEIPTDATE"] = DateTime.Parse(rowBid["RECEIPTDATE"].ToString()).ToString("HH:mm:ss");
                 rowBid["ACPTRATE"] = rowBid["ACPTRATE"].Equals(DBNull.Value) ? "" : decimal.Parse(rowBid["ACPTRATE"].ToString()).ToString("#,##0bp");
                 rowBid["OFFER"] = rowBid["OFFER"].Equals(DBNull.Value) ? "" : decimal.Parse(rowBid["OFFER"].ToString()).ToString("#,##0bp");
-                // AMOUNT is parsed before its DBNull check two lines below, so a bid with no
-                // amount throws here. Bids of 200 and 300 show cumulative values of "200억" and
-                // then "500억".
-                sumAmount += int.Parse(rowBid["AMOUNT"].ToString());
+                // A bid with no amount adds nothing to the running total. Bids of 200 and 300
+                // show cumulative values of "200억" and then "500억".
+                if (!rowBid["AMOUNT"].Equals(DBNull.Value))
+                    sumAmount += int.Parse(rowBid["AMOUNT"].ToString());
                 rowBid["ADDAMOUNT"] = sumAmount.ToString("#,##0억");
                 rowBid["AMOUNT"] = rowBid["AMOUNT"].Equals(DBNull.Value) ? "" : int.Parse(rowBid["AMOUNT"].ToString()).ToString("#,##0억");
 
