@@ -21,7 +21,7 @@ namespace LormeRel.GarvaNia.Mail
                 string mailID = "sender@mailhost.example";
                 string mailPWD = "YOUR_MAIL_PASSWORD";
                 int smtpAuthenticate = 1;    // 0:인증하지 않음, 1:인증함
-                int sendusing = 1;
+                int sendusing = 2;
 
                 MailMessage objMail = new MailMessage();
 
