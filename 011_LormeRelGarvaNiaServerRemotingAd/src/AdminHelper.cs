@@ -461,8 +461,8 @@ namespace LormeRel.GarvaNia.Server.Remoting.Admin
 		}
 
 		/// <summary>
-		/// Returns the new temporary password, or null when generation fails before a value is
-		/// assigned.
+		/// Returns the new temporary password, or null when generation or the stored procedure
+		/// fails.
 		/// </summary>
 		public string ProcessIDPW(int seqNo, string userID, string email, string procMethod)
 		{
@@ -494,6 +494,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Admin
 			catch(Exception ex)
 			{
 				CommonManager.SetLog("ERR", "[Remoting_Admin:ProcessIDPW]" + ex.Message);
+				result = null;
 			}
 
 			return result;
