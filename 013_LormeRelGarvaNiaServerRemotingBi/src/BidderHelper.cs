@@ -141,7 +141,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Bidder
                 Database database = DatabaseFactory.CreateDatabase();
                 DbCommand dbComm = database.GetStoredProcCommand("UP_AUCTION_BIDRPT");
                 database.AddInParameter(dbComm, "USERID", DbType.String, userID);
-                database.AddInParameter(dbComm, "AUCTIONID", DbType.Int16, auctionID);
+                database.AddInParameter(dbComm, "AUCTIONID", DbType.Int32, auctionID);
                 database.AddInParameter(dbComm, "ISBUYBACK", DbType.String, isBuyBack);
 
                 dataSet = database.ExecuteDataSet(dbComm);
