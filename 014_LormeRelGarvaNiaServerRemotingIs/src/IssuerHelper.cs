@@ -503,7 +503,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
         Database database = DatabaseFactory.CreateDatabase();
         DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTIONDETAIL_SETFILE");
 
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 				database.AddInParameter(dbCommand, "FILE1", DbType.String, file1);
 				database.AddInParameter(dbCommand, "FILE2", DbType.String, file2);
 
@@ -526,7 +526,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
         Database database = DatabaseFactory.CreateDatabase();
         DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTIONDETAIL_UPDATEFILE");
 
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 				database.AddInParameter(dbCommand, "FILENAME1", DbType.String, file1);
 				database.AddInParameter(dbCommand, "FILENAME2", DbType.String, file2);
 
@@ -549,7 +549,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
         Database database = DatabaseFactory.CreateDatabase();
         DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTIONDETAIL_GETFILE");
 
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 
         ds = database.ExecuteDataSet(dbCommand);
       }
@@ -724,7 +724,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
         Database database = DatabaseFactory.CreateDatabase();
         DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTION_CANCEL");
 
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 				database.AddInParameter(dbCommand, "INPUTSTATUS", DbType.String, inputStatus);
 				database.AddInParameter(dbCommand, "SIGNDATA", DbType.String, signData);
         DataSet ds = database.ExecuteDataSet(dbCommand);
@@ -1150,7 +1150,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
       {
         Database database = DatabaseFactory.CreateDatabase();
         DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTION_BIDDINGRESULT");
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
         ds = database.ExecuteDataSet(dbCommand);
       }
       catch( Exception e )
@@ -1212,7 +1212,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
       {
         Database database = DatabaseFactory.CreateDatabase();
         DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTION_RESULTRPT");
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 				database.AddInParameter(dbCommand, "MODE", DbType.Int32, mode);
         ds = database.ExecuteDataSet(dbCommand);
       }
@@ -2335,7 +2335,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 			{
 				Database database = DatabaseFactory.CreateDatabase();
 				DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTION_LISTBIDJOINUSER");
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 				ds = database.ExecuteDataSet(dbCommand);
 			}
 			catch( Exception e )
@@ -2603,7 +2603,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 				Database database = DatabaseFactory.CreateDatabase();
 				DbCommand dbCommand = database.GetStoredProcCommand("UP_AUCTION_CANCEL");
 
-				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int16, auctionID);
+				database.AddInParameter(dbCommand, "AUCTIONID", DbType.Int32, auctionID);
 				database.AddInParameter(dbCommand, "INPUTSTATUS", DbType.String, inputStatus);
 				database.AddInParameter(dbCommand, "SIGNDATA", DbType.String, signData);
 				DataSet ds = database.ExecuteDataSet(dbCommand);
