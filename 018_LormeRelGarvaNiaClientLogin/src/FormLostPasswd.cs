@@ -182,11 +182,13 @@ namespace LormeRel.GarvaNia.Client.Login
 								if (fRet == false)
 								{
 									MessageBox.Show("메일 설정이 잘못되었습니다.\n", "메일 설정 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+									return;
 								}
 							}
 							catch (Exception ee)
 							{
 								MessageBox.Show("메일 설정이 잘못되었습니다.\n" + ee.Message, "메일 설정 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+								return;
 							}
 
 							// set new password
