@@ -307,7 +307,7 @@ namespace ElriTor
 
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             // The unmanaged copy lives only for the duration of the native call and is released as
             // soon as it returns.
@@ -370,7 +370,7 @@ namespace ElriTor
 
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             Marshal.FreeHGlobal(temp);
             
@@ -385,7 +385,7 @@ namespace ElriTor
                 i = Module1.sk_if_SetCardApi((sbyte*)tmpPtr1);
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             Marshal.FreeHGlobal(temp);
             return (i);
@@ -420,7 +420,7 @@ namespace ElriTor
 
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             Marshal.FreeHGlobal(temp);
             
@@ -440,7 +440,7 @@ namespace ElriTor
                 i = Module1.sk_if_SetLogoFilePath((sbyte*)tmpPtr1);
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             Marshal.FreeHGlobal(temp);
             return (i);
@@ -456,7 +456,7 @@ namespace ElriTor
                 i = Module1.sk_if_SetCertNewUrlInfo((sbyte*)tmpPtr1);
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             Marshal.FreeHGlobal(temp);
             return (i);
@@ -475,7 +475,7 @@ namespace ElriTor
                 i = Module1.sk_if_CMP_SetCmpConfig((sbyte*)tmpPtr1, port);
             }
             
-            IntPtr temp = new IntPtr(tmpPtr1.ToInt32());
+            IntPtr temp = tmpPtr1;
 
             Marshal.FreeHGlobal(temp);
             return (i);
