@@ -473,10 +473,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (ds != null)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                // This assumes the first table has at least one row. An empty result throws an
-                // exception, and this handler does not catch it.
                 DataRow row = ds.Tables[0].Rows[0];
                 
                 // The issuer's KRCODE becomes the com_code query value. The cast requires that

@@ -568,10 +568,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (ds != null)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                // Only the first row of the first table is used; an empty result throws here,
-                // outside the try block.
+                // Only the first row of the first table is used.
                 DataRow dr = ds.Tables[0].Rows[0];
                 string url = string.Format("http://www.ir-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)dr["KRCODE"]);
                 // If a window for this page is already open, nothing new is created.

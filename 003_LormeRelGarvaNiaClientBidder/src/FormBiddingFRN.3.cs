@@ -495,10 +495,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			
 			
 
-			if(ds!=null)
+			if(ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 			{
-				// This assumes the result has at least one table with at least one row; an empty
-				// result throws here, outside the try.
 				DataRow drInfo = ds.Tables[0].Rows[0];
 				string sURL = String.Format("http://www.issuer-info.example/ir/ir_main_sub.asp?com_code={0}",((string)drInfo["KRCODE"]));
 				// If a window for this URL is already open, the helper is expected to handle it

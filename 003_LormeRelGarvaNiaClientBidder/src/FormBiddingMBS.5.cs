@@ -199,7 +199,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
 				return;
 			}
 
-			if (ds != null) {							
+			if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0) {							
 				DataRow dr = ds.Tables[0].Rows[0];
 				string sURL = string.Format("{0}{1}", @"http://www.issuer-portal.example/ir/ir_main_sub.asp?com_code=", (string)dr["KRCODE"]);
 				// A new issuer window opens only when the helper reports no existing one for this

@@ -141,8 +141,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return;
 			}
 
-			if (dsIssuerInfo != null) { 
-				// Assumes at least one table and row; an empty result throws here.
+			if (dsIssuerInfo != null && dsIssuerInfo.Tables.Count > 0 && dsIssuerInfo.Tables[0].Rows.Count > 0) { 
 				DataRow drIssuerInfo = dsIssuerInfo.Tables[0].Rows[0];					
 
 				string sURL = string.Format("http://www.issuer-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)drIssuerInfo ["KRCODE"]);

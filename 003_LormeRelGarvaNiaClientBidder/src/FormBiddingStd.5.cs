@@ -235,9 +235,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 return;
             }
 
-            if (ds != null)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                // Only the first row of the first table is used. An empty result throws here.
+                // Only the first row of the first table is used.
                 DataRow drow = ds.Tables[0].Rows[0];
                 string url = string.Format("http://www.issuer-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)drow["KRCODE"]);
 

@@ -598,7 +598,7 @@ namespace LormeRel.GarvaNia.Client.Common
                 return;
             }
 
-            if (issuerDs != null)
+            if (issuerDs != null && issuerDs.Tables.Count > 0 && issuerDs.Tables[0].Rows.Count > 0)
             {
                 // Only the first issuer row is used. A DBNull KRCODE makes the String cast throw.
                 DataRow dr = issuerDs.Tables[0].Rows[0];

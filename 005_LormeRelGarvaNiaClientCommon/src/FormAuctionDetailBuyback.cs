@@ -1871,7 +1871,7 @@ namespace LormeRel.GarvaNia.Client.Common
                 return;
             }
 
-            if (ds != null)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 // Only the first row's KRCODE is used. It is inserted into the issuer page URL
                 // as-is.

@@ -409,9 +409,9 @@ namespace LormeRel.GarvaNia.Client.Common
                 return;
             }
 
-            if (issuerDS != null)
+            if (issuerDS != null && issuerDS.Tables.Count > 0 && issuerDS.Tables[0].Rows.Count > 0)
             {
-                // The issuer lookup must return at least one row. KRCODE must be a string, because
+                // KRCODE must be a string, because
                 // a DBNull throws on the cast.
                 DataRow dr = issuerDS.Tables[0].Rows[0];
 

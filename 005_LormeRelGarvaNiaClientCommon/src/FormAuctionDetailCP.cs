@@ -412,9 +412,9 @@ namespace LormeRel.GarvaNia.Client.Common
 			}
 
 			// 해당 발행사의 row 저장 후 코드값을 조회하여 URL의 문자열로 대치하여 Form 호출
-			if (ds != null)
+			if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 			{
-				// Assumes one issuer row. KRCODE must be a non-null string or the cast throws.
+				// KRCODE must be a non-null string or the cast throws.
 				DataRow row = ds.Tables[0].Rows[0];
                 string _url = string.Format("http://www.ir-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)row["KRCODE"]);
 				// A new window opens only when the helper returns false.

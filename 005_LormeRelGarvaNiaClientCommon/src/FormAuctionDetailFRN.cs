@@ -1744,10 +1744,9 @@ namespace LormeRel.GarvaNia.Client.Common
 				return;
 			}
 			
-			if(ds != null)
+			if(ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 			{
-				// Only the first row of the first table is read. The reply must hold at least one
-				// row.
+				// Only the first row of the first table is read.
 				DataRow dr = ds.Tables[0].Rows[0];
 				string sURL = string.Format("http://www.ir-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)dr["KRCODE"]);
 

@@ -513,9 +513,9 @@ namespace LormeRel.GarvaNia.Client.Common
                 return;
             }
 
-            if (ds != null)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                // Assumes a first row, and a non-null KRCODE for the string cast.
+                // Assumes a non-null KRCODE for the string cast.
                 DataRow drIssuerInfo = ds.Tables[0].Rows[0];
                 string str = string.Format(@"http://www.issuer-ir.example/ir/ir_main_sub.asp?com_code={0}", (string)drIssuerInfo["KRCODE"]);
                 // 이미열린 폼인지 체크

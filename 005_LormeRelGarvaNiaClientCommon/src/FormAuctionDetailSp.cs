@@ -537,8 +537,8 @@ namespace LormeRel.GarvaNia.Client.Common
 				MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + e1.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-			// A null result does nothing; an empty table throws at the next line.
-			if(dsIssuer != null)
+			// A null or empty result does nothing.
+			if(dsIssuer != null && dsIssuer.Tables.Count > 0 && dsIssuer.Tables[0].Rows.Count > 0)
 			{
 				DataRow dr = dsIssuer.Tables[0].Rows[0];
 
