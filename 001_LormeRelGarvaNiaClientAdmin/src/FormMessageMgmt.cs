@@ -509,7 +509,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 			// Looks for the previously focused message by MSGNO, so focus follows the message
 			// rather than its position when rows are added or removed.
-			for(int i=0; i < ((DataSet)grdMsgManage.DataSource).Tables[0].Rows.Count; i++)
+			for(int i=0; i < grvMsgManage.RowCount; i++)
 			{
 				if(prevMsgNo == 0) break;
 

@@ -795,7 +795,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			// Saved focus is put back by matching POPUPID, not row position, because rows can move
 			// between loads. The loop stops at the first match; if that popup is no longer listed,
 			// focus stays where the grid puts it, but the scroll position is still restored.
-			for (int i = 0; i < ((DataSet)this.grdPopupList.DataSource).Tables[0].Rows.Count; i++)
+			for (int i = 0; i < this.grvPopupList.RowCount; i++)
 			{
 				if (rowHandle == -1) break;
 

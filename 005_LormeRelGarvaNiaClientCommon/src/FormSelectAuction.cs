@@ -156,7 +156,7 @@ namespace LormeRel.GarvaNia.Client.Common {
             // Focus is restored by matching AUCTIONID, and the search stops at the first match. If
             // the auction is gone, focus stays where the rebind left it.
             if ( grvNoticeList.FocusedRowHandle >= 0 ) {
-                for ( int i = 0; i < ds.Tables[0].Rows.Count; i++ ) {
+                for ( int i = 0; i < grvNoticeList.RowCount; i++ ) {
                     if ( pAuctionID == 0 ) {
                         break;// pAuctionID를 넘겨받지 않은경우는 리스트가 새로고침될때 상단으로
                     }
