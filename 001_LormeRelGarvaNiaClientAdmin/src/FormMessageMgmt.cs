@@ -799,10 +799,13 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 		private void tmrReLoad_Tick(object sender, System.EventArgs e)
 		{
+			// Stopped while loading, so an error box does not get another one on top at each tick.
+			this.tmrReLoad.Stop();
 			GetSearchMsgList(MsgTypetoDBType(cmbMsgType.SelectedIndex), TargetTypetoDBType(cmbTargetType.SelectedIndex), SentResulttoDBType(cmbSentResult.SelectedIndex));
 			
 			// Puts focus back on the row position saved at the start of GetSearchMsgList.
 			grvMsgManage.FocusedRowHandle = selectedIndex ;
+			this.tmrReLoad.Start();
 		}
 	}
 }

@@ -813,7 +813,10 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 		private void tmrRefresh_Tick(object sender, System.EventArgs e)
 		{
+			// Stopped while loading, so an error box does not get another one on top at each tick.
+			this.tmrRefresh.Stop();
 			loadPopupList();
+			this.tmrRefresh.Start();
 		}
 
 		private void btnBuyBackPopup_Click(object sender, EventArgs e)

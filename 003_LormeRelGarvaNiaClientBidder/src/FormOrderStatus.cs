@@ -710,8 +710,11 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             #region 경매 입찰 정보 새로고침
             // Fires every 10000 ms, per the designer. It reloads both the auction lists and the
-            // focused auction's orders.
+            // focused auction's orders. Stopped while loading, so an error box does not get
+            // another one on top at each tick.
+            tmrReload.Stop();
             InitGridData();
+            tmrReload.Start();
             #endregion
         }
 

@@ -486,7 +486,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			catch (System.Exception ex)
 			{
-				// Any failure, including one from the timer refresh, closes the dialog.
+				// Any failure, including one from the timer refresh, closes the dialog; the timer
+				// stops first, so no further box opens on top of this one.
+				tmrRefresh.Stop();
 				MessageBox.Show(ex.Message, "실행오류", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				Close();
 			}

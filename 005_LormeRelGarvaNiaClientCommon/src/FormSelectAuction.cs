@@ -237,7 +237,10 @@ namespace LormeRel.GarvaNia.Client.Common {
         /// it is open.
         /// </summary>
         private void tmrRefresh_Tick(object sender, EventArgs e) {
+            // Stopped while loading, so an error box does not get another one on top at each tick.
+            tmrRefresh.Stop();
             LoadList();
+            tmrRefresh.Start();
         }
 
         private void btnReload_Click(object sender, EventArgs e) {

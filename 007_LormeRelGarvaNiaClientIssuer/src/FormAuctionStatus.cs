@@ -25,6 +25,10 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		private int auctionAmount			= 0;
 		private System.DateTime preTime;
 		private bool bActive				= false;
+		/// <summary>
+		/// Set when the summary load fails, so the activation that follows the error box does not reload.
+		/// </summary>
+		private bool skipActivatedReload	= false;
 		
 		private DevExpress.XtraEditors.PanelControl panelControl1;
 		private DevExpress.XtraEditors.SimpleButton btnClose;
@@ -311,7 +315,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			}
 			catch(Exception ex)
 			{
+				// The timer waits while the box is open, so the boxes do not pile up.
+				bool bRunning = tmrCheck.Enabled;
+				tmrCheck.Enabled = false;
+				skipActivatedReload = true;
 				MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				tmrCheck.Enabled = bRunning;
 				return;
 			}
 			
@@ -514,6 +523,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
 		private void FormAuctionStatus_Activated(object sender, System.EventArgs e)
 		{
+			if( skipActivatedReload )
+			{
+				skipActivatedReload = false;
+				return;
+			}
 			GetAuctionSummary();
 		}
 
