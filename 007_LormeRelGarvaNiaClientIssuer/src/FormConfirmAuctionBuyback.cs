@@ -77,12 +77,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
         private void btnAccept_Click(object sender, EventArgs e)
         {
             // The signing, confirmation and valuation-rate steps below all run only if
-            // AUCTIONDATE, with its time of day, falls after midnight today and no later than
-            // midnight tomorrow. An auction today at 10:00 passes, one today at 00:00 is rejected,
-            // and one tomorrow at 09:00 is rejected. The check uses the local machine's date, not
-            // frmMain.NowTime.
+            // AUCTIONDATE, with its time of day, falls after the server time (frmMain.NowTime) and
+            // no later than midnight tomorrow. At 09:00 an auction today at 10:00 passes, one today
+            // at 09:00 or earlier is rejected, and one tomorrow at 09:00 is rejected.
             DateTime dt = (DateTime) ds.Tables[0].Rows[0]["AUCTIONDATE"];
-            if (dt <= DateTime.Today)
+            if (dt <= frmMain.NowTime)
             {
                 MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.", "개시확인 시간경과오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();

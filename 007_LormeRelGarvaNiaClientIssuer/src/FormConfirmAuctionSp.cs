@@ -1681,12 +1681,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
 			// 당일입찰이거나 시간이 경과되지 않은 입찰에 대해서만 개시확인을 수행할 수 있다->서버구분됨
 			DateTime auctionDate = (DateTime)ds.Tables[0].Rows[0]["AuctionDate"];
-			// The opening may be confirmed only when the auction date is after today's midnight
-			// and no later than tomorrow's midnight. For day D, an auction at D 14:00 passes, one
-			// at D 00:00 is refused by this branch, and one at D+1 10:00 is refused by the next.
-			// The check uses the client clock, and the close ends the dialog without calling the
+			// The opening may be confirmed only when the auction date is after the server time
+			// (frmMain.NowTime) and no later than tomorrow's midnight. For day D at 09:00, an
+			// auction at D 14:00 passes, one at D 09:00 or earlier is refused by this branch, and one
+			// at D+1 10:00 is refused by the next. The close ends the dialog without calling the
 			// server.
-			if(auctionDate <= DateTime.Today)
+			if(auctionDate <= frmMain.NowTime)
 			{//입찰개시시간이 경과되어 개시확인을 할 수 없음
 				MessageBox.Show("현재 선택된 입찰은 입찰개시시간이 경과되어 개시확인을 할 수 없습니다.\n입찰공시를 취소합니다.", "개시확인 시간경과오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				this.Close();
