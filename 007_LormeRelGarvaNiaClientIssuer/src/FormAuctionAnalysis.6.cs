@@ -101,8 +101,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
             int day = 0;
             // Counts whole years by stepping past the maturity date and then backing off one step.
             // For example, issue 2020-01-31 and maturity 2021-03-15 give 1 year (2021-01-31), then
-            // 1 month. Backing off from 2021-03-28 lands on 2021-02-28 because AddMonths clamps
-            // the day, and then 15 days follow. The result is "1y 01m 15d".
+            // 1 month. Months are counted from 2021-01-31, so backing off from 2021-03-31 lands on
+            // 2021-02-28, and then 15 days follow. The result is "1y 01m 15d".
             while (dtIssue <= dtMaturity)
             {
                 year++;
@@ -110,14 +110,15 @@ namespace LormeRel.GarvaNia.Client.Issuer
             }
             year--;
             dtIssue = dtIssue.AddYears(-1);
+            DateTime monthBase = dtIssue;
 
             while (dtIssue <= dtMaturity)
             {
                 month++;
-                dtIssue = dtIssue.AddMonths(1);
+                dtIssue = monthBase.AddMonths(month);
             }
             month--;
-            dtIssue = dtIssue.AddMonths(-1);
+            dtIssue = monthBase.AddMonths(month);
 
             // The strict comparison leaves the maturity day itself uncounted, so equal dates give
             // "0y 00m 00d".
