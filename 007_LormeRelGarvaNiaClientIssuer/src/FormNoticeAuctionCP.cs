@@ -736,13 +736,17 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				// 서버에 데이터 전송
 				try 
 				{
-					// A server exception ends here before any popup work. A false return still
-					// goes through the popup step and ends in the final error message.
+					// A server exception or a false return ends here before any popup work.
 					bSaveSuccess = ih.EditAuctionNotice(auctionNoticeInfo);
 				}
 				catch (Exception ex)
 				{
 					MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+				if (!bSaveSuccess)
+				{
+					MessageBox.Show("입력된 데이터에 오류가 있습니다. 확인하시고 다시 시도해 주십시오", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				

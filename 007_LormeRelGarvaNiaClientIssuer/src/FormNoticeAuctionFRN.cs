@@ -783,6 +783,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 						"오류",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 					return;
 				}
+				if(!isSuccess)
+				{
+					MessageBox.Show("입력된 데이터에 오류가 있습니다. 확인하시고 다시 시도해 주십시오", "입력 오류",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					return;
+				}
 
 				DataSet ds = null;
 				DataRow dr = null;

@@ -618,6 +618,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message,"오류",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 					return;
 				}
+				if ( !bCompleted )
+				{
+					MessageBox.Show("입력된 데이터에 오류가 있습니다. 확인하시고 다시 시도해 주십시오","입력 오류",MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 				#endregion
 
 				#region 팝업 공시등록

@@ -678,6 +678,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + e1.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
+				if(!bSave)
+				{
+					MessageBox.Show("입력된 데이터에 오류가 있습니다. 확인하시고 다시 시도해 주십시오", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return;
+				}
 
 				if(bAddSale == 0)
 				{
