@@ -936,6 +936,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		private void speAuctionAmountChanged(object sender, EventArgs e)
 		{
 			SpinEdit speEdit = (SpinEdit)sender;
+			if (speBidUnit.Value == 0) return;
 			
 			// The digit at index 16 of the control name picks the tranche, so every sender must be
 			// named speAuctionAmountN, sixteen characters followed by the digit. Renaming a
