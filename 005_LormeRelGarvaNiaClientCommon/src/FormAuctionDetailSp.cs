@@ -207,9 +207,7 @@ namespace LormeRel.GarvaNia.Client.Common
 					// becomes "3.50".
 					lblMergeBondFaceRate.Text = dr["FACERATE"].Equals(System.DBNull.Value) ?
 						"" : decimal.Parse(dr["FACERATE"].ToString()).ToString("#0.00");
-					// The cast throws if MERGEBONDISSUEDATE is DBNull, so merged-issue rows must
-					// carry that date.
-					lblMergeBondIssueDate.Text = ((System.DateTime)(dr["MERGEBONDISSUEDATE"])).ToString("yyyy-MM-dd");
+					lblMergeBondIssueDate.Text = dr["MERGEBONDISSUEDATE"].Equals(System.DBNull.Value) ? "" : ((System.DateTime)(dr["MERGEBONDISSUEDATE"])).ToString("yyyy-MM-dd");
 
 					break;
 			}

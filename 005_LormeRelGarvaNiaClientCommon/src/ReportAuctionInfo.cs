@@ -560,9 +560,8 @@ namespace LormeRel.GarvaNia.Client.Common
                 {
                     this.txtMergeBondName.Text = dr["MERGEBOND"].ToString();
                     // The merged-issue face rate repeats the row's own FACERATE column.
-                    // MERGEBONDISSUEDATE must not be DBNull for "M" rows.
                     txtMergebondFaceRate.Text = dr["FACERATE"].Equals(System.DBNull.Value) ? "" : ((decimal)dr["FACERATE"]).ToString("#0.00") + "%";
-                    txtMergeBondDate.Text = ((DateTime)dr["MERGEBONDISSUEDATE"]).ToString("yyyy-MM-dd");
+                    txtMergeBondDate.Text = dr["MERGEBONDISSUEDATE"].Equals(System.DBNull.Value) ? "" : ((DateTime)dr["MERGEBONDISSUEDATE"]).ToString("yyyy-MM-dd");
                 }
                 else
                 {
