@@ -451,6 +451,10 @@ namespace LormeRel.GarvaNia.Tests
                 Application.DoEvents();
                 var grv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvBid");
                 Assert.True(TestEnv.Focus(grv, "AUCTIONID", id));
+                // the ten-second refresh keeps the chosen auction focused (it went back to the first row)
+                Assert.True(grv.FocusedRowHandle > 0, "the auction is not the first row");
+                TestEnv.Call(f, "tmrRefresh_Tick", null, EventArgs.Empty);
+                Assert.Equal(id, grv.GetRowCellValue(grv.FocusedRowHandle, "AUCTIONID"));
                 Assert.Equal("특수채", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "BONDTYPE"));   // bond type S, the column's default
                 Assert.Equal("잔존수량", grv.GetRowCellDisplayText(grv.FocusedRowHandle, "AUCTIONDISPLAY"));
                 Click(f, "btnSelect_Click", "btnSelect");

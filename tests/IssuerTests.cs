@@ -252,6 +252,13 @@ namespace LormeRel.GarvaNia.Tests
                 FillNotice(form, "");
                 TestEnv.Call(form, "SaveAuctionNotice");
                 Assert.Equal(new[] { "입력 오류: 채권명을 입력하여 주십시오." }, modal.Texts);
+
+                // a zero 입찰단위 is asked for, not divided by
+                modal.Texts.Clear();
+                FillNotice(form, "단위오류채권");
+                TestEnv.Field<DevExpress.XtraEditors.SpinEdit>(form, "speBidUnit").Value = 0;
+                TestEnv.Call(form, "SaveAuctionNotice");
+                Assert.Equal(new[] { "입력 오류: 입찰단위수량을 입력하여 주십시오." }, modal.Texts);
                 form.Close();
             }
         }
@@ -286,6 +293,19 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.True(modal.Saw("개시확인이 완료되었습니다."), string.Join(" | ", modal.Texts));
             }
             Assert.Equal("2", TestEnv.Sql("SELECT AUCTIONSTATUS FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
+
+            // an auction whose start time has passed today is refused and stays unconfirmed
+            DateTime past = DateTime.Now.AddMinutes(-5);
+            if (past.Date != DateTime.Today) return;
+            int lateID = NewAuction("개시경과채권", past, 30, "1");
+            using (Modal modal = Dialogs())
+            {
+                FormConfirmAuction form = new FormConfirmAuction(lateID, main);
+                form.Show();
+                TestEnv.Call(form, "btnAccept_Click", null, EventArgs.Empty);
+                Assert.True(modal.Saw("입찰개시시간이 경과되어 개시확인을 할 수 없습니다."), string.Join(" | ", modal.Texts));
+            }
+            Assert.Equal("1", TestEnv.Sql("SELECT AUCTIONSTATUS FROM TB_AUCTION WHERE AUCTIONID = @p0", lateID));
         }
 
         [Fact]
@@ -494,6 +514,27 @@ namespace LormeRel.GarvaNia.Tests
             Assert.Equal("3.50", TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtIssueRate").Text);
             Assert.Equal(2, TestEnv.Field<int>(form, "cntSuccessOrder"));
             form.Close();
+        }
+
+        /// <summary>MBS 낙찰공고 by convention with 잔액인수: the issuer's own order takes the rest of the issue (the award was
+        /// sent for the grid's placeholder order), and the signed result names the rate as shown (it read 4%).</summary>
+        [Fact]
+        public void MbsConventionAwardsTheBalanceUnderwritingOrder()
+        {
+            int auctionID = NewAuction("MBS컨벤션잔액채권", DateTime.Now.AddHours(-2), 30, "2");
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUETYPE = 'IC' WHERE AUCTIONID = @p0", auctionID);
+            Bid(auctionID, "btest1", 3.15m, 300, 60);
+            using (Modal modal = Dialogs())
+            {
+                FormDecideResultMBS form = MbsDecision(auctionID);
+                TestEnv.Field<DevExpress.XtraEditors.TextEdit>(form, "txtAcptRate").Text = "3.50";
+                TestEnv.Call(form, "btnAcptProcess_Click", null, EventArgs.Empty);
+                TestEnv.Call(form, "btnDecide_Click", null, EventArgs.Empty);
+                form.Close();
+            }
+            Assert.Equal(700, Convert.ToInt32(TestEnv.Sql("SELECT ACPTAMOUNT FROM TB_BIDDING WHERE AUCTIONID = @p0 AND USERID = @p1", auctionID, Issuer)));
+            string sign = (string)TestEnv.Sql("SELECT RESULTSIGN FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID);
+            Assert.Contains("낙찰금리:3.50%", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(sign)));
         }
 
         /// <summary>낙찰내역's 상품별 tab: 입찰낙찰수량 is what the bidders won, 잔액인수수량 what the issuer's 잔액인수 order took

@@ -121,6 +121,20 @@ namespace LormeRel.GarvaNia.Tests
             f.Dispose();
             string passwd = Regex.Match(TestEnv.Mail(email), "비밀번호 </td><td[^>]*> ([0-9]{8}) ").Groups[1].Value;
             Assert.Equal(0, (int)new MemberHelper().CheckLogin(userID, passwd).Tables[0].Rows[0]["RETURN_RESULT"]);
+
+            // a mail that cannot be sent leaves the password as it was (it was changed to one nobody received)
+            TestEnv.Sql("UPDATE TB_MEMBER SET EMAIL = 'nomail', PASSWORD = 'pw' WHERE USERID = @p0", userID);
+            f = new FormLostPasswd();
+            using(Modal modal = new Modal()) {
+                TestEnv.Field<XtraTabControl>(f, "tabPassword").SelectedTabPageIndex = 1;
+                TestEnv.Field<Control>(f, "txtUserID2").Text = userID;
+                TestEnv.Field<Control>(f, "txtUserName").Text = "분실자";
+                TestEnv.Field<Control>(f, "txtEmail").Text = "nomail";
+                TestEnv.Call(f, "btnPWDSearch_Click", f, EventArgs.Empty);
+                Assert.True(modal.Saw("메일 설정 오류: 메일 설정이 잘못되었습니다.\n"), string.Join(" | ", modal.Texts));
+            }
+            f.Dispose();
+            Assert.Equal("pw", TestEnv.Sql("SELECT PASSWORD FROM TB_MEMBER WHERE USERID = @p0", userID));
         }
 
         [Fact]
