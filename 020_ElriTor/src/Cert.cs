@@ -292,26 +292,23 @@ namespace ElriTor
         {
             // StringToHGlobalAnsi returns IntPtr.Zero for a null string, and FreeHGlobal ignores
             // IntPtr.Zero. A null argument therefore reaches the native call as a null pointer.
-            IntPtr tmpPtr1 = IntPtr.Zero;
             // The string is converted to the system ANSI code page. Characters that page cannot
             // represent are not passed through unchanged.
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(pTargetDN);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(pTargetDN);
             int i;
             unsafe
             {
                 i = Module1.sk_if_cert_InitContextApp(
                     ref m_appContext,
-                        (sbyte*)tmpPtr1,
+                        (sbyte*)ansi,
                             crl_update
                         );
 
             }
             
-            IntPtr temp = tmpPtr1;
-
             // The unmanaged copy lives only for the duration of the native call and is released as
             // soon as it returns.
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             return (i);
         }
 
@@ -362,32 +359,26 @@ namespace ElriTor
         /// </summary>
         public void SetGlobalCardPin(string pszPin)
         {
-            IntPtr tmpPtr1 = IntPtr.Zero;
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(pszPin);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(pszPin);
             unsafe
             {
-                Module1.sk_if_SetGlobalCardPin((sbyte*)tmpPtr1);
+                Module1.sk_if_SetGlobalCardPin((sbyte*)ansi);
 
             }
             
-            IntPtr temp = tmpPtr1;
-
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             
         }
         public int SetCardApi(string apiName)
         {
-            IntPtr tmpPtr1 = IntPtr.Zero;
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(apiName);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(apiName);
             int i;
             unsafe
             {
-                i = Module1.sk_if_SetCardApi((sbyte*)tmpPtr1);
+                i = Module1.sk_if_SetCardApi((sbyte*)ansi);
             }
             
-            IntPtr temp = tmpPtr1;
-
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             return (i);
         }
         public string GetLastErrorMsg()
@@ -411,18 +402,14 @@ namespace ElriTor
         }
         public void ShowConfigMenuX(string pCmdLine)
         {
-            IntPtr tmpPtr1 = IntPtr.Zero;
-
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(pCmdLine);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(pCmdLine);
             unsafe
             {
-                Module1.sk_if_ConfigMenuX((sbyte*)tmpPtr1);
+                Module1.sk_if_ConfigMenuX((sbyte*)ansi);
 
             }
             
-            IntPtr temp = tmpPtr1;
-
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             
         }
         public int SetPasswordEncMode(int mode)
@@ -431,34 +418,26 @@ namespace ElriTor
         }
         public int SetLogoFile(string pLogoFile)
         {
-            IntPtr tmpPtr1 = IntPtr.Zero;
-
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(pLogoFile);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(pLogoFile);
             int i;
             unsafe
             {
-                i = Module1.sk_if_SetLogoFilePath((sbyte*)tmpPtr1);
+                i = Module1.sk_if_SetLogoFilePath((sbyte*)ansi);
             }
             
-            IntPtr temp = tmpPtr1;
-
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             return (i);
         }
         public int SetCertNewUrlInfo(string pCertNewUrl)
         {
-            IntPtr tmpPtr1 = IntPtr.Zero;
-
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(pCertNewUrl);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(pCertNewUrl);
             int i;
             unsafe
             {
-                i = Module1.sk_if_SetCertNewUrlInfo((sbyte*)tmpPtr1);
+                i = Module1.sk_if_SetCertNewUrlInfo((sbyte*)ansi);
             }
             
-            IntPtr temp = tmpPtr1;
-
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             return (i);
         }
         /// <summary>
@@ -466,18 +445,14 @@ namespace ElriTor
         /// </summary>
         public int SetCmpConfig(string ip, int port)
         {
-            IntPtr tmpPtr1 = IntPtr.Zero;
-
-            tmpPtr1 = Marshal.StringToHGlobalAnsi(ip);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(ip);
             int i;
             unsafe
             {
-                i = Module1.sk_if_CMP_SetCmpConfig((sbyte*)tmpPtr1, port);
+                i = Module1.sk_if_CMP_SetCmpConfig((sbyte*)ansi, port);
             }
             
-            IntPtr temp = tmpPtr1;
-
-            Marshal.FreeHGlobal(temp);
+            Marshal.FreeHGlobal(ansi);
             return (i);
         }
 
