@@ -12,8 +12,8 @@ namespace TalmeVik
         /// </summary>
         public unsafe int AddUser(string pPasswd, string userName, string companyNo, ref string refNum, ref string authCode, ref string userDN, string org, int gubun)
         {
-            sbyte* ptr2 = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
-            sbyte* ptr = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(gubun.ToString());
+            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* gubunText = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(gubun.ToString());
             m_userinfo = new InterfaceType._USER_INFO();
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
@@ -21,15 +21,15 @@ namespace TalmeVik
                 Put(info->CompanyNo, 64, companyNo);
                 Put(info->Org, 64, org);
             }
-            int result = Module1.sk_raif_AddUser(ptr2, ref m_userinfo, ptr);
+            int result = Module1.sk_raif_AddUser(passwd, ref m_userinfo, gubunText);
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
                 refNum = new string(info->RefNum);
                 authCode = new string(info->AuthCode);
                 userDN = new string(info->UserDN);
             }
-            Marshal.FreeHGlobal((IntPtr)ptr2);
-            Marshal.FreeHGlobal((IntPtr)ptr);
+            Marshal.FreeHGlobal((IntPtr)passwd);
+            Marshal.FreeHGlobal((IntPtr)gubunText);
             return result;
         }
 
@@ -39,7 +39,7 @@ namespace TalmeVik
         /// </summary>
         public unsafe int UserStatus(string pPasswd, string userName, string companyNo, string userDN, ref string userNewDN)
         {
-            sbyte* ptr2 = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
             m_user_requestinfo = new InterfaceType._USER_REQUEST_INFO();
             m_certstatus = new InterfaceType._CERT_STATUS();
             fixed(InterfaceType._USER_REQUEST_INFO* req = &m_user_requestinfo)
@@ -48,12 +48,12 @@ namespace TalmeVik
                 Put(req->CompanyNo, 64, companyNo);
                 Put(req->UserDN, 256, userDN);
             }
-            int result = Module1.sk_raif_UserStatus(ptr2, ref m_user_requestinfo, ref m_certstatus);
+            int result = Module1.sk_raif_UserStatus(passwd, ref m_user_requestinfo, ref m_certstatus);
             fixed(InterfaceType._CERT_STATUS* status = &m_certstatus)
             {
                 userNewDN = new string(status->UserDN);
             }
-            Marshal.FreeHGlobal((IntPtr)ptr2);
+            Marshal.FreeHGlobal((IntPtr)passwd);
             return result;
         }
 
@@ -62,19 +62,19 @@ namespace TalmeVik
         /// </summary>
         public unsafe void ReAddUser(string pPasswd, string pUserDN, ref string refNum, ref string authCode)
         {
-            sbyte* ptr2 = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
             m_userinfo = new InterfaceType._USER_INFO();
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
                 Put(info->UserDN, 256, pUserDN);
             }
-            Module1.sk_raif_ReAddUser(ptr2, ref m_userinfo);
+            Module1.sk_raif_ReAddUser(passwd, ref m_userinfo);
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
                 refNum = new string(info->RefNum);
                 authCode = new string(info->AuthCode);
             }
-            Marshal.FreeHGlobal((IntPtr)ptr2);
+            Marshal.FreeHGlobal((IntPtr)passwd);
         }
 
         // Copies value into a fixed ANSI buffer of size bytes, null-terminated.

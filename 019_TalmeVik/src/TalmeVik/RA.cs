@@ -31,22 +31,18 @@ namespace TalmeVik
         /// </summary>
         public unsafe int RevokeUser(string pPasswd, string pUserDN, ref string ret_dn)
         {
-            sbyte* ptr;
             // StringToHGlobalAnsi converts to the system ANSI code page, so characters outside it
             // arrive altered. The password buffer is allocated before the DN buffer, and each
             // needs its own FreeHGlobal.
-            sbyte* ptr2 = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
-            ptr = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pUserDN);
+            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* userDn = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pUserDN);
             // The native call must finish before either buffer is freed, since it reads both
             // through raw pointers.
-            int result = Module1.sk_raif_RevokeUser(ptr2, ptr);
-            IntPtr intPtr;
-            IntPtr ptr3 = new IntPtr(ptr2);
+            int result = Module1.sk_raif_RevokeUser(passwd, userDn);
             // Both buffers are freed on every path that reaches here, but an exception thrown by
             // the native call would skip these frees.
-            Marshal.FreeHGlobal(ptr3);
-            intPtr = (IntPtr)ptr;
-            Marshal.FreeHGlobal(intPtr);
+            Marshal.FreeHGlobal((IntPtr)passwd);
+            Marshal.FreeHGlobal((IntPtr)userDn);
             return result;
         }
     }
