@@ -12,8 +12,8 @@ namespace TalmeVik
         /// </summary>
         public unsafe int AddUser(string pPasswd, string userName, string companyNo, ref string refNum, ref string authCode, ref string userDN, string org, int gubun)
         {
-            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
-            sbyte* gubunText = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(gubun.ToString());
+            sbyte* passwd = (sbyte*)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* gubunText = (sbyte*)Marshal.StringToHGlobalAnsi(gubun.ToString());
             m_userinfo = new InterfaceType._USER_INFO();
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
@@ -39,7 +39,7 @@ namespace TalmeVik
         /// </summary>
         public unsafe int UserStatus(string pPasswd, string userName, string companyNo, string userDN, ref string userNewDN)
         {
-            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* passwd = (sbyte*)Marshal.StringToHGlobalAnsi(pPasswd);
             m_user_requestinfo = new InterfaceType._USER_REQUEST_INFO();
             m_certstatus = new InterfaceType._CERT_STATUS();
             fixed(InterfaceType._USER_REQUEST_INFO* req = &m_user_requestinfo)
@@ -62,7 +62,7 @@ namespace TalmeVik
         /// </summary>
         public unsafe void ReAddUser(string pPasswd, string pUserDN, ref string refNum, ref string authCode)
         {
-            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* passwd = (sbyte*)Marshal.StringToHGlobalAnsi(pPasswd);
             m_userinfo = new InterfaceType._USER_INFO();
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {

@@ -34,8 +34,8 @@ namespace TalmeVik
             // StringToHGlobalAnsi converts to the system ANSI code page, so characters outside it
             // arrive altered. The password buffer is allocated before the DN buffer, and each
             // needs its own FreeHGlobal.
-            sbyte* passwd = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pPasswd);
-            sbyte* userDn = (sbyte*)(void*)(IntPtr)Marshal.StringToHGlobalAnsi(pUserDN);
+            sbyte* passwd = (sbyte*)Marshal.StringToHGlobalAnsi(pPasswd);
+            sbyte* userDn = (sbyte*)Marshal.StringToHGlobalAnsi(pUserDN);
             // The native call must finish before either buffer is freed, since it reads both
             // through raw pointers.
             int result = Module1.sk_raif_RevokeUser(passwd, userDn);
