@@ -21,7 +21,7 @@ namespace TalmeVik
                 Put(info->CompanyNo, 64, companyNo);
                 Put(info->Org, 64, org);
             }
-            int result = Module1.sk_raif_AddUser(passwd, ref m_userinfo, gubunText);
+            int result = NativeMethods.sk_raif_AddUser(passwd, ref m_userinfo, gubunText);
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
                 refNum = new string(info->RefNum);
@@ -48,7 +48,7 @@ namespace TalmeVik
                 Put(req->CompanyNo, 64, companyNo);
                 Put(req->UserDN, 256, userDN);
             }
-            int result = Module1.sk_raif_UserStatus(passwd, ref m_user_requestinfo, ref m_certstatus);
+            int result = NativeMethods.sk_raif_UserStatus(passwd, ref m_user_requestinfo, ref m_certstatus);
             fixed(InterfaceType._CERT_STATUS* status = &m_certstatus)
             {
                 userNewDN = new string(status->UserDN);
@@ -68,7 +68,7 @@ namespace TalmeVik
             {
                 Put(info->UserDN, 256, pUserDN);
             }
-            Module1.sk_raif_ReAddUser(passwd, ref m_userinfo);
+            NativeMethods.sk_raif_ReAddUser(passwd, ref m_userinfo);
             fixed(InterfaceType._USER_INFO* info = &m_userinfo)
             {
                 refNum = new string(info->RefNum);

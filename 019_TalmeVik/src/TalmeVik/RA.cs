@@ -38,7 +38,7 @@ namespace TalmeVik
             sbyte* userDn = (sbyte*)Marshal.StringToHGlobalAnsi(pUserDN);
             // The native call must finish before either buffer is freed, since it reads both
             // through raw pointers.
-            int result = Module1.sk_raif_RevokeUser(passwd, userDn);
+            int result = NativeMethods.sk_raif_RevokeUser(passwd, userDn);
             // Both buffers are freed on every path that reaches here, but an exception thrown by
             // the native call would skip these frees.
             Marshal.FreeHGlobal((IntPtr)passwd);

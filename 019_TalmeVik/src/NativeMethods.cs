@@ -20,7 +20,7 @@ using System.CodeDom;
 /// a null-terminated ANSI buffer owned by the caller, so the caller allocates it and frees it after
 /// the call returns.
 /// </summary>
-internal class Module1
+internal class NativeMethods
 {
     /// <summary>
     /// Returns the library's result code unchanged; the password comes first, then the
