@@ -169,7 +169,7 @@ namespace ElriTor
             if (nContextType == 1) 
             {
                 // A native result of 0 means failure, and any other value means success.
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_ISSUE) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_ISSUE) == 0)
                 {
                     return false;
                 }
@@ -180,7 +180,7 @@ namespace ElriTor
             }
             else if ( nContextType == 2)
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_KEYNEW) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_KEYNEW) == 0)
                 {
                     return false;
                 }
@@ -191,7 +191,7 @@ namespace ElriTor
             }
             else if ( nContextType == 3 )
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_CERTNEW) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_CERTNEW) == 0)
                 {
                     return false;
                 }
@@ -202,7 +202,7 @@ namespace ElriTor
             }
             else if ( nContextType == 4)
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_SUSPEND) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_SUSPEND) == 0)
                 {
                     return false;
                 }
@@ -213,7 +213,7 @@ namespace ElriTor
             }
             else if ( nContextType == 5)
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_REVOKE) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_REVOKE) == 0)
                 {
                     return false;
             }
@@ -224,7 +224,7 @@ namespace ElriTor
             }
             else if ( nContextType == 6)
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_BACKUP) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_BACKUP) == 0)
                 {
                     return false;
                 }
@@ -235,7 +235,7 @@ namespace ElriTor
             }
             else if ( nContextType == 7)
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_RECOVER) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_RECOVER) == 0)
                 {
                     return false;
                 }
@@ -246,7 +246,7 @@ namespace ElriTor
             }
             else if ( nContextType == 8)
             {
-                if (Module1.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_CHNGPWD) == 0)
+                if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_CHNGPWD) == 0)
                 {
                     return false;
                 }
@@ -261,7 +261,7 @@ namespace ElriTor
 
         public void CleanUp()   //cleanup all resouces
         {
-            Module1.sk_if_CleanUp();
+            NativeMethods.sk_if_CleanUp();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool ChangeStorageMedia()
@@ -269,11 +269,11 @@ namespace ElriTor
             // The selection is set to must-password scanning over all media before the change. Its
             // return value is not checked, so only the media change result decides what this
             // method returns.
-            Module1.sk_if_CertSetSelectExt(
+            NativeMethods.sk_if_CertSetSelectExt(
                 ref m_sdApiContext, (uint)CONTEXT_SELECT2, (uint)SEARCH_ALLMEDIA
                 );					// mode
 
-            if (Module1.sk_if_ChangeStorageMediaExt(ref m_sdApiContext) == 0)
+            if (NativeMethods.sk_if_ChangeStorageMediaExt(ref m_sdApiContext) == 0)
             {
                 return false;
             }
@@ -283,7 +283,7 @@ namespace ElriTor
         // about and init function
         public void About()
         {
-            Module1.sk_if_About();
+            NativeMethods.sk_if_About();
         }
 		// string type marshal
         public int InitContextApp(string pTargetDN,
@@ -298,7 +298,7 @@ namespace ElriTor
             int i;
             unsafe
             {
-                i = Module1.sk_if_cert_InitContextApp(
+                i = NativeMethods.sk_if_cert_InitContextApp(
                     ref m_appContext,
                         (sbyte*)ansi,
                             crl_update
@@ -318,7 +318,7 @@ namespace ElriTor
 
             // Both values are passed through unchanged. The Cert composites above are the intended
             // inputs, cast from int to uint.
-            return (Module1.sk_if_CertSetSelectExt(
+            return (NativeMethods.sk_if_CertSetSelectExt(
                 ref m_sdApiContext,
                     ctype,
                         stype
@@ -328,7 +328,7 @@ namespace ElriTor
         public int SetSmartCardPort(int nPort)
         {
 
-            return (Module1.sk_if_SetSmartCardPort(
+            return (NativeMethods.sk_if_SetSmartCardPort(
                     nPort
                     ));
 
@@ -336,7 +336,7 @@ namespace ElriTor
         public int SetDisketteDrive(int nDrive)
         {
 
-            return (Module1.sk_if_SetDisketteDrive(
+            return (NativeMethods.sk_if_SetDisketteDrive(
                     nDrive
                     ));
 
@@ -344,15 +344,15 @@ namespace ElriTor
 
         public void SetMiscMedia(int mode)
         {
-            Module1.sk_if_SetMiscMedia(mode);
+            NativeMethods.sk_if_SetMiscMedia(mode);
         }
         public void ShowConfigMenu()
         {
-            Module1.sk_if_ConfigMenu();
+            NativeMethods.sk_if_ConfigMenu();
         }
         public int SetWrongPasswordLimit(int count)
         {
-            return (Module1.sk_if_SetWrongPasswordLimit(count));
+            return (NativeMethods.sk_if_SetWrongPasswordLimit(count));
         }
         /// <summary>
         /// The PIN is copied into unmanaged memory for the call and released right after it.
@@ -362,7 +362,7 @@ namespace ElriTor
             IntPtr ansi = Marshal.StringToHGlobalAnsi(pszPin);
             unsafe
             {
-                Module1.sk_if_SetGlobalCardPin((sbyte*)ansi);
+                NativeMethods.sk_if_SetGlobalCardPin((sbyte*)ansi);
 
             }
             
@@ -375,7 +375,7 @@ namespace ElriTor
             int i;
             unsafe
             {
-                i = Module1.sk_if_SetCardApi((sbyte*)ansi);
+                i = NativeMethods.sk_if_SetCardApi((sbyte*)ansi);
             }
             
             Marshal.FreeHGlobal(ansi);
@@ -387,25 +387,25 @@ namespace ElriTor
             {
                 // The native string is decoded with the system ANSI code page. A null pointer
                 // yields an empty string.
-                return (new String(Module1.sk_if_GetLastErrorMsg()));
+                return (new String(NativeMethods.sk_if_GetLastErrorMsg()));
             }
         }
 
 
         public int GetLastErrorCode()
         {
-            return (Module1.sk_if_GetLastErrorCode());
+            return (NativeMethods.sk_if_GetLastErrorCode());
         }
         public void SetLanguageMode(int english_mode)
         {
-            Module1.sk_if_SetLanguageMode(english_mode);
+            NativeMethods.sk_if_SetLanguageMode(english_mode);
         }
         public void ShowConfigMenuX(string pCmdLine)
         {
             IntPtr ansi = Marshal.StringToHGlobalAnsi(pCmdLine);
             unsafe
             {
-                Module1.sk_if_ConfigMenuX((sbyte*)ansi);
+                NativeMethods.sk_if_ConfigMenuX((sbyte*)ansi);
 
             }
             
@@ -414,7 +414,7 @@ namespace ElriTor
         }
         public int SetPasswordEncMode(int mode)
         {
-            return (Module1.sk_if_SetPasswordEncMode(mode));
+            return (NativeMethods.sk_if_SetPasswordEncMode(mode));
         }
         public int SetLogoFile(string pLogoFile)
         {
@@ -422,7 +422,7 @@ namespace ElriTor
             int i;
             unsafe
             {
-                i = Module1.sk_if_SetLogoFilePath((sbyte*)ansi);
+                i = NativeMethods.sk_if_SetLogoFilePath((sbyte*)ansi);
             }
             
             Marshal.FreeHGlobal(ansi);
@@ -434,7 +434,7 @@ namespace ElriTor
             int i;
             unsafe
             {
-                i = Module1.sk_if_SetCertNewUrlInfo((sbyte*)ansi);
+                i = NativeMethods.sk_if_SetCertNewUrlInfo((sbyte*)ansi);
             }
             
             Marshal.FreeHGlobal(ansi);
@@ -449,7 +449,7 @@ namespace ElriTor
             int i;
             unsafe
             {
-                i = Module1.sk_if_CMP_SetCmpConfig((sbyte*)ansi, port);
+                i = NativeMethods.sk_if_CMP_SetCmpConfig((sbyte*)ansi, port);
             }
             
             Marshal.FreeHGlobal(ansi);
@@ -458,7 +458,7 @@ namespace ElriTor
 
         public int SetScanByDialogChoiceMode(int mode)
         {
-            return (Module1.sk_if_SetScanByDialogChoiceMode(mode));
+            return (NativeMethods.sk_if_SetScanByDialogChoiceMode(mode));
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace ElriTor
 {
-    internal static unsafe class Module1
+    internal static unsafe class NativeMethods
     {
         static int lastErrorCode;
         static readonly IntPtr lastErrorMsg = Marshal.StringToHGlobalAnsi("");
