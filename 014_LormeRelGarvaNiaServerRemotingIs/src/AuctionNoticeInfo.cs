@@ -57,7 +57,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 		private DateTime mergeBondIssueDate;// 통합발행대상종목발행일
 		private string saleStatus;			// 공급상황[0:미공개,1:공개,2:공급중,3:공급종료,9:유찰]
 		/// <summary>
-		/// AuctionTarget and auctionTime have no reset to null in InitCalss beyond the defaults
+		/// AuctionTarget and auctionTime have no reset to null in InitClass beyond the defaults
 		/// shown; auctionTarget keeps the CLR default of null.
 		/// </summary>
 		private string auctionTarget;		// AUCTION 사용권한
@@ -366,7 +366,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 		
 		public AuctionNoticeInfo()
 		{
-			InitCalss();
+			InitClass();
 
 			// The parameterless constructor leaves the rating array null, so callers must check
 			// for null before reading ratings.
@@ -375,7 +375,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 
 		public AuctionNoticeInfo(int cntRating)
 		{
-			InitCalss();
+			InitClass();
 
 			// A negative count throws OverflowException here; zero yields an empty array rather
 			// than null.
@@ -390,7 +390,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 		/// Resets every field to a sentinel: null for strings, 1900-01-01 for dates, and -999999
 		/// for numbers, so "not supplied" can be told apart from a real zero.
 		/// </summary>
-		private void InitCalss()
+		private void InitClass()
 		{
 			// The same 1900-01-01 value marks every date field as unset; comparisons against "no
 			// date" must use this value, not DateTime.MinValue.
