@@ -166,7 +166,7 @@ namespace ElriTor
             // Only values 1 to 8 reach the native library, mapping in order to issue, key renewal,
             // cert renewal, suspend, revoke, backup, recover and password change. Any other value
             // returns false without a native call.
-            if (nContextType == 1) 
+            if (nContextType == (uint)CertManagerType.CERTMANAGER_ISSUE) 
             {
                 // A native result of 0 means failure, and any other value means success.
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_ISSUE) == 0)
@@ -178,7 +178,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 2)
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_KEYNEW)
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_KEYNEW) == 0)
                 {
@@ -189,7 +189,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 3 )
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_CERTNEW )
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_CERTNEW) == 0)
                 {
@@ -200,7 +200,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 4)
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_SUSPEND)
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_SUSPEND) == 0)
                 {
@@ -211,7 +211,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 5)
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_VALIDATE)
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_REVOKE) == 0)
                 {
@@ -222,7 +222,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 6)
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_BACKUP)
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_BACKUP) == 0)
                 {
@@ -233,7 +233,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 7)
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_PS_COPY_NPKI)
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_RECOVER) == 0)
                 {
@@ -244,7 +244,7 @@ namespace ElriTor
                     return (true);
                 }
             }
-            else if ( nContextType == 8)
+            else if ( nContextType == (uint)CertManagerType.CERTMANAGER_PWDCHANGE)
             {
                 if (NativeMethods.sk_if_CertManager(ref m_sdApiContext, (uint)CONTEXT_CHNGPWD) == 0)
                 {
