@@ -740,19 +740,19 @@ namespace LormeRel.GarvaNia.Server.Remoting.Admin
 			switch(trgType)
 			{
 				case "A":
-					CommonManager.SetMessageAll(msgType, createID, reserveTime, auctionID, "MSG", strMsg);
+					CommonManager.SetMessageAll(msgType, createID, reserveTime, auctionID, MsgCmd.MSG, strMsg);
 					break;
 				case "M":
-					CommonManager.SetMessageManagers(msgType, createID, reserveTime, auctionID, "MSG", strMsg);
+					CommonManager.SetMessageManagers(msgType, createID, reserveTime, auctionID, MsgCmd.MSG, strMsg);
 					break;
 				case "I":
-					CommonManager.SetMessageIssuers(msgType, createID, reserveTime, auctionID, "MSG", strMsg);
+					CommonManager.SetMessageIssuers(msgType, createID, reserveTime, auctionID, MsgCmd.MSG, strMsg);
 					break;
 				case "B":
-					CommonManager.SetMessageBidder(msgType, createID, reserveTime, auctionID, "MSG", strMsg);
+					CommonManager.SetMessageBidder(msgType, createID, reserveTime, auctionID, MsgCmd.MSG, strMsg);
 					break;
 				case "X":
-					CommonManager.SetMessageID(msgType, createID, receiveID, reserveTime, auctionID, "MSG", strMsg);
+					CommonManager.SetMessageID(msgType, createID, receiveID, reserveTime, auctionID, MsgCmd.MSG, strMsg);
 					break;
 			}
 		}

@@ -682,12 +682,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Bidder
                         string logMsg = string.Format("\"{0}\" [{1} {2} {3}({4})]가 낙찰수량 {5:#,##0억}을 낙찰승인하였습니다.[Total:{6:#,##0}억/{7:#,##0}억]"
                                 , bondName, bidderComp, bidderWorkPart, bidderName, userID, acptAmount, acptedAmount, totalAmount);
                         CommonManager.SetLog("LOG", logMsg);
-                        CommonManager.SetMessageID("A", userID, issuerID, System.DateTime.Now.AddSeconds(1), auctionID, "MSG", logMsg);
-                        CommonManager.SetMessageManagers("A", userID, System.DateTime.Now.AddSeconds(1), auctionID, "MSG", logMsg);
+                        CommonManager.SetMessageID(MsgType.AUCTION, userID, issuerID, System.DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, logMsg);
+                        CommonManager.SetMessageManagers(MsgType.AUCTION, userID, System.DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, logMsg);
                         if (acptedAmount == totalAmount)
                         {
                             logMsg = string.Format("\"{0}\" 입찰의 모든 절차가 완료되었습니다.", bondName);
-                            CommonManager.SetMessageAll("A", issuerID, System.DateTime.Now.AddSeconds(1), auctionID, "MSG", logMsg);
+                            CommonManager.SetMessageAll(MsgType.AUCTION, issuerID, System.DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, logMsg);
                         }
                     }
                     else
@@ -840,9 +840,9 @@ namespace LormeRel.GarvaNia.Server.Remoting.Bidder
                         , drBidder["BIDDERCOMPANY"], drBidder["BIDDERWORKPART"], drBidder["BIDDERNAME"], drBidder["BIDDERID"]
                         , drBidder["ISSUERCOMPANY"], drBidder["ISSUERNAME"], drBidder["ISSUERID"]);
 
-                    CommonManager.SetMessageID("M", bidderID, issuerID, System.DateTime.Now.AddSeconds(5), 0, "MSG", logMsg);
-                    CommonManager.SetMessageID("M", bidderID, bidderID, System.DateTime.Now.AddSeconds(5), 0, "MSG", logMsg);
-                    CommonManager.SetMessageManagers("M", bidderID, System.DateTime.Now.AddSeconds(5), 0, "MSG", logMsg);
+                    CommonManager.SetMessageID(MsgType.MANAGEMENT, bidderID, issuerID, System.DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, logMsg);
+                    CommonManager.SetMessageID(MsgType.MANAGEMENT, bidderID, bidderID, System.DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, logMsg);
+                    CommonManager.SetMessageManagers(MsgType.MANAGEMENT, bidderID, System.DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, logMsg);
 
                     CommonManager.SetLog("LOG", logMsg);
                 }
@@ -885,9 +885,9 @@ namespace LormeRel.GarvaNia.Server.Remoting.Bidder
                         , drBidder["BIDDERCOMPANY"], drBidder["BIDDERWORKPART"], drBidder["BIDDERNAME"], drBidder["BIDDERID"]
                         , drBidder["ISSUERCOMPANY"], drBidder["ISSUERNAME"], drBidder["ISSUERID"]);
 
-                    CommonManager.SetMessageID("M", bidderID, issuerID, System.DateTime.Now.AddSeconds(5), 0, "MSG", logMsg);
-                    CommonManager.SetMessageID("M", bidderID, bidderID, System.DateTime.Now.AddSeconds(5), 0, "MSG", logMsg);
-                    CommonManager.SetMessageManagers("M", bidderID, System.DateTime.Now.AddSeconds(5), 0, "MSG", logMsg);
+                    CommonManager.SetMessageID(MsgType.MANAGEMENT, bidderID, issuerID, System.DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, logMsg);
+                    CommonManager.SetMessageID(MsgType.MANAGEMENT, bidderID, bidderID, System.DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, logMsg);
+                    CommonManager.SetMessageManagers(MsgType.MANAGEMENT, bidderID, System.DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, logMsg);
 
                     CommonManager.SetLog("LOG", logMsg);
                 }

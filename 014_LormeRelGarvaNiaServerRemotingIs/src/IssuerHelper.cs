@@ -368,7 +368,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(save.AuctionTarget.Equals("A"))
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+							CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 							CommonManager.SetLog("ERR", "[모두에게 추매 메세지 보냈다]("+save.AuctionID+")");
 						}
 						else
@@ -380,7 +380,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 								for(int i = 0 ; i < ds.Tables[0].Rows.Count; i++)
 								{
 									//추가매출 코드 변경 개선 20151203
-									CommonManager.SetMessageID("A", save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], DateTime.Now.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+									CommonManager.SetMessageID(MsgType.AUCTION, save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], DateTime.Now.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 									CommonManager.SetLog("ERR", "["+ ds.Tables[0].Rows[i]["USERID"] +"에게 추매 메세지 보냈다]("+save.AuctionID+")");
 								}
 							}
@@ -391,7 +391,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(save.AuctionTarget.Equals("A"))
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("A", save.IssuerID, dtRecvTime.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+							CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, dtRecvTime.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 							CommonManager.SetLog("ERR", "[모두에게 추매 메세지 보냈다]("+save.AuctionID+")");
 						}
 						else
@@ -403,7 +403,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 								for(int i = 0 ; i < ds.Tables[0].Rows.Count; i++)
 								{
 									//추가매출 코드 변경 개선 20151203
-									CommonManager.SetMessageID("A", save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], dtRecvTime.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+									CommonManager.SetMessageID(MsgType.AUCTION, save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], dtRecvTime.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 									CommonManager.SetLog("ERR", "["+ ds.Tables[0].Rows[i]["USERID"] +"에게 추매 메세지 보냈다]("+save.AuctionID+")");
 								}
 							}
@@ -424,7 +424,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
         else
           msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 매출입찰공시되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", save.BondName, save.Maturity, save.AuctionAmount, save.AuctionDate, save.AuctionDate.AddMinutes((double)save.AuctionTime));
         
-        CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, "MSG", msg);
+        CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, MsgCmd.MSG, msg);
 
         // 로그 기록
         string log = string.Format("발행자 [{0}]가 새로운 입찰을 공시하였습니다.", save.IssuerID);
@@ -691,7 +691,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					else
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 매출입찰공시수정되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", save.BondName, save.Maturity, save.AuctionAmount, save.AuctionDate, save.AuctionDate.AddMinutes((double)save.AuctionTime));
         
-					CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, "MSG", msg);
+					CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, MsgCmd.MSG, msg);
 
 					// 로그 기록
 					string log = string.Format("발행자 [{0}]가 입찰공시를 수정하였습니다.", save.IssuerID);
@@ -739,7 +739,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
         // 공시메세지 기록
         // 모두에게 발송
         string msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 입찰공시취소되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionDate.AddMinutes((double)iAuctionTime));
-        CommonManager.SetMessageAll("A", issuerID, DateTime.Now.AddSeconds(1.00), auctionID, "MSG", msg);
+        CommonManager.SetMessageAll(MsgType.AUCTION, issuerID, DateTime.Now.AddSeconds(1.00), auctionID, MsgCmd.MSG, msg);
 
         // 로그 기록
         string log = string.Format("발행자 [{0}]가 공시를 취소하였습니다.", issuerID);
@@ -791,34 +791,34 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						string msg;
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 입찰이 입찰개시확인 되었습니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
           
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 입찰시작 10분전 입니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionDate.AddMinutes(-10), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionDate.AddMinutes(-10), auctionID, MsgCmd.MSG, msg);
 
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 입찰이 시작되었습니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionDate, auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionDate, auctionID, MsgCmd.MSG, msg);
 
 						// 마감시간 15분전 통보 (부분공개)
 						if( strAuctionDisplay == "S")
 						{
 							// 모두에게 발송
 							msg = string.Format("\"{0}\" 입찰(부분공개)의 마감시간 15분전에는 최우선호가의 수정/취소가 불가능합니다.", strBondName);
-							CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime.AddMinutes(-16), auctionID, "MSG", msg);
+							CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime.AddMinutes(-16), auctionID, MsgCmd.MSG, msg);
 						}
 						else // 마감시간 3분전 통보 (비공개.전면비공개)
 						{
 							// 모두에게 발송
 							msg = string.Format("\"{0}\" 입찰(비공개)의 마감시간 3분전에는 호가의 수정/취소가 불가능합니다.", strBondName);
-							CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime.AddMinutes(-4), auctionID, "MSG", msg);
+							CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime.AddMinutes(-4), auctionID, MsgCmd.MSG, msg);
 						}
             
 						// 입찰시간종료 (모두에게 메시지 발송)
 						// 모두에게 발송
 						msg = string.Format("{0};\"{1}\"[{2}:{3:#,##0}억] 입찰의 입찰시간이 종료되었습니다.", auctionID, strBondName, strMaturity, iAuctionAmount);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime, auctionID, "END", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime, auctionID, MsgCmd.END, msg);
 					}// 환매/교환 입찰일 경우의 처리
 					else if(strIssueType.Equals("BD") || strIssueType.Equals("BC") 
 								|| strIssueType.Equals("TD") || strIssueType.Equals("TC"))
@@ -826,54 +826,54 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						string msg;
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 환매입찰이 입찰개시확인 되었습니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
           
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 환매입찰시작 10분전 입니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionDate.AddMinutes(-10), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionDate.AddMinutes(-10), auctionID, MsgCmd.MSG, msg);
 
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 환매입찰이 시작되었습니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionDate, auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionDate, auctionID, MsgCmd.MSG, msg);
 
 						// 마감시간 15분전 통보 (부분공개)
 						if( strAuctionDisplay == "S")
 						{
 							// 모두에게 발송
 							msg = string.Format("\"{0}\" 환매입찰(부분공개)의 마감시간 15분전에는 최우선호가의 수정/취소가 불가능합니다.", strBondName);
-							CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime.AddMinutes(-16), auctionID, "MSG", msg);
+							CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime.AddMinutes(-16), auctionID, MsgCmd.MSG, msg);
 						}
 						else // 마감시간 3분전 통보 (비공개.전면비공개)
 						{
 							// 모두에게 발송
 							msg = string.Format("\"{0}\" 환매입찰(비공개)의 마감시간 3분전에는 호가의 수정/취소가 불가능합니다.", strBondName);
-							CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime.AddMinutes(-4), auctionID, "MSG", msg);
+							CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime.AddMinutes(-4), auctionID, MsgCmd.MSG, msg);
 						}
             
 						// 입찰시간종료 (모두에게 메시지 발송)
 						// 모두에게 발송
 						msg = string.Format("{0};\"{1}\"[{2}:{3:#,##0}억] 환매입찰의 입찰시간이 종료되었습니다.", auctionID, strBondName, strMaturity, iAuctionAmount);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime, auctionID, "END", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime, auctionID, MsgCmd.END, msg);
 					}
 					else // 매    출 - 비경쟁 경매일 경우도 여기에 포함..
 					{
 						string msg;
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 매출입찰이 입찰개시확인 되었습니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
           
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 매출입찰시작 10분전 입니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionDate.AddMinutes(-10), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionDate.AddMinutes(-10), auctionID, MsgCmd.MSG, msg);
 
 						// 모두에게 발송
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억] 매출입찰이 시작되었습니다.({3:HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionEndTime);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionDate, auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionDate, auctionID, MsgCmd.MSG, msg);
             
 						// 입찰시간종료 (모두에게 메시지 발송)
 						// 모두에게 발송
 						msg = string.Format("{0};\"{1}\"[{2}:{3:#,##0}억] 매출입찰의 입찰시간이 종료되었습니다.", auctionID, strBondName, strMaturity, iAuctionAmount);
-						CommonManager.SetMessageAll("A", strIssuerID, dtAuctionEndTime, auctionID, "END", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtAuctionEndTime, auctionID, MsgCmd.END, msg);
 					}
 
 					// 로그 기록
@@ -953,7 +953,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 
 					// 모두에게 발송
 					string msg = string.Format("\"{0}\" [{1}:{2:#,##0}억]의 입찰시간이 {3}분 연장되었습니다. (입찰마감 : {4:HH:mm})", strBondName, strMaturity, iAuctionAmount, extendMin, dtAuctionEndTime);
-					CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+					CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
 					
 					//마감시간 15분전 통보
 					if(strAuctionDisplay == "S" && System.DateTime.Now < dtAuctionEndTime.AddMinutes(-16))  // 부분공개
@@ -1338,11 +1338,11 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 							// (투자자 에게 보내는 메세지)
 							if(bPend)
 							{
-								CommonManager.SetMessageID("A", strIssuerID, dr["USERID"].ToString(), dtRecvTime.AddSeconds(1), auctionID, "NACPT", sb.ToString());
+								CommonManager.SetMessageID(MsgType.AUCTION, strIssuerID, dr["USERID"].ToString(), dtRecvTime.AddSeconds(1), auctionID, MsgCmd.NACPT, sb.ToString());
 							}
 							else
 							{
-								CommonManager.SetMessageID("A", strIssuerID, dr["USERID"].ToString(), System.DateTime.Now.AddSeconds(1), auctionID, "NACPT", sb.ToString());
+								CommonManager.SetMessageID(MsgType.AUCTION, strIssuerID, dr["USERID"].ToString(), System.DateTime.Now.AddSeconds(1), auctionID, MsgCmd.NACPT, sb.ToString());
 							}
 						}
 					}
@@ -1353,12 +1353,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					if(bPend)
 					{
 						// 모두에게 발송
-						CommonManager.SetMessageAll("A", strIssuerID, dtRecvTime.AddSeconds(1.10), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtRecvTime.AddSeconds(1.10), auctionID, MsgCmd.MSG, msg);
 					}
 					else
 					{
 						// 모두에게 발송
-						CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
 					}
 
 					// 로그 기록
@@ -1458,12 +1458,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					if(bPend)
 					{
 						// 모두에게 발송
-						CommonManager.SetMessageAll("A", strIssuerID, dtRecvTime.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtRecvTime.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
 					}
 					else
 					{
 						// 모두에게 발송
-						CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
 					}
 
 					// 로그 기록
@@ -1498,12 +1498,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 							// (투자자 에게 보내는 메세지)
 							if(bPend)
 							{
-								CommonManager.SetMessageID("A", strIssuerID, dr["USERID"].ToString(), dtRecvTime.AddSeconds(1.10), auctionID, "ACPT", sb.ToString());
+								CommonManager.SetMessageID(MsgType.AUCTION, strIssuerID, dr["USERID"].ToString(), dtRecvTime.AddSeconds(1.10), auctionID, MsgCmd.ACPT, sb.ToString());
 							}
 							else
 							{
 								// 투자자 에게 즉시 발송
-								CommonManager.SetMessageID("A", strIssuerID, dr["USERID"].ToString(), DateTime.Now.AddSeconds(1), auctionID, "ACPT", sb.ToString());
+								CommonManager.SetMessageID(MsgType.AUCTION, strIssuerID, dr["USERID"].ToString(), DateTime.Now.AddSeconds(1), auctionID, MsgCmd.ACPT, sb.ToString());
 							}
 						}
 					}
@@ -1614,12 +1614,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					if(bPend)
 					{
 						// 모두에게 발송
-						CommonManager.SetMessageAll("A", strIssuerID, dtRecvTime.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, dtRecvTime.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
 					}
 					else
 					{
 						// 모두에게 발송
-						CommonManager.SetMessageAll("A", strIssuerID, DateTime.Now.AddSeconds(1), auctionID, "MSG", msg);
+						CommonManager.SetMessageAll(MsgType.AUCTION, strIssuerID, DateTime.Now.AddSeconds(1), auctionID, MsgCmd.MSG, msg);
 					}
 
 					// 로그 기록
@@ -1655,11 +1655,11 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 							// (투자자 에게 보내는 메세지)
 							if(bPend)
 							{
-								CommonManager.SetMessageID("A", strIssuerID, dr["USERID"].ToString(), dtRecvTime.AddSeconds(1.1), auctionID, "ACPT", sb.ToString());
+								CommonManager.SetMessageID(MsgType.AUCTION, strIssuerID, dr["USERID"].ToString(), dtRecvTime.AddSeconds(1.1), auctionID, MsgCmd.ACPT, sb.ToString());
 							}
 							else
 							{
-								CommonManager.SetMessageID("A", strIssuerID, dr["USERID"].ToString(), DateTime.Now.AddSeconds(1), auctionID, "ACPT", sb.ToString());
+								CommonManager.SetMessageID(MsgType.AUCTION, strIssuerID, dr["USERID"].ToString(), DateTime.Now.AddSeconds(1), auctionID, MsgCmd.ACPT, sb.ToString());
 							}
 						}
 					}
@@ -1738,9 +1738,9 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
               dr["BIDDERCOMPANY"], dr["BIDDERWORKPART"], dr["BIDDERNAME"], dr["BIDDERID"]);
           }
           // 메세지 전송
-          CommonManager.SetMessageID("M", issuerID, bidderID, DateTime.Now.AddSeconds(5), 0, "MSG", strMsg);
-          CommonManager.SetMessageID("M", issuerID, issuerID, DateTime.Now.AddSeconds(5), 0, "MSG", strMsg);
-          CommonManager.SetMessageManagers("M", issuerID, DateTime.Now.AddSeconds(5), 0, "MSG", strMsg);
+          CommonManager.SetMessageID(MsgType.MANAGEMENT, issuerID, bidderID, DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, strMsg);
+          CommonManager.SetMessageID(MsgType.MANAGEMENT, issuerID, issuerID, DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, strMsg);
+          CommonManager.SetMessageManagers(MsgType.MANAGEMENT, issuerID, DateTime.Now.AddSeconds(5), 0, MsgCmd.MSG, strMsg);
           CommonManager.SetLog("LOG", strMsg);
 				}
 				else
@@ -2186,12 +2186,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					if(bView.Equals("Y") && startDate <= System.DateTime.Now && endDate >= DateTime.Now)
 					{
 						// 모두에게 발송
-            CommonManager.SetIssuerMessageAll("I", userID, DateTime.Now.AddSeconds(1.3), 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + nMessageID, nMessageID);
+            CommonManager.SetIssuerMessageAll(MsgType.ISSUERMESSAGE, userID, DateTime.Now.AddSeconds(1.3), 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + nMessageID, nMessageID);
 					}
 					else if(bView.Equals("Y") && startDate >= System.DateTime.Now && endDate >= DateTime.Now)
 					{
 						// 모두에게 발송
-            CommonManager.SetIssuerMessageAll("I", userID, startDate, 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + nMessageID, nMessageID);
+            CommonManager.SetIssuerMessageAll(MsgType.ISSUERMESSAGE, userID, startDate, 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + nMessageID, nMessageID);
 					}
 
 					bResult = true;
@@ -2240,12 +2240,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						{
               int nMessageID = int.Parse(dsIssuerMsg.Tables[0].Rows[0]["MSGNO"].ToString());
 
-							CommonManager.EditIssuerMsg(nMessageID, userID, DateTime.Now.AddSeconds(1.3), 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
+							CommonManager.EditIssuerMsg(nMessageID, userID, DateTime.Now.AddSeconds(1.3), 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
 						}
 						else
 						{
 							// 모두에게 발송
-              CommonManager.SetIssuerMessageAll("I", userID, DateTime.Now.AddSeconds(1.3), 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
+              CommonManager.SetIssuerMessageAll(MsgType.ISSUERMESSAGE, userID, DateTime.Now.AddSeconds(1.3), 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
 						}
 					}
 					else if(bView.Equals("N") && status.ToString().Equals("알림중") && startDate <= System.DateTime.Now && endDate > DateTime.Now)
@@ -2254,7 +2254,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(dsIssuerMsg != null && dsIssuerMsg.Tables[0].Rows.Count > 0)
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("I", userID, DateTime.Now.AddSeconds(1.00), 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 삭제 되었습니다.");
+							CommonManager.SetMessageAll(MsgType.ISSUERMESSAGE, userID, DateTime.Now.AddSeconds(1.00), 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 삭제 되었습니다.");
 						}
 					}
 					else if(bView.Equals("Y") && startDate > System.DateTime.Now && endDate > DateTime.Now)
@@ -2262,12 +2262,12 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(dsIssuerMsg != null && dsIssuerMsg.Tables[0].Rows.Count > 0)
 						{
               int nMessageID = int.Parse(dsIssuerMsg.Tables[0].Rows[0]["MSGNO"].ToString());
-							CommonManager.EditIssuerMsg(nMessageID, userID, startDate, 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록되었습니다.|" + msgNo, msgNo);
+							CommonManager.EditIssuerMsg(nMessageID, userID, startDate, 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 등록되었습니다.|" + msgNo, msgNo);
 						}
 						else
 						{
 							// 모두에게 발송
-              CommonManager.SetIssuerMessageAll("I", userID, startDate, 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
+              CommonManager.SetIssuerMessageAll(MsgType.ISSUERMESSAGE, userID, startDate, 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 등록 되었습니다.|" + msgNo, msgNo);
 						}
 					}
 					else
@@ -2313,7 +2313,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 
 					if(bView.Equals("Y") && startDate <= System.DateTime.Now && endDate > DateTime.Now)
 					{
-						CommonManager.SetMessageAll("I", userID, DateTime.Now.AddSeconds(1.00), 0, "ISSUERMSG", "(알림판) " + company + " 알림 내용이 삭제 되었습니다.");
+						CommonManager.SetMessageAll(MsgType.ISSUERMESSAGE, userID, DateTime.Now.AddSeconds(1.00), 0, MsgCmd.ISSUERMSG, "(알림판) " + company + " 알림 내용이 삭제 되었습니다.");
 					}
 
 					ts.Complete();
@@ -2570,7 +2570,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					else
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 매출입찰공시수정되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", save.BondName, save.Maturity, save.AuctionAmount, save.AuctionDate, save.AuctionDate.AddMinutes((double)save.AuctionTime));
         
-					CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, "MSG", msg);
+					CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, MsgCmd.MSG, msg);
 
 					// 로그 기록
 					string log = string.Format("발행자 [{0}]가 입찰공시를 수정하였습니다.", save.IssuerID);
@@ -2618,7 +2618,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 				// 공시메세지 기록
 				// 모두에게 발송
 				string msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 입찰공시취소되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", strBondName, strMaturity, iAuctionAmount, dtAuctionDate, dtAuctionDate.AddMinutes((double)iAuctionTime));
-				CommonManager.SetMessageAll("A", issuerID, DateTime.Now.AddSeconds(1.00), auctionID, "MSG", msg);
+				CommonManager.SetMessageAll(MsgType.AUCTION, issuerID, DateTime.Now.AddSeconds(1.00), auctionID, MsgCmd.MSG, msg);
 
 				// 로그 기록
 				string log = string.Format("발행자 [{0}]가 공시를 취소하였습니다.", issuerID);
@@ -2775,7 +2775,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(save.AuctionTarget.Equals("A"))
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+							CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 							CommonManager.SetLog("ERR", "[모두에게 추매 메세지 보냈다]("+save.AuctionID+")");
 						}
 						else
@@ -2787,7 +2787,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 								for(int i = 0 ; i < ds.Tables[0].Rows.Count; i++)
 								{
 									//추가매출 코드 변경 개선 20151203
-									CommonManager.SetMessageID("A", save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], DateTime.Now.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+									CommonManager.SetMessageID(MsgType.AUCTION, save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], DateTime.Now.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 									CommonManager.SetLog("ERR", "["+ ds.Tables[0].Rows[i]["USERID"] +"에게 추매 메세지 보냈다]("+save.AuctionID+")");
 								}
 							}
@@ -2798,7 +2798,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(save.AuctionTarget.Equals("A"))
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("A", save.IssuerID, dtRecvTime.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+							CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, dtRecvTime.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 							CommonManager.SetLog("ERR", "[모두에게 추매 메세지 보냈다]("+save.AuctionID+")");
 						}
 						else
@@ -2810,7 +2810,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 								for(int i = 0 ; i < ds.Tables[0].Rows.Count; i++)
 								{
 									//추가매출 코드 변경 개선 20151203
-									CommonManager.SetMessageID("A", save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], dtRecvTime.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+									CommonManager.SetMessageID(MsgType.AUCTION, save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], dtRecvTime.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 									CommonManager.SetLog("ERR", "["+ ds.Tables[0].Rows[i]["USERID"] +"에게 추매 메세지 보냈다]("+save.AuctionID+")");
 								}
 							}
@@ -2830,7 +2830,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					else
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 매출입찰공시되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", save.BondName, save.Maturity, save.AuctionAmount, save.AuctionDate, save.AuctionDate.AddMinutes((double)save.AuctionTime));
         
-					CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, "MSG", msg);
+					CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, MsgCmd.MSG, msg);
 
 					// 로그 기록
 					string log = string.Format("발행자 [{0}]가 새로운 입찰을 공시하였습니다.", save.IssuerID);
@@ -2989,7 +2989,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(save.AuctionTarget.Equals("A"))
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+							CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 							CommonManager.SetLog("ERR", "[모두에게 추매 메세지 보냈다]("+save.AuctionID+")");
 						}
 						else
@@ -3001,7 +3001,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 								for(int i = 0 ; i < ds.Tables[0].Rows.Count; i++)
 								{
 									//추가매출 코드 변경 개선 20151203
-									CommonManager.SetMessageID("A", save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], DateTime.Now.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+									CommonManager.SetMessageID(MsgType.AUCTION, save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], DateTime.Now.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 									CommonManager.SetLog("ERR", "["+ ds.Tables[0].Rows[i]["USERID"] +"에게 추매 메세지 보냈다]("+save.AuctionID+")");
 								}
 							}
@@ -3012,7 +3012,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 						if(save.AuctionTarget.Equals("A"))
 						{
 							// 모두에게 발송
-							CommonManager.SetMessageAll("A", save.IssuerID, dtRecvTime.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+							CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, dtRecvTime.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 							CommonManager.SetLog("ERR", "[모두에게 추매 메세지 보냈다]("+save.AuctionID+")");
 						}
 						else
@@ -3024,7 +3024,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 								for(int i = 0 ; i < ds.Tables[0].Rows.Count; i++)
 								{
 									//추가매출 코드 변경 개선 20151203
-									CommonManager.SetMessageID("A", save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], dtRecvTime.AddSeconds(1.3), save.AuctionID, "ADDSALE", sb.ToString());
+									CommonManager.SetMessageID(MsgType.AUCTION, save.IssuerID, (string)ds.Tables[0].Rows[i]["USERID"], dtRecvTime.AddSeconds(1.3), save.AuctionID, MsgCmd.ADDSALE, sb.ToString());
 									CommonManager.SetLog("ERR", "["+ ds.Tables[0].Rows[i]["USERID"] +"에게 추매 메세지 보냈다]("+save.AuctionID+")");
 								}
 							}
@@ -3044,7 +3044,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Issuer
 					else
 						msg = string.Format("\"{0}\"[{1}:{2:#,##0}억]이 매출입찰공시되었습니다.({3:yyyy-MM-dd HH:mm}~{4:HH:mm})", save.BondName, save.Maturity, save.AuctionAmount, save.AuctionDate, save.AuctionDate.AddMinutes((double)save.AuctionTime));
         
-					CommonManager.SetMessageAll("A", save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, "MSG", msg);
+					CommonManager.SetMessageAll(MsgType.AUCTION, save.IssuerID, DateTime.Now.AddSeconds(1.00), save.AuctionID, MsgCmd.MSG, msg);
 
 					// 로그 기록
 					string log = string.Format("발행자 [{0}]가 새로운 입찰을 공시하였습니다.", save.IssuerID);
