@@ -364,8 +364,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var c in cols)
                 {
                     object v = GetRowCellValue(i, c.FieldName);
-                    bool num = v is decimal || v is double || v is int || v is long || v is float || v is short;
-                    sb.Append(num ? "<td style=\"mso-number-format:'\\@'\" align=\"right\">" : "<td style=\"mso-number-format:'\\@'\">").Append(Html(GetRowCellDisplayText(i, c))).Append("</td>");
+                    bool isNumeric = v is decimal || v is double || v is int || v is long || v is float || v is short;
+                    sb.Append(isNumeric ? "<td style=\"mso-number-format:'\\@'\" align=\"right\">" : "<td style=\"mso-number-format:'\\@'\">").Append(Html(GetRowCellDisplayText(i, c))).Append("</td>");
                 }
                 sb.Append("</tr>\r\n");
             }
