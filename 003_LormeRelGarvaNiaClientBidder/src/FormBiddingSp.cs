@@ -120,10 +120,10 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// previous values.
 			if (this.ds.Tables[1].Rows.Count > 0)
 			{
-				DataRow dataRow2 = this.ds.Tables[1].Rows[0];
-				this.bidInfo.bestOffer = (decimal)dataRow2["BESTOFFER"];
-				this.bidInfo.bestOfferAmount = (int)dataRow2["BESTOFFERAMOUNT"];
-				this.bidInfo.bestMaxID = (string)dataRow2["BESTMAXID"];
+				DataRow bestRow = this.ds.Tables[1].Rows[0];
+				this.bidInfo.bestOffer = (decimal)bestRow["BESTOFFER"];
+				this.bidInfo.bestOfferAmount = (int)bestRow["BESTOFFERAMOUNT"];
+				this.bidInfo.bestMaxID = (string)bestRow["BESTMAXID"];
 			}
 			if (this._login.CertMode)
 			{
@@ -271,28 +271,28 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			if (e.Column.Equals(this.colAccOfferAmount))
 			{
-				int num = 0;
+				int accAmount = 0;
 				switch (e.RowHandle)
 				{
 				case 0:
-					num = (int)dataRow["SUMAMOUNT"];
-					e.DisplayText = string.Format("{0:#,##0}억  ", num);
+					accAmount = (int)dataRow["SUMAMOUNT"];
+					e.DisplayText = string.Format("{0:#,##0}억  ", accAmount);
 					return;
 				case 1:
 					// Row 1 builds its running total by parsing row 0's already formatted text,
 					// stripping the thousands separators and the unit suffix, so the format used
 					// for row 0 and this parsing must stay in step. With row amounts 30 and 20,
 					// row 1 shows 50.
-					num = int.Parse(this.grvAuctionSummary.GetRowCellDisplayText(0, this.colAccOfferAmount).Replace(",", "").Replace("억", ""));
-					num += (int)dataRow["SUMAMOUNT"];
-					e.DisplayText = string.Format("{0:#,##0}억  ", num);
+					accAmount = int.Parse(this.grvAuctionSummary.GetRowCellDisplayText(0, this.colAccOfferAmount).Replace(",", "").Replace("억", ""));
+					accAmount += (int)dataRow["SUMAMOUNT"];
+					e.DisplayText = string.Format("{0:#,##0}억  ", accAmount);
 					return;
 				case 2:
 					// Row 2 adds its own amount to row 1's displayed running total; with amounts
 					// 30, 20 and 10 it shows 60.
-					num = int.Parse(this.grvAuctionSummary.GetRowCellDisplayText(1, this.colAccOfferAmount).Replace(",", "").Replace("억", ""));
-					num += (int)dataRow["SUMAMOUNT"];
-					e.DisplayText = string.Format("{0:#,##0}억  ", num);
+					accAmount = int.Parse(this.grvAuctionSummary.GetRowCellDisplayText(1, this.colAccOfferAmount).Replace(",", "").Replace("억", ""));
+					accAmount += (int)dataRow["SUMAMOUNT"];
+					e.DisplayText = string.Format("{0:#,##0}억  ", accAmount);
 					return;
 				default:
 					return;
@@ -313,16 +313,16 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// The running sum restarts on every redraw, so each slot's sum label shows the total
 			// of that order and the ones above it.
 			this.procSum = 0;
-			int num = 1;
+			int seqNo = 1;
 			// Slots 1 through countOrder show existing orders and the remaining slots up to 5 are
 			// cleared; countOrder above 5 would overrun the five slots.
-			for (num = 1; num <= this.countOrder; num++)
+			for (seqNo = 1; seqNo <= this.countOrder; seqNo++)
 			{
-				this.ViewOrder(num);
+				this.ViewOrder(seqNo);
 			}
-			for (; num <= 5; num++)
+			for (; seqNo <= 5; seqNo++)
 			{
-				this.ClearOrder(num);
+				this.ClearOrder(seqNo);
 			}
 			this.lblCountOrder.Text = string.Format("{0:#,##0} 건", this.countOrder);
 			this.lblSumAmount.Text = string.Format("{0:#,##0} 억", this.sumAmount);
@@ -640,12 +640,12 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 		private void ViewInsertOrder(SpinEdit spinOffer, SpinEdit spinAmount, int orderSeq)
 		{
-			decimal value = spinOffer.Value;
-			int num = (int)spinAmount.Value;
+			decimal offer = spinOffer.Value;
+			int amount = (int)spinAmount.Value;
 			// The quantity must be a whole multiple of the bid unit; with a unit of 10, 30 passes
 			// and 25 is rejected. A zero bid unit would throw here, so the unit loaded in
 			// GetBaseInfo must be positive.
-			if (num % this.bidInfo.bidUnit != 0)
+			if (amount % this.bidInfo.bidUnit != 0)
 			{
 				MessageBox.Show(orderSeq.ToString() + "번 주문의 수량이 입찰단위수량의 정수배가 아닙니다.\n" + "확인해 주세요!!!", "입력오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				spinAmount.Focus();
@@ -653,28 +653,28 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			// The allowed range runs from one bid unit up to the auction amount, both ends
 			// included; zero fails this check even though it passes the multiple test above.
-			if (num < this.bidInfo.bidUnit || num > this.bidInfo.amount)
+			if (amount < this.bidInfo.bidUnit || amount > this.bidInfo.amount)
 			{
 				MessageBox.Show(orderSeq.ToString() + "번 주문의 수량이 허용범위가 아닙니다.\n" + "확인해 주세요!!!", "입력오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				spinAmount.Focus();
 				return;
 			}
-			bool flag = false;
+			bool isNewBest = false;
 			// While the auction is in state 3, an offer at or below the current best offer, or any
 			// offer when no best offer exists yet (amount 0), is treated as a new best and gets
 			// the extra best-offer notices and the shifted layout below.
-			if (this.stateAuction == 3 && (this.bidInfo.bestOffer >= value || this.bidInfo.bestOfferAmount == 0))
+			if (this.stateAuction == 3 && (this.bidInfo.bestOffer >= offer || this.bidInfo.bestOfferAmount == 0))
 			{
-				flag = true;
+				isNewBest = true;
 			}
-			this.lblInsert_Offer.Text = string.Format("{0:#,##0}bp", value);
-			this.lblInsert_Amount.Text = string.Format("{0:#,##0}억", num);
-			if (flag)
+			this.lblInsert_Offer.Text = string.Format("{0:#,##0}bp", offer);
+			this.lblInsert_Amount.Text = string.Format("{0:#,##0}억", amount);
+			if (isNewBest)
 			{
 				this.lblInsertNoticeText.Location = new Point(37, 61);
 				// A negative offer shows an extra validity label, placed just under the notice
 				// text in either layout, so its position must move with the notice.
-				if (value < 0)
+				if (offer < 0)
 				{
 					this.lblValidInsertOffer.Visible = true;
 					this.lblValidInsertOffer.Location = new Point(37, 76);
@@ -693,7 +693,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			else
 			{
 				this.lblInsertNoticeText.Location = new Point(37, 18);
-				if (value < 0)
+				if (offer < 0)
 				{
 					this.lblValidInsertOffer.Visible = true;
 					this.lblValidInsertOffer.Location = new Point(37, 33);

@@ -201,12 +201,12 @@ namespace LormeRel.GarvaNia.Client.Bidder
             string strIsuTyp = string.Empty;
             int auction_id = 0;
             BidderHelper bid;
-            DateTime temp;
+            DateTime auctionDate;
 
-            temp = (DateTime)dr["AUCTIONDATE"];
+            auctionDate = (DateTime)dr["AUCTIONDATE"];
             // When start and end fall on the same day, the end shows only its time, as in
             // "(yyyy-MM-dd 10:00 ~ 10:40)". Otherwise both ends show the full date.
-            if ((temp.Date).Equals(((DateTime)dr["AUCTIONENDDATE"]).Date))
+            if ((auctionDate.Date).Equals(((DateTime)dr["AUCTIONENDDATE"]).Date))
             {
                 grpBidListToday.Text = string.Format("[자기주문 상세내역] {0} ({1:yyyy-MM-dd HH:mm} ~ {2:HH:mm})"
                     , dr["BONDNAME"].ToString()

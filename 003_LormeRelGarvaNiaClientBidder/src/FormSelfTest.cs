@@ -154,11 +154,11 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             try
             {
-                Cert CertManager = new Cert();
+                Cert cert = new Cert();
 
-                if (CertManager.CertManager(3) == false)
+                if (cert.CertManager(3) == false)
                 {
-                    MessageBox.Show(CertManager.GetLastErrorCode() + " " + CertManager.GetLastErrorMsg()
+                    MessageBox.Show(cert.GetLastErrorCode() + " " + cert.GetLastErrorMsg()
                         , "갱신 실패", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

@@ -1348,21 +1348,21 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			// This replaces ISSUETYPE, so the "환매" test below also sees the appended display text.
 			dataRow["ISSUETYPE"] = dataRow["ISSUETYPE"].ToString() + " (" + dataRow["AUCTIONDISPLAY"].ToString() + ")";
-			DateTime value = DateTime.Parse(dataRow["AUCTIONDATE"].ToString());
+			DateTime auctionStart = DateTime.Parse(dataRow["AUCTIONDATE"].ToString());
 			// AUCTIONTIME is taken as the session length in minutes. A 09:00 start plus 30 gives
 			// an end of 09:30.
-			DateTime value2 = value.AddMinutes((double)int.Parse(dataRow["AUCTIONTIME"].ToString()));
+			DateTime auctionEnd = auctionStart.AddMinutes((double)int.Parse(dataRow["AUCTIONTIME"].ToString()));
 			dataRow["ISSUEDATE"] = DateTime.Parse(dataRow["ISSUEDATE"].ToString()).ToString("yyyy-MM-dd");
 			dataRow["SALEDATE"] = DateTime.Parse(dataRow["SALEDATE"].ToString()).ToString("yyyy-MM-dd");
 			dataRow["MATURITYDATE"] = DateTime.Parse(dataRow["MATURITYDATE"].ToString()).ToString("yyyy-MM-dd");
 			// The end time shows only hour and minute, so a session that passes midnight prints no
 			// date change.
-			this.lblAuctionDate.Text = value.Year + "년 " + value.Month.ToString("00") + "월 " + value.Day.ToString("00") + "일 " + value.Hour.ToString("00") + "시 " + value.Minute.ToString("00") + "분부터 " + value2.Hour.ToString("00") + "시 " + value2.Minute.ToString("00") + "분까지";
+			this.lblAuctionDate.Text = auctionStart.Year + "년 " + auctionStart.Month.ToString("00") + "월 " + auctionStart.Day.ToString("00") + "일 " + auctionStart.Hour.ToString("00") + "시 " + auctionStart.Minute.ToString("00") + "분부터 " + auctionEnd.Hour.ToString("00") + "시 " + auctionEnd.Minute.ToString("00") + "분까지";
 			// The auction row is added only after every field has been converted, so the bindings
 			// see the formatted strings.
 			this.dsBidResultBuyback.TB_AUCTION.Rows.Add(dataRow);
-			int num2 = 0;
-			int num3 = 0;
+			int totalAmount = 0;
+			int totalAcptAmount = 0;
 			DataView dataView = new DataView(ds.Tables[1]);
 			// Cancelled bids are left out of both the detail rows and the totals.
 			dataView.RowFilter = "CANCELDATE IS NULL";
@@ -1378,45 +1378,45 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			for (int j = 0; j < dataView.Count; j++)
 			{
-				DataRow dataRow2 = this.dsBidResultBuyback.TB_BIDDING.NewRow();
+				DataRow bidRow = this.dsBidResultBuyback.TB_BIDDING.NewRow();
 				// Copies by position, so table 1 must match the TB_BIDDING column order.
 				for (int k = 0; k < this.dsBidResultBuyback.TB_BIDDING.Columns.Count; k++)
 				{
-					dataRow2[k] = dataView[j][k];
+					bidRow[k] = dataView[j][k];
 				}
-				dataRow2["RECEIPTDATE"] = DateTime.Parse(dataRow2["RECEIPTDATE"].ToString()).ToString("HH:mm:ss");
-				dataRow2["OFFER"] = (dataRow2["OFFER"].Equals(DBNull.Value) ? "" : decimal.Parse(dataRow2["OFFER"].ToString()).ToString("#0.00"));
+				bidRow["RECEIPTDATE"] = DateTime.Parse(bidRow["RECEIPTDATE"].ToString()).ToString("HH:mm:ss");
+				bidRow["OFFER"] = (bidRow["OFFER"].Equals(DBNull.Value) ? "" : decimal.Parse(bidRow["OFFER"].ToString()).ToString("#0.00"));
 				// The amount is summed before it is replaced by its formatted text; a DBNull
 				// amount makes this int.Parse throw.
-				num2 += int.Parse(dataRow2["AMOUNT"].ToString());
-				if (dataRow2["ACPTRATE"].Equals(DBNull.Value))
+				totalAmount += int.Parse(bidRow["AMOUNT"].ToString());
+				if (bidRow["ACPTRATE"].Equals(DBNull.Value))
 				{
-					dataRow2["ACPTRATE"] = "-";
+					bidRow["ACPTRATE"] = "-";
 				}
 				else
 				{
-					dataRow2["ACPTRATE"] = (dataRow2["ACPTRATE"].Equals(DBNull.Value) ? "" : decimal.Parse(dataRow2["ACPTRATE"].ToString()).ToString("#0.00"));
+					bidRow["ACPTRATE"] = (bidRow["ACPTRATE"].Equals(DBNull.Value) ? "" : decimal.Parse(bidRow["ACPTRATE"].ToString()).ToString("#0.00"));
 				}
 				// A bid with no accepted amount shows "-" for both the amount and the price, and
 				// adds nothing to the accepted total.
-				if (dataRow2["ACPTAMOUNT"].Equals(DBNull.Value))
+				if (bidRow["ACPTAMOUNT"].Equals(DBNull.Value))
 				{
-					dataRow2["ACPTAMOUNT"] = "-";
-					dataRow2["BEFORETAXPRICE"] = "-";
+					bidRow["ACPTAMOUNT"] = "-";
+					bidRow["BEFORETAXPRICE"] = "-";
 				}
 				else
 				{
-					num3 += int.Parse(dataRow2["ACPTAMOUNT"].ToString());
-					dataRow2["ACPTAMOUNT"] = (dataRow2["ACPTAMOUNT"].Equals(DBNull.Value) ? "" : int.Parse(dataRow2["ACPTAMOUNT"].ToString()).ToString("#,##0"));
-					dataRow2["BEFORETAXPRICE"] = (dataRow2["BEFORETAXPRICE"].Equals(DBNull.Value) ? "-" : decimal.Parse(dataRow2["BEFORETAXPRICE"].ToString()).ToString("###,##0"));
+					totalAcptAmount += int.Parse(bidRow["ACPTAMOUNT"].ToString());
+					bidRow["ACPTAMOUNT"] = (bidRow["ACPTAMOUNT"].Equals(DBNull.Value) ? "" : int.Parse(bidRow["ACPTAMOUNT"].ToString()).ToString("#,##0"));
+					bidRow["BEFORETAXPRICE"] = (bidRow["BEFORETAXPRICE"].Equals(DBNull.Value) ? "-" : decimal.Parse(bidRow["BEFORETAXPRICE"].ToString()).ToString("###,##0"));
 				}
-				dataRow2["AMOUNT"] = (dataRow2["AMOUNT"].Equals(DBNull.Value) ? "" : int.Parse(dataRow2["AMOUNT"].ToString()).ToString("#,##0"));
-				this.dsBidResultBuyback.TB_BIDDING.Rows.Add(dataRow2);
+				bidRow["AMOUNT"] = (bidRow["AMOUNT"].Equals(DBNull.Value) ? "" : int.Parse(bidRow["AMOUNT"].ToString()).ToString("#,##0"));
+				this.dsBidResultBuyback.TB_BIDDING.Rows.Add(bidRow);
 			}
 			this.lblToday.Text = DateTime.Now.ToString();
 			// A total of zero prints as an empty cell, not as 0.
-			this.lblAmount.Text = ((num2 == 0) ? "" : num2.ToString("#,##0"));
-			this.lblAcptAmount.Text = ((num3 == 0) ? "" : num3.ToString("#,##0"));
+			this.lblAmount.Text = ((totalAmount == 0) ? "" : totalAmount.ToString("#,##0"));
+			this.lblAcptAmount.Text = ((totalAcptAmount == 0) ? "" : totalAcptAmount.ToString("#,##0"));
 		}
 	}
 }
