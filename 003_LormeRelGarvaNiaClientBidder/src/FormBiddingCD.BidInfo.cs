@@ -708,51 +708,51 @@ namespace LormeRel.GarvaNia.Client.Bidder
         /// </summary>
         private void SetInsertButtons()
         {
-            ((Control)btnInsertOrder).Visible = true;
-			((Control)btnEditOrder).Visible = false;
-			((Control)btnEditCancel).Visible = false;
+            btnInsertOrder.Visible = true;
+			btnEditOrder.Visible = false;
+			btnEditCancel.Visible = false;
 
             // Once bidding is closed, insertion is disabled and whichever order panel is open is
             // replaced by pnlOrderInsert.
             if (stateAuction == 5) // 입찰마감
             {
-                ((Control)btnInsertOrder).Enabled = false;
+                btnInsertOrder.Enabled = false;
 
-				if (!((Control)pnlOrderInsert).Visible)
+				if (!pnlOrderInsert.Visible)
 				{
 
-					if (((Control)pnlCancelOrder).Visible)
+					if (pnlCancelOrder.Visible)
 					{
-						((Control)pnlCancelOrder).Enabled = false;
-						((Control)pnlCancelOrder).Visible = false;
-                        ((Control)pnlCancelOrder).Dock = DockStyle.None;
-                        ((Control)pnlOrderInsert).Enabled = true;
-						((Control)pnlOrderInsert).Visible = true;
-						((Control)pnlOrderInsert).Dock = DockStyle.Fill;
+						pnlCancelOrder.Enabled = false;
+						pnlCancelOrder.Visible = false;
+                        pnlCancelOrder.Dock = DockStyle.None;
+                        pnlOrderInsert.Enabled = true;
+						pnlOrderInsert.Visible = true;
+						pnlOrderInsert.Dock = DockStyle.Fill;
 					}
-					else if (((Control)pnlEditOrder).Visible)
+					else if (pnlEditOrder.Visible)
 					{
-						((Control)pnlEditOrder).Enabled = false;
-						((Control)pnlEditOrder).Visible = false;
-						((Control)pnlEditOrder).Dock = DockStyle.None;
-						((Control)pnlOrderInsert).Enabled = true;
-						((Control)pnlOrderInsert).Visible = true;
-						((Control)pnlOrderInsert).Dock = DockStyle.Fill;
+						pnlEditOrder.Enabled = false;
+						pnlEditOrder.Visible = false;
+						pnlEditOrder.Dock = DockStyle.None;
+						pnlOrderInsert.Enabled = true;
+						pnlOrderInsert.Visible = true;
+						pnlOrderInsert.Dock = DockStyle.Fill;
 					}
-					else if (((Control)pnlInsertOrder).Visible)
+					else if (pnlInsertOrder.Visible)
 					{
-						((Control)pnlInsertOrder).Enabled = false;
-						((Control)pnlInsertOrder).Visible = false;
-						((Control)pnlInsertOrder).Dock = DockStyle.None;
-						((Control)pnlOrderInsert).Enabled = true;
-						((Control)pnlOrderInsert).Visible = true;
-						((Control)pnlOrderInsert).Dock = DockStyle.Fill;
+						pnlInsertOrder.Enabled = false;
+						pnlInsertOrder.Visible = false;
+						pnlInsertOrder.Dock = DockStyle.None;
+						pnlOrderInsert.Enabled = true;
+						pnlOrderInsert.Visible = true;
+						pnlOrderInsert.Dock = DockStyle.Fill;
 					}
 				}
             }
             else
             {
-                ((Control)btnInsertOrder).Enabled = true;
+                btnInsertOrder.Enabled = true;
             }
         }
 
@@ -761,9 +761,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
         /// </summary>
         private void SetEditButtons()
         {
-            ((Control)btnInsertOrder).Visible = false;
-            ((Control)btnEditOrder).Visible = true;
-            ((Control)btnEditCancel).Visible = true;
+            btnInsertOrder.Visible = false;
+            btnEditOrder.Visible = true;
+            btnEditCancel.Visible = true;
         }
 	}
 }

@@ -18,7 +18,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
         private void btnEditOrder_Click(object sender, System.EventArgs e)
         {
-            ((System.Windows.Forms.Control)(this.btnEditOrder)).Focus();
+            this.btnEditOrder.Focus();
             // State 5 is the closed auction and state 2 is the final window of a sealed auction.
             // Both refuse changes before any input is read, and GetBidInfo reloads the screen so
             // it shows the server's current orders.
@@ -99,10 +99,10 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 // shown in messages.
                 nOrderOwner = (int)k[procSeq-1];
 
-                beforeOffer = Decimal.Parse(((System.Windows.Forms.Control)lblOffer).Text);
+                beforeOffer = Decimal.Parse(lblOffer.Text);
                 // The stored amount is displayed with thousands separators, such as "1,500". The
                 // commas must be removed before int.Parse, which would otherwise throw.
-                beforeAmount = int.Parse(((System.Windows.Forms.Control)lblAmount).Text.Replace(",", ""));
+                beforeAmount = int.Parse(lblAmount.Text.Replace(",", ""));
 
                 afterOffer = speOffer.Value;
                 afterAmount = (int)speAmount.Value;
@@ -220,21 +220,21 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // cleared only at the end of the handler. If an exception is thrown in between, it is
             // never cleared.
             bProcessing = true;
-            ((System.Windows.Forms.Control)(pnlCancelOrder)).Enabled = false;
-            ((System.Windows.Forms.Control)(pnlCancelOrder)).Visible = false;
-            ((System.Windows.Forms.Control)(pnlCancelOrder)).Dock = System.Windows.Forms.DockStyle.None;
+            pnlCancelOrder.Enabled = false;
+            pnlCancelOrder.Visible = false;
+            pnlCancelOrder.Dock = System.Windows.Forms.DockStyle.None;
 
-            ((System.Windows.Forms.Control)(pnlOrderInsert)).Enabled = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Visible = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Dock = System.Windows.Forms.DockStyle.Fill;
+            pnlOrderInsert.Enabled = true;
+			pnlOrderInsert.Visible = true;
+			pnlOrderInsert.Dock = System.Windows.Forms.DockStyle.Fill;
 
             // The group caption depends on the disclosure mode. A partially disclosed auction
             // shows the 15-minute rule for the best bid, and every other mode shows the 3-minute
             // sealed rule.
             if (bidInfo.display.Equals("부분공개"))
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (마감 15분전 최우선호가 취소 불가)";
+                this.grpOrder.Text = "주문 (마감 15분전 최우선호가 취소 불가)";
             else
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
+                this.grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
             		
             // procSeq must still hold the chosen row at this point. It is reset only after the
             // order number has been read from k.
@@ -264,18 +264,18 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void btnCancel_Cancel_Click(object sender, System.EventArgs e)
 		{
             bProcessing = true;
-			((System.Windows.Forms.Control)(pnlCancelOrder)).Enabled = false;
-			((System.Windows.Forms.Control)(pnlCancelOrder)).Visible = false;
-			((System.Windows.Forms.Control)(pnlCancelOrder)).Dock = System.Windows.Forms.DockStyle.None;
+			pnlCancelOrder.Enabled = false;
+			pnlCancelOrder.Visible = false;
+			pnlCancelOrder.Dock = System.Windows.Forms.DockStyle.None;
 
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Enabled = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Visible = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Dock = System.Windows.Forms.DockStyle.Fill;
+			pnlOrderInsert.Enabled = true;
+			pnlOrderInsert.Visible = true;
+			pnlOrderInsert.Dock = System.Windows.Forms.DockStyle.Fill;
 
             if (bidInfo.display.Equals("부분공개"))
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (마감 15분전 최우선호가 취소 불가)";
+                this.grpOrder.Text = "주문 (마감 15분전 최우선호가 취소 불가)";
             else
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
+                this.grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
 			
 			lastWork = "N";
 			procSeq = 0;
@@ -291,27 +291,27 @@ namespace LormeRel.GarvaNia.Client.Bidder
         private void btnInsert_OK_Click(object sender, System.EventArgs e)
 		{
             bProcessing = true;
-            ((System.Windows.Forms.Control)(pnlInsertOrder)).Enabled = false;
-            ((System.Windows.Forms.Control)(pnlInsertOrder)).Visible = false;
-            ((System.Windows.Forms.Control)(pnlInsertOrder)).Dock = System.Windows.Forms.DockStyle.None;
+            pnlInsertOrder.Enabled = false;
+            pnlInsertOrder.Visible = false;
+            pnlInsertOrder.Dock = System.Windows.Forms.DockStyle.None;
 
-            ((System.Windows.Forms.Control)(pnlOrderInsert)).Enabled = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Visible = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Dock = System.Windows.Forms.DockStyle.Fill;
+            pnlOrderInsert.Enabled = true;
+			pnlOrderInsert.Visible = true;
+			pnlOrderInsert.Dock = System.Windows.Forms.DockStyle.Fill;
 			
             if (bidInfo.display.Equals("부분공개"))
             {
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (마감 15분전 최우선호가 취소 불가)";
+                this.grpOrder.Text = "주문 (마감 15분전 최우선호가 취소 불가)";
             }
             else
             {
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
+                this.grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
             }
 
             // The confirmation labels show the values in display form, such as "3.25%" and
             // "1,000억". The percent sign, unit character and commas are removed before parsing.
-            decimal offer = decimal.Parse(((System.Windows.Forms.Control)(lblInsert_Offer)).Text.Replace("%", ""));
-            int amount = int.Parse(((System.Windows.Forms.Control)(lblInsert_Amount)).Text.Replace("억", "").Replace(",", ""));
+            decimal offer = decimal.Parse(lblInsert_Offer.Text.Replace("%", ""));
+            int amount = int.Parse(lblInsert_Amount.Text.Replace("억", "").Replace(",", ""));
 
             if (InsertOrder(offer, amount))
             {
@@ -332,18 +332,18 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void btnInsert_Cancel_Click(object sender, System.EventArgs e)
 		{
             bProcessing = true;
-            ((System.Windows.Forms.Control)(pnlInsertOrder)).Enabled = false;
-            ((System.Windows.Forms.Control)(pnlInsertOrder)).Visible = false;
-            ((System.Windows.Forms.Control)(pnlInsertOrder)).Dock = System.Windows.Forms.DockStyle.None;
+            pnlInsertOrder.Enabled = false;
+            pnlInsertOrder.Visible = false;
+            pnlInsertOrder.Dock = System.Windows.Forms.DockStyle.None;
 
-            ((System.Windows.Forms.Control)(pnlOrderInsert)).Enabled = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Visible = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Dock = System.Windows.Forms.DockStyle.Fill;
+            pnlOrderInsert.Enabled = true;
+			pnlOrderInsert.Visible = true;
+			pnlOrderInsert.Dock = System.Windows.Forms.DockStyle.Fill;
 						
             if (bidInfo.display.Equals("부분공개"))
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (마감 15분전 최우선호가 취소 불가)";
+                this.grpOrder.Text = "주문 (마감 15분전 최우선호가 취소 불가)";
             else
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
+                this.grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
 
 			lastWork = "N";
             bOrdering = true;
@@ -357,21 +357,21 @@ namespace LormeRel.GarvaNia.Client.Bidder
         private void btnEdit_OK_Click(object sender, System.EventArgs e)
 		{
             bProcessing = true;
-            ((System.Windows.Forms.Control)(pnlEditOrder)).Enabled = false;
-            ((System.Windows.Forms.Control)(pnlEditOrder)).Visible = false;
-            ((System.Windows.Forms.Control)(pnlEditOrder)).Dock = System.Windows.Forms.DockStyle.None;
+            pnlEditOrder.Enabled = false;
+            pnlEditOrder.Visible = false;
+            pnlEditOrder.Dock = System.Windows.Forms.DockStyle.None;
 
-            ((System.Windows.Forms.Control)(pnlOrderInsert)).Enabled = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Visible = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Dock = System.Windows.Forms.DockStyle.Fill;
+            pnlOrderInsert.Enabled = true;
+			pnlOrderInsert.Visible = true;
+			pnlOrderInsert.Dock = System.Windows.Forms.DockStyle.Fill;
 			
             if (bidInfo.display.Equals("부분공개"))
-                ((System.Windows.Forms.Control)(grpOrder)).Text = "주문 (마감 15분전 최우선호가 취소 불가)";
+                grpOrder.Text = "주문 (마감 15분전 최우선호가 취소 불가)";
             else
-                ((System.Windows.Forms.Control)(grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
+                grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
 
-            decimal offer = decimal.Parse(((System.Windows.Forms.Control)(lblEdit_Offer)).Text.Replace("%", ""));
-            int amount = int.Parse(((System.Windows.Forms.Control)(lblEdit_Amount)).Text.Replace("억", "").Replace(",", ""));
+            decimal offer = decimal.Parse(lblEdit_Offer.Text.Replace("%", ""));
+            int amount = int.Parse(lblEdit_Amount.Text.Replace("억", "").Replace(",", ""));
 
             // The order number is looked up with procSeq before that value is reset.
             if (ChangeOrder((int)k[procSeq - 1], offer, amount))
@@ -414,18 +414,18 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void btnEdit_Cancel_Click(object sender, System.EventArgs e)
 		{
             bProcessing = true;
-            ((System.Windows.Forms.Control)(pnlEditOrder)).Enabled = false;
-            ((System.Windows.Forms.Control)(pnlEditOrder)).Visible = false;
-            ((System.Windows.Forms.Control)(pnlEditOrder)).Dock = System.Windows.Forms.DockStyle.None;
+            pnlEditOrder.Enabled = false;
+            pnlEditOrder.Visible = false;
+            pnlEditOrder.Dock = System.Windows.Forms.DockStyle.None;
 
-            ((System.Windows.Forms.Control)(pnlOrderInsert)).Enabled = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Visible = true;
-			((System.Windows.Forms.Control)(pnlOrderInsert)).Dock = System.Windows.Forms.DockStyle.Fill;
+            pnlOrderInsert.Enabled = true;
+			pnlOrderInsert.Visible = true;
+			pnlOrderInsert.Dock = System.Windows.Forms.DockStyle.Fill;
 			
             if (bidInfo.display.Equals("부분공개"))
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (마감 15분전 최우선호가 취소 불가)";
+                this.grpOrder.Text = "주문 (마감 15분전 최우선호가 취소 불가)";
             else
-                ((System.Windows.Forms.Control)(this.grpOrder)).Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
+                this.grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
 
             // The same closed-auction handling applies when the confirmation is backed out of.
             if ((stateAuction == 5 || stateAuction == 2) == true)

@@ -1351,7 +1351,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			DateTime auctionStart = DateTime.Parse(dataRow["AUCTIONDATE"].ToString());
 			// AUCTIONTIME is taken as the session length in minutes. A 09:00 start plus 30 gives
 			// an end of 09:30.
-			DateTime auctionEnd = auctionStart.AddMinutes((double)int.Parse(dataRow["AUCTIONTIME"].ToString()));
+			DateTime auctionEnd = auctionStart.AddMinutes(int.Parse(dataRow["AUCTIONTIME"].ToString()));
 			dataRow["ISSUEDATE"] = DateTime.Parse(dataRow["ISSUEDATE"].ToString()).ToString("yyyy-MM-dd");
 			dataRow["SALEDATE"] = DateTime.Parse(dataRow["SALEDATE"].ToString()).ToString("yyyy-MM-dd");
 			dataRow["MATURITYDATE"] = DateTime.Parse(dataRow["MATURITYDATE"].ToString()).ToString("yyyy-MM-dd");
