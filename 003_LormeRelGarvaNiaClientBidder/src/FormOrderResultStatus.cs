@@ -201,9 +201,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
             string strIsuTyp = string.Empty;
             int auction_id = 0;
             BidderHelper bid;
-            DateTime auctionDate;
 
-            auctionDate = (DateTime)dr["AUCTIONDATE"];
+            DateTime auctionDate = (DateTime)dr["AUCTIONDATE"];
             // When start and end fall on the same day, the end shows only its time, as in
             // "(yyyy-MM-dd 10:00 ~ 10:40)". Otherwise both ends show the full date.
             if ((auctionDate.Date).Equals(((DateTime)dr["AUCTIONENDDATE"]).Date))
