@@ -555,7 +555,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			DataRow row = grvBid.GetDataRow(grvBid.FocusedRowHandle);
 
 			// 경쟁/추가 입찰중이고
-			if (row["AUCTIONSTATUS"].ToString().Equals("3"))
+			if (row["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONBIDDING))
 			{
 				// An additional-sale auction with history "I" is refused before the BIDABLE check,
 				// so even an "입찰가능" row stops here.
@@ -599,18 +599,18 @@ namespace LormeRel.GarvaNia.Client.Bidder
 					MessageBox.Show("회원의 입찰가능여부가 미신청입니다. 해당기관에 입찰참가신청을 하셔야 입찰가능합니다.", "미신청", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				}
 			}
-			else if (row["AUCTIONSTATUS"].ToString().Equals("4") ||
-					 row["AUCTIONSTATUS"].ToString().Equals("5"))
+			else if (row["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONENDBID) ||
+					 row["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONRESULT))
 			{
 				//입찰이 이미 마감되었습니다.
 				MessageBox.Show("입찰이 이미 마감되었습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
-			else if (row["AUCTIONSTATUS"].ToString().Equals("1"))
+			else if (row["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONNOTICE))
 			{
 				//입찰이 진행중이 아닙니다.
 				MessageBox.Show("입찰이 진행중이 아닙니다.", "입찰공시중", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
-			else if (row["AUCTIONSTATUS"].ToString().Equals("2"))
+			else if (row["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM))
 			{
 				//입찰이 진행중이 아닙니다.
 				MessageBox.Show("입찰이 진행중이 아닙니다.", "입찰개시중", MessageBoxButtons.OK, MessageBoxIcon.Stop);

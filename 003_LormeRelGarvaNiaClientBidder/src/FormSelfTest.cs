@@ -156,7 +156,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             {
                 Cert cert = new Cert();
 
-                if (cert.CertManager(3) == false)
+                if (cert.CertManager((uint)Cert.CertManagerType.CERTMANAGER_CERTNEW) == false)
                 {
                     MessageBox.Show(cert.GetLastErrorCode() + " " + cert.GetLastErrorMsg()
                         , "갱신 실패", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -1304,8 +1304,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			// Only status 5 titles the report as an award result; every other status titles it as
 			// an order list.
-			int num = int.Parse(ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString());
-			if (num == 5)
+			if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONRESULT))
 			{
 				this.lblTitle.Text = string.Format("{0} [낙찰내역]", dataRow["BONDNAME"]);
 				this.xrLabel7.Text = "2. 낙찰내역";
