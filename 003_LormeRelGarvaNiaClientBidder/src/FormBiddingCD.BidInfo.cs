@@ -262,22 +262,22 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             // State 0 leaves the label unchanged. A closed display always hides the offer. A
             // partly open one shows it in states 3 and 5, and a notice in state 1.
-            if (stateAuction > 0)
+            if (stateAuction > (int)AState.Before)
             {
                 if (bidInfo.display.Equals("비공개"))
                 {
                     lblBestOffer.Text = "[비공개]";
                 }
-                else if (stateAuction == 5)
+                else if (stateAuction == (int)AState.End)
                 {
                     // A zero amount means there is no offer yet.
                     lblBestOffer.Text = bidInfo.bestOfferAmount == 0 ? "-" : string.Format("{0:0.00}% {1:#,##0}억", bidInfo.bestOffer, bidInfo.bestOfferAmount);
                 }
-                else if (stateAuction == 3)
+                else if (stateAuction == (int)AState.PartView)
                 {
                     lblBestOffer.Text = bidInfo.bestOfferAmount == 0 ? "-" : string.Format("{0:0.00}% {1:#,##0}억", bidInfo.bestOffer, bidInfo.bestOfferAmount);
                 }
-                else if (stateAuction == 1)
+                else if (stateAuction == (int)AState.Started)
                 {
                     lblBestOffer.Text = "[부분공개:15분]";
                 }
@@ -292,7 +292,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             bCheckSize = false;
 
             // 최우선낙찰자라면 화면 보여주기 - 부분공개만
-            if (stateAuction == 3 && _login.UserID.Equals(bidInfo.bestMaxID))
+            if (stateAuction == (int)AState.PartView && _login.UserID.Equals(bidInfo.bestMaxID))
             {
                 this.grdAuctionSummary.DataSource = this.ds;
                 // The summary is the second-to-last table: table 2 when four tables came back,
@@ -381,7 +381,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             // Slots are redrawn after an order action, after the bidding close, or in state 2
             // while any edit button is still enabled. Otherwise only the flags below are reset.
-            if (bOrdering || stateAuction == 5 || ((stateAuction == 2) && (btnEditOrder1.Enabled || btnEditOrder2.Enabled || btnEditOrder3.Enabled || btnEditOrder4.Enabled || btnEditOrder5.Enabled)))
+            if (bOrdering || stateAuction == (int)AState.End || ((stateAuction == (int)AState.NotView) && (btnEditOrder1.Enabled || btnEditOrder2.Enabled || btnEditOrder3.Enabled || btnEditOrder4.Enabled || btnEditOrder5.Enabled)))
             {
 
                 // The order list is always the last table: table 3 of four, otherwise table 2.
@@ -528,7 +528,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             speAmount.Enabled = false;
 
             // Edit and cancel are unavailable in states 5 and 2. All other states allow them.
-            if (stateAuction == 5 || stateAuction == 2) // 입찰마감 or 낙찰확정 상태
+            if (stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) // 입찰마감 or 낙찰확정 상태
             {
                 btnModify.Enabled = false;
                 btnCancel.Enabled = false;
@@ -650,7 +650,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             // Once bidding is closed, empty slots are blanked and locked. Otherwise they stay open
             // for new input.
-            if (stateAuction == 5) // 입찰마감
+            if (stateAuction == (int)AState.End) // 입찰마감
             {
                 speOffer.Enabled = false;
                 speAmount.Enabled = false;
@@ -714,7 +714,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             // Once bidding is closed, insertion is disabled and whichever order panel is open is
             // replaced by pnlOrderInsert.
-            if (stateAuction == 5) // 입찰마감
+            if (stateAuction == (int)AState.End) // 입찰마감
             {
                 btnInsertOrder.Enabled = false;
 

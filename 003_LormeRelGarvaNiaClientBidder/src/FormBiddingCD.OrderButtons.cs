@@ -22,13 +22,13 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // State 5 is the closed auction and state 2 is the final window of a sealed auction.
             // Both refuse changes before any input is read, and GetBidInfo reloads the screen so
             // it shows the server's current orders.
-            if (stateAuction == 5)
+            if (stateAuction == (int)AState.End)
             {
                 MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 GetBidInfo();
                 return;
             }
-            if (stateAuction == 2)
+            if (stateAuction == (int)AState.NotView)
             {
                 MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 GetBidInfo();
@@ -194,13 +194,13 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		{
             // The same close and sealed-window checks as in editing apply to cancelling, and they
             // run before the row is chosen.
-            if (stateAuction == 5)
+            if (stateAuction == (int)AState.End)
             {
                 MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 GetBidInfo();
                 return;
             }
-            if (stateAuction == 2)
+            if (stateAuction == (int)AState.NotView)
             {
                 MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 GetBidInfo();
@@ -381,7 +381,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 bOrdering = true;
                 GetBidInfo();
             }
-            else if((stateAuction == 5 || stateAuction == 2) == true)
+            else if((stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) == true)
             {
                 lastWork = "N";
                 procSeq = 0;
@@ -428,7 +428,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 this.grpOrder.Text = "주문 (비공개입찰 마감 3분전 수정/취소 불가)";
 
             // The same closed-auction handling applies when the confirmation is backed out of.
-            if ((stateAuction == 5 || stateAuction == 2) == true)
+            if ((stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) == true)
             {
                 lastWork = "N";
                 procSeq = 0;

@@ -64,7 +64,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
                 bool pRank = false;
                 
                 // 입찰단계에 따라 최우선호가 체크여부수행
-                if (stateAuction == 3) {
+                if (stateAuction == (int)AState.PartView) {
                     // 환매일물인 경우
                     if (bidInfo.issueType.Contains("환매")) {
                         // An offer counts as best when it reaches bestOffer, or when
@@ -154,7 +154,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
                 bool pRank = false;
 
                 // 입찰단계에 따라 최우선호가 체크여부수행
-                if (stateAuction == 3) {
+                if (stateAuction == (int)AState.PartView) {
                     // 환매일물인 경우
                     if (bidInfo.issueType.Contains("환매")) {
                         // For this issue type a higher rate is better, so an old offer at or above
@@ -472,7 +472,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
                 // In stage 3 an order holding the best rate cannot be cancelled. This uses the
                 // same comparisons as editing: at or above bestOffer for this issue type, at or
                 // below it otherwise.
-                if (stateAuction == 3) {
+                if (stateAuction == (int)AState.PartView) {
                     // 환매일물인 경우
                     if (bidInfo.issueType.Contains("환매")) {
                         if (bidInfo.bestOffer <= offer) {
@@ -595,7 +595,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
             // is read below.
             btnInsertOrder.Focus();
             // In stage 5 bidding has closed and no order is taken.
-            if (stateAuction == 5) {
+            if (stateAuction == (int)AState.End) {
                 MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }

@@ -20,7 +20,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             btnInsertOrder.Focus();
             // State 5 means bidding has closed, so no new order is accepted.
-            if (this.stateAuction == 5)  ///입찰종료상태이면 주문실행취소
+            if (this.stateAuction == (int)AState.End)  ///입찰종료상태이면 주문실행취소
             {
                 MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -100,7 +100,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void btnEditOrder_Click(object sender, EventArgs e)
         {
             btnEditOrder.Focus();
-            if (this.stateAuction == 5)  ///입찰종료상태이면 주문실행취소
+            if (this.stateAuction == (int)AState.End)  ///입찰종료상태이면 주문실행취소
             {
                 MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GetBidInfo();
@@ -108,7 +108,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             }
             // State 2 is the final period of a closed bid, when orders cannot be edited or
             // cancelled; the bid info is reloaded so the screen shows the current state.
-            if (this.stateAuction == 2)   ////공개여부 "비공개"이고, auctionState = 2(최우선호가공개) 이면 수정취소 불가
+            if (this.stateAuction == (int)AState.NotView)   ////공개여부 "비공개"이고, auctionState = 2(최우선호가공개) 이면 수정취소 불가
             {
                 MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GetBidInfo();
@@ -245,13 +245,13 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
         private void btnCancelOrders_Click(object sender, EventArgs e)
         {
-            if (this.stateAuction == 5)  ///입찰종료상태이면 주문취소불가
+            if (this.stateAuction == (int)AState.End)  ///입찰종료상태이면 주문취소불가
             {
                 MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GetBidInfo();
                 return;
             }
-            if (this.stateAuction == 2)    ////공개여부 "비공개"이고, auctionState = 2(최우선호가공개) 이면 수정취소 불가
+            if (this.stateAuction == (int)AState.NotView)    ////공개여부 "비공개"이고, auctionState = 2(최우선호가공개) 이면 수정취소 불가
             {
                 MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GetBidInfo();
@@ -450,7 +450,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             {
                 // When the auction has closed (5) or is in state 2, a failed edit does not leave
                 // the user on the edit form; the data is refreshed from the server instead.
-                if (this.stateAuction == 5 || this.stateAuction == 2)    ////입찰시간이 마감시에는 수정화면에 남지 않게 
+                if (this.stateAuction == (int)AState.End || this.stateAuction == (int)AState.NotView)    ////입찰시간이 마감시에는 수정화면에 남지 않게 
                 {
                     lastWork = "N";
                     procSeq = 0;
@@ -512,7 +512,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             }
             // Cancelling an edit follows the same rule as a failed edit: in state 5 or 2 the
             // screen reloads from the server instead of returning to the edit fields.
-            if (this.stateAuction == 5 || this.stateAuction == 2)    ////입찰시간이 마감시에는 수정화면에 남지 않게 
+            if (this.stateAuction == (int)AState.End || this.stateAuction == (int)AState.NotView)    ////입찰시간이 마감시에는 수정화면에 남지 않게 
             {
                 lastWork = "N";
                 procSeq = 0;

@@ -399,7 +399,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             // Nothing is written for a state of zero or below, so the label keeps its previous
             // text.
-            if (this.stateAuction <= 0)
+            if (this.stateAuction <= (int)AState.Before)
             {
                 return;
             }
@@ -409,18 +409,18 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 this.lblBestOffer.Text = "[비공개]";
                 return;
             }
-            if(this.stateAuction == 5)
+            if(this.stateAuction == (int)AState.End)
             { 
                 // States 5 and 3 format the offer the same way. An amount of 0 is shown as "-".
                 this.lblBestOffer.Text = this.bidInfo.bestOfferAmount == 0 ? "-" : string.Format("{0:0.00}% {1:#,##0}억", this.bidInfo.bestOffer, this.bidInfo.bestOfferAmount);
                 return;
             }
-            if (this.stateAuction == 3)
+            if (this.stateAuction == (int)AState.PartView)
             {
                 this.lblBestOffer.Text = this.bidInfo.bestOfferAmount == 0 ? "-" : string.Format("{0:0.00}% {1:#,##0}억", this.bidInfo.bestOffer, this.bidInfo.bestOfferAmount);
                 return;
             }
-            if (this.stateAuction == 1)
+            if (this.stateAuction == (int)AState.Started)
             {
                 // In state 1 only the partial-disclosure notice is shown, not the offer.
                 this.lblBestOffer.Text = "[부분공개:15분]";
@@ -436,7 +436,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             this.bCheckSize = false;
             // The larger layout with the summary grid is shown only while the state is 3 and this
             // user holds the best-max position. Every other case falls back to the compact layout.
-            if (this.stateAuction == 3 && this._login.UserID.Equals(this.bidInfo.bestMaxID))
+            if (this.stateAuction == (int)AState.PartView && this._login.UserID.Equals(this.bidInfo.bestMaxID))
             {
                 this.grdAuctionSummary.DataSource = this.ds;
                 // The summary table's index depends on how many tables came back. With four tables
@@ -532,7 +532,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // The order list is redrawn only after an order action, in state 5, or in state 2
             // while some edit button is still enabled. Otherwise the slots keep their last
             // contents.
-            if (this.bOrdering || this.stateAuction == 5 || (this.stateAuction == 2 && (this.btnEditOrder1.Enabled || this.btnEditOrder2.Enabled || this.btnEditOrder3.Enabled || this.btnEditOrder4.Enabled || this.btnEditOrder5.Enabled)))
+            if (this.bOrdering || this.stateAuction == (int)AState.End || (this.stateAuction == (int)AState.NotView && (this.btnEditOrder1.Enabled || this.btnEditOrder2.Enabled || this.btnEditOrder3.Enabled || this.btnEditOrder4.Enabled || this.btnEditOrder5.Enabled)))
             {
                 // The same four-table rule applies here: with four tables the orders are table 3,
                 // otherwise table 2.
@@ -670,7 +670,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             speAmount.Enabled = false;
 
             // 수정/취소 버튼 상태
-            if (this.stateAuction == 5 || this.stateAuction == 2)
+            if (this.stateAuction == (int)AState.End || this.stateAuction == (int)AState.NotView)
             {
                 btnEdit.Enabled = false;
                 btnCancel.Enabled = false;

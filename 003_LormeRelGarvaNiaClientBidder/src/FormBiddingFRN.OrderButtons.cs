@@ -20,13 +20,13 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// State 5 means bidding has closed and state 2 means the sealed-bid window in the last
 			// three minutes. Both block edits and cancels, and both refresh the bid info so the
 			// screen shows the current state.
-			if(stateAuction==5)
+			if(stateAuction==(int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.","입찰마감",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 				GetBidInfo();
 				return;
 			}
-            if (stateAuction == 2)
+            if (stateAuction == (int)AState.NotView)
             {
                 MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GetBidInfo();
@@ -158,7 +158,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 		private void btnCancelOrders_Click(object sender, System.EventArgs e)
 		{
-			if(stateAuction==5)
+			if(stateAuction==(int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.","입찰마감",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 				GetBidInfo();
@@ -166,7 +166,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 
 
-            if (stateAuction == 2)
+            if (stateAuction == (int)AState.NotView)
             {
                 MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.", "비공개수정불가", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GetBidInfo();
@@ -377,7 +377,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				// If a failed change happens while bidding is closed or in the sealed window, the
 				// form leaves edit mode and refreshes. Otherwise the form stays in edit mode and
 				// focuses that slot's offer box so the user can correct it.
-				if(stateAuction==5 || stateAuction==2)
+				if(stateAuction==(int)AState.End || stateAuction==(int)AState.NotView)
 				{
 					this.lastWork = "N";
 					procSeq = 0;
@@ -439,7 +439,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			
 			// Cancelling the confirmation follows the same split: it leaves edit mode when changes
 			// are blocked, and otherwise returns focus to the slot being edited.
-			if(stateAuction==5 || stateAuction==2)
+			if(stateAuction==(int)AState.End || stateAuction==(int)AState.NotView)
 			{
 				this.lastWork = "N";
 				procSeq = 0;

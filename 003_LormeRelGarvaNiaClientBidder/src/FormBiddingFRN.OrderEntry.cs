@@ -26,7 +26,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// still open, it is swapped back for the order-entry panel so nothing can be confirmed
 			// after closing. Only one of the three is expected to be visible, so at most one
 			// branch runs.
-			if ( stateAuction == 5 )			// 마감 후에는 입찰참가버튼 비활성화
+			if ( stateAuction == (int)AState.End )			// 마감 후에는 입찰참가버튼 비활성화
 			{
 				btnInsertOrder.Enabled = false;
 
@@ -105,7 +105,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return;
 			}
 			bool bBest = false;
-			if (stateAuction == 3)
+			if (stateAuction == (int)AState.PartView)
 			{
 				// During state 3, an offer at or below the current best offer counts as
 				// best-priced, and so does any offer when no best-offer amount exists yet
@@ -186,7 +186,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// 선택 주문이 최우선 호가 해당이면
 			bool bBest = false;
 
-			if (stateAuction == 3)
+			if (stateAuction == (int)AState.PartView)
 			{
 				// This test uses the order's old offer, so an order that is already best-priced is
 				// held to the closing rule even if the new offer would still be best. It may only
@@ -478,7 +478,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 					break;
 			}
 			// 선택 주문이 최우선 호가 해당이면
-			if (stateAuction == 3 && bidInfo.bestOffer >= newOffer)
+			if (stateAuction == (int)AState.PartView && bidInfo.bestOffer >= newOffer)
 			{
 				messageText =
 					"현재 선택하신 주문은 최우선호가에 해당됩니다.\n" +
@@ -597,7 +597,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		{
 			btnInsertOrder.Focus();
 
-			if ( stateAuction == 5 )
+			if ( stateAuction == (int)AState.End )
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.",
 					"입찰마감",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);

@@ -335,7 +335,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		/// </summary>
 		private void ViewBestOffer()
 		{
-			if (stateAuction > 0)
+			if (stateAuction > (int)AState.Before)
 			{
 				if (bidInfo.display.Equals("비공개"))
 				{
@@ -346,11 +346,11 @@ namespace LormeRel.GarvaNia.Client.Bidder
 					// The best offer is shown in states 3 and 5, with "-" when its amount is zero.
 					// State 1 shows a partial-display placeholder, and other states leave the
 					// label unchanged.
-					if (stateAuction == 5 || stateAuction == 3)
+					if (stateAuction == (int)AState.End || stateAuction == (int)AState.PartView)
 					{
 						lblBestOffer.Text = (bidInfo.bestOfferAmount == 0 ? "-" : string.Format("{0:#,##0}bp {1:#,##0}억", bidInfo.bestOffer, bidInfo.bestOfferAmount));
 					}
-					else if (stateAuction == 1)
+					else if (stateAuction == (int)AState.Started)
 					{
 						lblBestOffer.Text = "[부분공개:15분]";
 					}
@@ -370,7 +370,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			bCheckSize = false;
 			// The summary grid is shown only in state 3 and only to the user whose ID matches
 			// bestMaxID. Everyone else gets the shorter 523-pixel layout.
-			if (stateAuction == 3 && _login.UserID.Equals(bidInfo.bestMaxID))
+			if (stateAuction == (int)AState.PartView && _login.UserID.Equals(bidInfo.bestMaxID))
 			{
 				grdAuctionSummary.DataSource = ds;
 				// The dataset has four tables from the initial load but a different count after
@@ -459,8 +459,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// state 2 while any edit button is still enabled. That last case disables the row
 			// buttons once. In other cases a refresh leaves the rows as they are.
 			if (bOrdering 
-				|| stateAuction == 5 
-				|| (stateAuction == 2
+				|| stateAuction == (int)AState.End 
+				|| (stateAuction == (int)AState.NotView
 				&& (btnEditOrder1.Enabled || btnEditOrder2.Enabled || btnEditOrder3.Enabled || btnEditOrder4.Enabled || btnEditOrder5.Enabled)))
 			{
 				DataTable tbl;
@@ -611,7 +611,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			spEAmount.Enabled	= false;
 
 			// 입찰마지막 3분 이전
-			if (stateAuction == 5 || stateAuction == 2)
+			if (stateAuction == (int)AState.End || stateAuction == (int)AState.NotView)
 			{
 				btnEdit.Enabled = false;
 				btnCancel.Enabled = false;
@@ -732,7 +732,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 
 			// 낙찰완료후에는
-			if (stateAuction == 5)
+			if (stateAuction == (int)AState.End)
 			{
 				spEOffer.Enabled = false;
 				spEAmount.Enabled = false;

@@ -395,7 +395,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			string fmt = (bidInfo.bidMethod.Equals("스프레드호가") ? "{0:#,##0}bp {1:#,##0}억" : "{0:0.00}% {1:#,##0}억");
 			// A state of 0 or less leaves the label unchanged. States other than 5, 3 and 1 also
 			// leave it unchanged.
-			if (stateAuction > 0)
+			if (stateAuction > (int)AState.Before)
 			{
 				if (bidInfo.display.Equals("비공개"))
 				{
@@ -405,19 +405,19 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 				switch (stateAuction)
 				{
-					case 5:
+					case (int)AState.End:
 						// An amount of 0 means no offer yet, so a dash is shown instead of a zero
 						// quote.
 						lblBestOffer.Text = (bidInfo.bestOfferAmount == 0)
 							? "-" 
 							: string.Format(fmt, bidInfo.bestOffer, bidInfo.bestOfferAmount);
 						break;
-					case 3:
+					case (int)AState.PartView:
 						lblBestOffer.Text = (bidInfo.bestOfferAmount == 0)
 							? "-"
 							: string.Format(fmt, bidInfo.bestOffer, bidInfo.bestOfferAmount);
 						break;
-					case 1:
+					case (int)AState.Started:
 						lblBestOffer.Text = "[부분공개:15분]";
 						break;
 				}
@@ -485,10 +485,10 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// Signing happens before the state check, so a closed or locked auction still asks for
 			// a signature and then refuses. State 5 is treated as ended, and state 2 as the locked
 			// window before close in a 비공개 auction.
-			if (stateAuction != 5)
+			if (stateAuction != (int)AState.End)
 			{
 				//비공개입찰에서는 마감 3분전부터는 호가의 정정/취소가 불가능
-				if (this.stateAuction == 2)
+				if (this.stateAuction == (int)AState.NotView)
 				{
 					MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 정정/취소가 불가능합니다."
 						, "주문수정실패", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -581,10 +581,10 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return false;
 			}
 
-			if (stateAuction != 5)
+			if (stateAuction != (int)AState.End)
 			{
 				//비공개입찰에서는 마감 3분전부터는 호가의 정정/취소가 불가능
-				if (this.stateAuction == 2)
+				if (this.stateAuction == (int)AState.NotView)
 				{
 					MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 정정/취소가 불가능합니다."
 						, "주문수정실패", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -638,7 +638,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			bCheckSize = false;
 			// The summary grid, on the taller layout, is shown only in state 3 and only to the
 			// firm whose ID is bestMaxID. The summary table is one index before the order table.
-			if (this.stateAuction == 3 && _login.UserID.Equals(bidInfo.bestMaxID))
+			if (this.stateAuction == (int)AState.PartView && _login.UserID.Equals(bidInfo.bestMaxID))
 			{
 				grdAuctionSummary.DataSource = ds;
 				grdAuctionSummary.DataMember = (ds.Tables.Count == 4) ? ds.Tables[2].TableName : ds.Tables[1
@@ -732,8 +732,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// edit button is still enabled, so those buttons get switched off. Otherwise it is
 			// skipped to keep edits in progress.
 			if (this.bOrdering
-				|| this.stateAuction == 5
-				|| (this.stateAuction == 2
+				|| this.stateAuction == (int)AState.End
+				|| (this.stateAuction == (int)AState.NotView
 				&& (this.btnEditOrder1.Enabled
 				|| this.btnEditOrder2.Enabled
 				|| this.btnEditOrder3.Enabled

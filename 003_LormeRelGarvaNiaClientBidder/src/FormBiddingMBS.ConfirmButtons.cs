@@ -73,7 +73,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
 			} else {
 				// In auction states 5 and 2, a failed change does not keep the edit going. It
 				// resets to a fresh order view and reloads the bid info.
-				if(stateAuction == 5 || stateAuction == 2) {
+				if(stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) {
 					lastWork = "N";
 					procSeq = 0;
 					bOrdering = true;
@@ -141,7 +141,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
 			}
 			// Cancelling follows the same state and focus rules as a failed confirm, but sends
 			// nothing to the server.
-			if(stateAuction == 5 || stateAuction == 2) {
+			if(stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) {
 				lastWork = "N";
 				procSeq = 0;
 				bOrdering = true;

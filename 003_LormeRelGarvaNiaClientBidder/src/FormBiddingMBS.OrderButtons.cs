@@ -174,7 +174,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// In stateAuction 3 an order whose offer is at or below bidInfo.bestOffer counts as
 			// the best bid, and it can't be cancelled. The user is sent back to the order list and
 			// the cancel panel is never shown.
-			if (stateAuction == 3
+			if (stateAuction == (int)AState.PartView
 					&& bidInfo.bestOffer >= orderOffer)
 			{
 				string	message	= "현재 선택하신 주문은 최우선호가에 해당됩니다.\n" +
@@ -315,7 +315,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			btnInsertOrder.Focus();
 
 			// 입찰상태 체크하고...
-			if (stateAuction == 5)
+			if (stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -452,7 +452,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			btnEditOrder.Focus();
 
 			// 입찰상태 체크하고...
-			if (stateAuction == 5)
+			if (stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -464,7 +464,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 			// stateAuction 2 blocks both edits and cancels. btnCancelOrders_Click repeats the same
 			// check.
-			if (stateAuction == 2)
+			if (stateAuction == (int)AState.NotView)
 			{
 				MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.",
 					"비공개수정불가",
@@ -644,7 +644,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void btnCancelOrders_Click(object sender, System.EventArgs e)
 		{
 			// 입찰상태 체크하고...
-			if (stateAuction == 5)
+			if (stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -654,7 +654,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				return;
 			}
 
-			if (stateAuction == 2)
+			if (stateAuction == (int)AState.NotView)
 			{
 				MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.",
 					"비공개수정불가",

@@ -195,8 +195,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
             spinAmount.Enabled = false;
 
             // 주문수정,취소 버튼
-            if (stateAuction == 5
-                || stateAuction == 2)
+            if (stateAuction == (int)AState.End
+                || stateAuction == (int)AState.NotView)
             {
                 btnEdit.Enabled = false;
                 btnCancel.Enabled = false;
@@ -387,7 +387,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             // In state 5 the freed slot is blanked and locked, so no new order can be typed into
             // it.
-            if (stateAuction == 5)
+            if (stateAuction == (int)AState.End)
             {
                 spinOffer.Enabled = false;
                 spinAmount.Enabled = false;
@@ -453,7 +453,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             // Only one of the panels is docked Fill at a time. The hidden panel is set to
             // DockStyle.None so it does not compete for the group's area.
-            if (stateAuction == 5)
+            if (stateAuction == (int)AState.End)
             {
                 btnInsertOrder.Enabled = false;
 
@@ -553,7 +553,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // In state 3 a notice is shown when the bid is at or below the current best offer, or
             // when no best offer exists yet because its amount is zero. A lower offer counts as
             // the better price here.
-            if (stateAuction == 3)
+            if (stateAuction == (int)AState.PartView)
             {
                 if (bidInfo.bestOffer >= offer || bidInfo.bestOfferAmount == 0)
                 {
@@ -628,7 +628,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // 제안주문 여부
             bool isNotice = false;
             string message;
-            if (stateAuction == 3)
+            if (stateAuction == (int)AState.PartView)
             {
                 // In state 3 an order at or below the best offer may only change in ways that keep
                 // it best: the offer must not rise and the amount must not fall. For example, with

@@ -243,7 +243,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				this.bidInfo.bestOfferAmount = this.bidInfo.amount - (int)rowBestOffer["TOTALAMOUNT"];
 				if(this.bidInfo.bestOfferAmount <= 0)
 				{
-					this.stateAuction = 5;
+					this.stateAuction = (int)AState.End;
 				}
 			}
 			// 입찰방식 처리
@@ -295,7 +295,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				this.bidInfo.bestOfferAmount	= this.bidInfo.amount - (int)rowBestOffer["TOTALAMOUNT"];
 				if(this.bidInfo.bestOfferAmount <= 0)
 				{
-					this.stateAuction = 5;
+					this.stateAuction = (int)AState.End;
 				}
 				// 입찰종료일시가 다르면
 				else if(this.bidInfo.endTime != (DateTime)detailRow["AUCTIONENDTIME"]) 
@@ -331,7 +331,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		/// </summary>
 		private void ViewOrderList()
 		{
-			if(this.bOrdering || stateAuction == 5)
+			if(this.bOrdering || stateAuction == (int)AState.End)
 			{
 				procSum = 0;
 				for(int seqNo = 1; seqNo <= this.countOrder; seqNo++)
@@ -427,7 +427,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				this.speAmount.Focus();
 			}
 
-			if(this.stateAuction == 5 || countOrder >= 5)
+			if(this.stateAuction == (int)AState.End || countOrder >= 5)
 			{
 				if(pnlInsertOrder.Visible == true)
 				{
@@ -446,7 +446,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 				this.speAmount.Enabled	= false;
 
-				if(this.stateAuction != 5 && countOrder >= 5)
+				if(this.stateAuction != (int)AState.End && countOrder >= 5)
 				{
 					lblMessage.Text		= "※ 매출 입찰의 주문건수가 5건으로";
 					this.lblMessage2.Text= "추가주문 하실 수 없습니다.";
@@ -535,7 +535,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			this.speAmount.Enabled		= false;
 			this.btnInsertOrder.Enabled	= false;
 
-			if(this.stateAuction == 5)
+			if(this.stateAuction == (int)AState.End)
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.", "입찰마감", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				this.SetInsertButtons(true);

@@ -53,7 +53,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			else {
 				// In auction states 5 and 2 the edit is abandoned and bid info is reloaded instead
 				// of returning focus to an offer row.
-				if (stateAuction == 5 || stateAuction == 2) {
+				if (stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) {
 					lastWork = "N";
 					procSeq = 0;
 					bOrdering = true;
@@ -101,7 +101,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 
 			// Same state handling as a failed confirm, without sending any change.
-			if (stateAuction == 5 || stateAuction == 2) {
+			if (stateAuction == (int)AState.End || stateAuction == (int)AState.NotView) {
 				lastWork = "N";
 				procSeq = 0;
 				bOrdering = true;

@@ -24,7 +24,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// spread is the better price here) be edited just in the direction that keeps it best.
 			// Otherwise the confirmation opens without this check.
 			bool bBest = false;
-			if (stateAuction == 3)	// 가격경쟁입찰 연장경쟁중
+			if (stateAuction == (int)AState.PartView)	// 가격경쟁입찰 연장경쟁중
 				if (bidInfo.bestOffer >= oldOffer)		// 최우선호가 해당
 				{
 					// The edit is refused if the spread rises or the amount falls. For example,
@@ -302,7 +302,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 
 			// 가격경쟁입찰 연장경쟁중에는 최우선호가 취소불가
-			if (stateAuction == 3 && bidInfo.bestOffer >= offer)
+			if (stateAuction == (int)AState.PartView && bidInfo.bestOffer >= offer)
 			{
 				string msg = "현재 선택하신 주문은 최우선호가에 해당됩니다.\n" +
 					"최우선호가는 입찰마감 15분 전에는 취소할 수 없습니다.";
@@ -407,7 +407,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		{
 			this.btnInsertOrder.Focus();
 			// stateAuction 5 means bidding has closed. No confirmation panel is opened.
-			if (stateAuction == 5)	// 경쟁입찰 유찰상태
+			if (stateAuction == (int)AState.End)	// 경쟁입찰 유찰상태
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.",
 					"입찰마감",
@@ -487,7 +487,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		private void btnEditOrder_Click(object sender, System.EventArgs e)
 		{
 			this.btnEditOrder.Focus();
-			if (stateAuction == 5)	// 가격경쟁입찰 유찰상태
+			if (stateAuction == (int)AState.End)	// 가격경쟁입찰 유찰상태
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.",
 					"입찰마감",
@@ -499,7 +499,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			// stateAuction 2 is the sealed-bid closing window, in which no edit or cancel is
 			// accepted.
-			if (stateAuction == 2)	// 비공개입찰 비공개마감상태
+			if (stateAuction == (int)AState.NotView)	// 비공개입찰 비공개마감상태
 			{
 				MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.",
 					"비공개수정불가",
@@ -632,7 +632,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		/// </summary>
 		private void btnCancelOrders_Click(object sender, System.EventArgs e)
 		{
-			if (stateAuction == 5)	// 가격경쟁입찰 유찰상태
+			if (stateAuction == (int)AState.End)	// 가격경쟁입찰 유찰상태
 			{
 				MessageBox.Show("입찰시간이 종료되어 주문이 접수되지 못했습니다.",
 					"입찰마감",
@@ -640,7 +640,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				this.GetBidInfo();
 				return;
 			}
-			if (stateAuction == 2)	// 비공개입찰 비공개마감상태
+			if (stateAuction == (int)AState.NotView)	// 비공개입찰 비공개마감상태
 			{
 				MessageBox.Show("비공개입찰에서는 마감 3분전부터는 호가의 수정/취소가 불가능합니다.",
 					"비공개수정불가",

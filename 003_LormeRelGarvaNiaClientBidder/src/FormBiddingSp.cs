@@ -184,7 +184,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 		private void ViewBestOffer()
 		{
-			if (this.stateAuction <= 0)
+			if (this.stateAuction <= (int)AState.Before)
 			{
 				return;
 			}
@@ -193,17 +193,17 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				this.lblBestOffer.Text = "[비공개]";
 				return;
 			}
-			if (this.stateAuction == 5)
+			if (this.stateAuction == (int)AState.End)
 			{
 				this.lblBestOffer.Text = ((this.bidInfo.bestOfferAmount == 0) ? "-" : string.Format("{0:#,##0}bp {1:#,##0}억", this.bidInfo.bestOffer, this.bidInfo.bestOfferAmount));
 				return;
 			}
-			if (this.stateAuction == 3)
+			if (this.stateAuction == (int)AState.PartView)
 			{
 				this.lblBestOffer.Text = ((this.bidInfo.bestOfferAmount == 0) ? "-" : string.Format("{0:#,##0}bp {1:#,##0}억", this.bidInfo.bestOffer, this.bidInfo.bestOfferAmount));
 				return;
 			}
-			if (this.stateAuction == 1)
+			if (this.stateAuction == (int)AState.Started)
 			{
 				this.lblBestOffer.Text = "[부분공개:15분]";
 			}
@@ -214,7 +214,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// The Size changes below raise Resize, which calls back into this method; clearing the
 			// flag first stops that recursion, and it is set again at the end.
 			this.bCheckSize = false;
-			if (this.stateAuction == 3 && this._login.UserID.Equals(this.bidInfo.bestMaxID))
+			if (this.stateAuction == (int)AState.PartView && this._login.UserID.Equals(this.bidInfo.bestMaxID))
 			{
 				this.grdAuctionSummary.DataSource = this.ds;
 				// The dataset holds either four tables, with the summary in table 2, or fewer,
@@ -305,7 +305,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// A redraw is skipped unless an order is pending, the auction is in state 5, or it is
 			// in state 2 while some edit button is still enabled, so the buttons get turned off
 			// once.
-			if (!this.bOrdering && this.stateAuction != 5 && (this.stateAuction != 2 || (!this.btnEditOrder1.Enabled && !this.btnEditOrder2.Enabled && !this.btnEditOrder3.Enabled && !this.btnEditOrder4.Enabled && !this.btnEditOrder5.Enabled)))
+			if (!this.bOrdering && this.stateAuction != (int)AState.End && (this.stateAuction != (int)AState.NotView || (!this.btnEditOrder1.Enabled && !this.btnEditOrder2.Enabled && !this.btnEditOrder3.Enabled && !this.btnEditOrder4.Enabled && !this.btnEditOrder5.Enabled)))
 			{
 				this.lastWork = "N";
 				return;
@@ -428,7 +428,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			amountEdit.Text = amountLabel.Text;
 			amountEdit.Enabled = false;
 			// In states 5 and 2, existing orders can be neither edited nor cancelled.
-			if (this.stateAuction == 5 || this.stateAuction == 2)
+			if (this.stateAuction == (int)AState.End || this.stateAuction == (int)AState.NotView)
 			{
 				editButton.Enabled = false;
 				cancelButton.Enabled = false;
@@ -542,7 +542,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			// In state 5 the empty slots are disabled and blanked; in any other state they stay
 			// open for new input.
-			if (this.stateAuction == 5)
+			if (this.stateAuction == (int)AState.End)
 			{
 				offerEdit.Enabled = false;
 				amountEdit.Enabled = false;
@@ -591,7 +591,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			this.btnInsertOrder.Visible = true;
 			this.btnEditOrder.Visible = false;
 			this.btnEditCancel.Visible = false;
-			if (this.stateAuction != 5)
+			if (this.stateAuction != (int)AState.End)
 			{
 				this.btnInsertOrder.Enabled = true;
 				return;
@@ -663,7 +663,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// While the auction is in state 3, an offer at or below the current best offer, or any
 			// offer when no best offer exists yet (amount 0), is treated as a new best and gets
 			// the extra best-offer notices and the shifted layout below.
-			if (this.stateAuction == 3 && (this.bidInfo.bestOffer >= offer || this.bidInfo.bestOfferAmount == 0))
+			if (this.stateAuction == (int)AState.PartView && (this.bidInfo.bestOffer >= offer || this.bidInfo.bestOfferAmount == 0))
 			{
 				isNewBest = true;
 			}

@@ -302,7 +302,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             // A state of 0 or below leaves the best-offer label unchanged. Sealed auctions never
             // show a value.
-            if (stateAuction > 0)
+            if (stateAuction > (int)AState.Before)
             {
                 // 비공개 입찰시
                 if (bidInfo.display.Equals("비공개"))
@@ -312,7 +312,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 }
 
                 // 유찰인 경우 최우선호가 표시
-                if (stateAuction == 5)
+                if (stateAuction == (int)AState.End)
                 {
                     // Both the failed-auction state and the pending state show the best offer. An
                     // amount of 0 means no best offer exists and is shown as "-".
@@ -320,12 +320,12 @@ namespace LormeRel.GarvaNia.Client.Bidder
                         : string.Format("{0:0.00}% {1:#,##0}억", bidInfo.bestOffer, bidInfo.bestOfferAmount);
                 }
                 // 경매상태가 입찰대기중이면 최우선호가 표시
-                else if (stateAuction == 3)
+                else if (stateAuction == (int)AState.PartView)
                 {
                     lblBestOffer.Text = (bidInfo.bestOfferAmount == 0) ? "-"
                         : string.Format("{0:0.00}% {1:#,##0}억", bidInfo.bestOffer, bidInfo.bestOfferAmount);
                 }
-                else if (stateAuction == 1)
+                else if (stateAuction == (int)AState.Started)
                 {
                     lblBestOffer.Text = "[부분공개:15분]";
                 }
@@ -341,7 +341,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// call this method again while it is running. It is set back to true at the end.
 			bCheckSize = false;
 			// 경매상태가 입찰대기중이며 현재 접수자가 최우선자인 경우에만 표시
-            if (stateAuction == 3 && _login.UserID.Equals(bidInfo.bestMaxID))
+            if (stateAuction == (int)AState.PartView && _login.UserID.Equals(bidInfo.bestMaxID))
             {
 				grdAuctionSummary.DataSource = ds;
 				// With four result tables the large-bidder summary is table 2; with fewer it is
@@ -453,8 +453,8 @@ namespace LormeRel.GarvaNia.Client.Bidder
         {
             // 최초로드시 또는 경매중, 유찰상태에서 주문정보가 Enable 상태이면 조회
             if (bOrdering == true
-                || stateAuction == 5
-                || (stateAuction == 2 && (btnEditOrder1.Enabled
+                || stateAuction == (int)AState.End
+                || (stateAuction == (int)AState.NotView && (btnEditOrder1.Enabled
                                             || btnEditOrder2.Enabled
                                             || btnEditOrder3.Enabled
                                             || btnEditOrder4.Enabled
@@ -616,7 +616,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             speAmount.Enabled = false;
 
             // 유찰인 경우 수정, 취소 버튼을 사용할 수 없음
-            if (stateAuction == 5 || stateAuction == 2)
+            if (stateAuction == (int)AState.End || stateAuction == (int)AState.NotView)
             {
                 btnEdit.Enabled = false;
                 btnCancel.Enabled = false;
@@ -741,7 +741,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 
             // 유찰 상태인 경우 주문입찰값 설정에서 제외
-            if (stateAuction == 5)
+            if (stateAuction == (int)AState.End)
             {
                 speOrder.Enabled = false;
                 speAmount.Enabled = false;
@@ -795,7 +795,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			btnEditCancel.Visible = false;
 
             // 유찰인 경우 신규주문 입력불가, 주문입력->주문리스트 로 변경
-            if (stateAuction == 5)
+            if (stateAuction == (int)AState.End)
             {
                 btnInsertOrder.Enabled = false;
 
@@ -889,7 +889,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             bool bShowBest = false;
 
             // 입찰대기중이면 최우선 경쟁입찰정보 표시
-            if(stateAuction == 3)
+            if(stateAuction == (int)AState.PartView)
             {
                 if (bidInfo.issueType.Contains("환매"))
                 {

@@ -112,7 +112,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                  * 낙찰자가 정해진 이후에는 일부  BidResult메시지를 수신중이므로 비공개 입찰에서 낙찰자가 결정되었고 
                  * 여기서 갱신이 안된다면 여기서 갱신을 시켜야 BidResult메시지 처리후 종료프로세스가 정상적으로 진행됨.
                  */
-                if (this.stateAuction == 5 || this.stateAuction == 2) //진행중이지만 경쟁입찰 이상인경우
+                if (this.stateAuction == (int)AState.End || this.stateAuction == (int)AState.NotView) //진행중이지만 경쟁입찰 이상인경우
                 {
                     lastWork = "N";
                     procSeq = 0;
@@ -178,7 +178,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
              * 낙찰자가 정해진 이후에는 일부  BidResult메시지를 수신중이므로 비공개 입찰에서 낙찰자가 결정되었고 
              * 여기서 갱신이 안된다면 갱신을 시켜야 BidResult메시지 처리후 종료프로세스가 정상적으로 진행됨.
              */
-            if (this.stateAuction == 5 || this.stateAuction == 2) //진행중이지만 경쟁입찰 이상인경우
+            if (this.stateAuction == (int)AState.End || this.stateAuction == (int)AState.NotView) //진행중이지만 경쟁입찰 이상인경우
             {
                 lastWork = "N";
                 procSeq = 0;
