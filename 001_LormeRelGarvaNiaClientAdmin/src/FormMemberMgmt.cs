@@ -340,9 +340,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 								userName, usercode, DateTime.Now);
 				
 							MemberHelper memHelper = new MemberHelper();
-							bool result2 = memHelper.SendMail(mailAddress, mailSubject, mailBody);
+							bool mailSent = memHelper.SendMail(mailAddress, mailSubject, mailBody);
 
-							if (!result2)
+							if (!mailSent)
 							{
 								MessageBox.Show("메일 설정이 잘못되었습니다.\n",
 									"메일 설정 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);				

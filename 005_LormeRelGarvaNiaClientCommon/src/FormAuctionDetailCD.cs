@@ -91,9 +91,9 @@ namespace LormeRel.GarvaNia.Client.Common
                     grpMergeBond.Enabled = true;
                     lblMergeBond.Text = dr["MERGEBOND"].ToString();
 
-                    String s2 = (dr["FACERATE"].Equals(System.DBNull.Value) ? "" : decimal.Parse(dr["FACERATE"].ToString()).ToString("#0.00"));
-                    lblMergeBondFaceRate.Text = s2;
-                    lblFaceRate.Text = s2;
+                    String faceRateText = (dr["FACERATE"].Equals(System.DBNull.Value) ? "" : decimal.Parse(dr["FACERATE"].ToString()).ToString("#0.00"));
+                    lblMergeBondFaceRate.Text = faceRateText;
+                    lblFaceRate.Text = faceRateText;
                     // MERGEBONDISSUEDATE may be DBNull for a merged issue. In that case it shows
                     // empty.
                     lblMergeBondIssueDate.Text = dr["MERGEBONDISSUEDATE"].Equals(System.DBNull.Value) ? "" : ((DateTime)dr["MERGEBONDISSUEDATE"]).ToString("yyyy-MM-dd");

@@ -58,25 +58,25 @@ namespace LormeRel.GarvaNia.Client.Main
                 // A null here means the user closed the picker without choosing, so nothing opens.
                 if (selectedAu == null)
                     return;
-                String obj = null;
+                String kindText = null;
 
-                // The issue type decides the word in the window title. Types not listed leave obj
+                // The issue type decides the word in the window title. Types not listed leave kindText
                 // null, and String.Format then prints it as empty, giving "입찰현황(-ID)".
                 switch (selectedAu.IssueType)
                 {
                     case "SL":
                     case "TL": //매출계약 서비스 추가	
-                        obj = "매출";
+                        kindText = "매출";
                         break;
                     case "IC":
                     case "ID":
-                        obj = CommonLib.GetBondClassName(selectedAu.BondClass);
+                        kindText = CommonLib.GetBondClassName(selectedAu.BondClass);
                         break;
                     case "BC":
                     case "BD":
                     case "TC":
                     case "TD":
-                        obj = "환매";
+                        kindText = "환매";
                         break;
                     default:
                         break;
@@ -86,9 +86,9 @@ namespace LormeRel.GarvaNia.Client.Main
                 // This title is also the key PreventDupliteBidding checks. Each auction gets one
                 // status window, so changing the format breaks duplicate detection against windows
                 // already open.
-                String objText = String.Format("입찰현황({0}-{1})", obj, selectedAu.AuctionID);
+                String windowTitle = String.Format("입찰현황({0}-{1})", kindText, selectedAu.AuctionID);
 
-                    if (CommonLib.PreventDupliteBidding(objText, this))
+                    if (CommonLib.PreventDupliteBidding(windowTitle, this))
                         return;
 
                 Issuer.FormAuctionStatus frm = new Issuer.FormAuctionStatus(selectedAu, this);
@@ -188,9 +188,9 @@ namespace LormeRel.GarvaNia.Client.Main
 
 				// The title key only includes the auction ID, so one notice window can be open per
 				// auction whatever its type.
-				String objText = String.Format("낙찰공고({0})", selectedAu.AuctionID);
+				String windowTitle = String.Format("낙찰공고({0})", selectedAu.AuctionID);
 
-				if(CommonLib.PreventDupliteBidding(objText, this))
+				if(CommonLib.PreventDupliteBidding(windowTitle, this))
 					return;
 
 				if(selectedAu == null)
