@@ -68,7 +68,7 @@ namespace LormeRel.GarvaNia.Client.Main
 		/// <summary>
 		/// 공인인증서 폐지
 		/// </summary>
-		private void btnCertExfire_Click(object sender, System.EventArgs e)
+		private void btnCertRevoke_Click(object sender, System.EventArgs e)
 		{
 			if (_login.BNoCert) 
 			{			

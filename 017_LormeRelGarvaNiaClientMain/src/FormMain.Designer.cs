@@ -18,7 +18,7 @@ namespace LormeRel.GarvaNia.Client.Main
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.btnCertBackup = new System.Windows.Forms.ToolStripButton();
             this.btnCertRecover = new System.Windows.Forms.ToolStripButton();
-            this.btnCertExfire = new System.Windows.Forms.ToolStripButton();
+            this.btnCertRevoke = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.btnCertPasswd = new System.Windows.Forms.ToolStripButton();
             this.btnCertTest = new System.Windows.Forms.ToolStripButton();
@@ -174,7 +174,7 @@ namespace LormeRel.GarvaNia.Client.Main
             this.toolStripSeparator3,
             this.btnCertBackup,
             this.btnCertRecover,
-            this.btnCertExfire,
+            this.btnCertRevoke,
             this.toolStripSeparator4,
             this.btnCertPasswd,
             this.btnCertTest});
@@ -286,20 +286,20 @@ namespace LormeRel.GarvaNia.Client.Main
             this.btnCertRecover.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnCertRecover.Click += new System.EventHandler(this.btnCertRecover_Click);
             // 
-            // btnCertExfire
+            // btnCertRevoke
             // 
-            this.btnCertExfire.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.btnCertExfire.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.btnCertExfire.Image = global::LormeRel.GarvaNia.Client.Main.Properties.Resources.인증서복구;
-            this.btnCertExfire.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.btnCertExfire.ImageTransparentColor = System.Drawing.Color.Transparent;
-            this.btnCertExfire.Name = "btnCertExfire";
-            this.btnCertExfire.Size = new System.Drawing.Size(71, 50);
-            this.btnCertExfire.Text = "인증서폐지";
-            this.btnCertExfire.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.btnCertExfire.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
-            this.btnCertExfire.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btnCertExfire.Click += new System.EventHandler(this.btnCertExfire_Click);
+            this.btnCertRevoke.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btnCertRevoke.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.btnCertRevoke.Image = global::LormeRel.GarvaNia.Client.Main.Properties.Resources.인증서복구;
+            this.btnCertRevoke.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnCertRevoke.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.btnCertRevoke.Name = "btnCertRevoke";
+            this.btnCertRevoke.Size = new System.Drawing.Size(71, 50);
+            this.btnCertRevoke.Text = "인증서폐지";
+            this.btnCertRevoke.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnCertRevoke.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
+            this.btnCertRevoke.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.btnCertRevoke.Click += new System.EventHandler(this.btnCertRevoke_Click);
             // 
             // toolStripSeparator4
             // 

@@ -116,7 +116,7 @@ namespace LormeRel.GarvaNia.Client.Main
 		private System.Windows.Forms.ToolStripButton btnIRInfo3;
         private System.Windows.Forms.ToolStripButton btnBiddingMgmt;
 		private System.Windows.Forms.ToolStripButton btnBiddingMgmt2;
-		private System.Windows.Forms.ToolStripButton btnCertExfire;
+		private System.Windows.Forms.ToolStripButton btnCertRevoke;
         private System.Windows.Forms.ToolStripButton btnCertExpire;
         private System.Windows.Forms.ToolStripButton btnAlramConnectMgmt;
 
