@@ -37,7 +37,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
             this.tstUserID = new System.Windows.Forms.ToolStripStatusLabel();
             this.tstUserType = new System.Windows.Forms.ToolStripStatusLabel();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
-            this.mnuNico = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mnuNotifyIcon = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mitmView = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.mitmExit = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,7 +54,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
             ((System.ComponentModel.ISupportInitialize)(this.grdMessage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvMessage)).BeginInit();
             this.statusStrip.SuspendLayout();
-            this.mnuNico.SuspendLayout();
+            this.mnuNotifyIcon.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grpMessage)).BeginInit();
@@ -277,21 +277,21 @@ namespace LormeRel.GarvaNia.Client.Alarm
             // 
             // notifyIcon
             // 
-            this.notifyIcon.ContextMenuStrip = this.mnuNico;
+            this.notifyIcon.ContextMenuStrip = this.mnuNotifyIcon;
             this.notifyIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIcon.Icon")));
             this.notifyIcon.Text = "LormeRel Auction System Alarm v2";
             this.notifyIcon.Visible = true;
             this.notifyIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MouseDoubleClick);
             // 
-            // mnuNico
+            // mnuNotifyIcon
             // 
-            this.mnuNico.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.mnuNico.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuNotifyIcon.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.mnuNotifyIcon.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mitmView,
             this.toolStripMenuItem1,
             this.mitmExit});
-            this.mnuNico.Name = "mnuNico";
-            this.mnuNico.Size = new System.Drawing.Size(111, 54);
+            this.mnuNotifyIcon.Name = "mnuNotifyIcon";
+            this.mnuNotifyIcon.Size = new System.Drawing.Size(111, 54);
             // 
             // mitmView
             // 
@@ -419,7 +419,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
             ((System.ComponentModel.ISupportInitialize)(this.grvMessage)).EndInit();
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
-            this.mnuNico.ResumeLayout(false);
+            this.mnuNotifyIcon.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grpMessage)).EndInit();
@@ -453,7 +453,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
         private DevExpress.XtraEditors.SimpleButton btnClose;
         private DevExpress.XtraEditors.SimpleButton btnHide;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private System.Windows.Forms.ContextMenuStrip mnuNico;
+        private System.Windows.Forms.ContextMenuStrip mnuNotifyIcon;
         private System.Windows.Forms.ToolStripMenuItem mitmView;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem mitmExit;
