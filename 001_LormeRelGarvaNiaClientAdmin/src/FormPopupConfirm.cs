@@ -22,7 +22,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.PanelControl panelControl1;
 		private DevExpress.XtraEditors.PanelControl panelControl2;
-		private DevExpress.XtraEditors.SimpleButton btnRefersh;
+		private DevExpress.XtraEditors.SimpleButton btnRefresh;
 		private DevExpress.XtraEditors.SimpleButton btnClose;
 		private DevExpress.XtraEditors.SimpleButton btnAccept;
 		private DevExpress.XtraEditors.SimpleButton btnManagePopup;
@@ -83,7 +83,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.btnManagePopup = new DevExpress.XtraEditors.SimpleButton();
             this.btnWait = new DevExpress.XtraEditors.SimpleButton();
             this.btnAccept = new DevExpress.XtraEditors.SimpleButton();
-            this.btnRefersh = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRefresh = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.grdPopupList = new DevExpress.XtraGrid.GridControl();
@@ -127,7 +127,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.panelControl1.Controls.Add(this.panelControl4);
             this.panelControl1.Controls.Add(this.btnTransPopup);
             this.panelControl1.Controls.Add(this.panelControl3);
-            this.panelControl1.Controls.Add(this.btnRefersh);
+            this.panelControl1.Controls.Add(this.btnRefresh);
             this.panelControl1.Controls.Add(this.btnClose);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Location = new System.Drawing.Point(0, 0);
@@ -251,17 +251,17 @@ namespace LormeRel.GarvaNia.Client.Admin
             this.btnAccept.Text = "팝업승인";
             this.btnAccept.Click += new System.EventHandler(this.btnAccept_Click);
             // 
-            // btnRefersh
+            // btnRefresh
             // 
-            this.btnRefersh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnRefersh.Location = new System.Drawing.Point(321, 9);
-            this.btnRefersh.LookAndFeel.SkinName = "Black";
-            this.btnRefersh.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.btnRefersh.Name = "btnRefersh";
-            this.btnRefersh.Size = new System.Drawing.Size(75, 23);
-            this.btnRefersh.TabIndex = 4;
-            this.btnRefersh.Text = "새로고침";
-            this.btnRefersh.Click += new System.EventHandler(this.btnRefersh_Click);
+            this.btnRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRefresh.Location = new System.Drawing.Point(321, 9);
+            this.btnRefresh.LookAndFeel.SkinName = "Black";
+            this.btnRefresh.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.btnRefresh.Name = "btnRefresh";
+            this.btnRefresh.Size = new System.Drawing.Size(75, 23);
+            this.btnRefresh.TabIndex = 4;
+            this.btnRefresh.Text = "새로고침";
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
             // btnClose
             // 
@@ -525,7 +525,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			this.grvPopupList_Click(sender, e);
 		}
 
-		private void btnRefersh_Click(object sender, System.EventArgs e)
+		private void btnRefresh_Click(object sender, System.EventArgs e)
 		{
 			loadPopupList();
 		}

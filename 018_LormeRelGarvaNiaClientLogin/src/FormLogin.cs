@@ -23,7 +23,7 @@ namespace LormeRel.GarvaNia.Client.Login
         // 로그인 정보
         private string userID;
         private string passwd;
-        private DateTime certExpried;
+        private DateTime certExpired;
         private string certPW;
 
         private int result;
@@ -213,7 +213,7 @@ namespace LormeRel.GarvaNia.Client.Login
                             }
 
                             certDN = (string)ds.Tables[0].Rows[0]["CERTDN"];
-                            certExpried = (DateTime)ds.Tables[0].Rows[0]["CERTEXPIREDDATE"];
+                            certExpired = (DateTime)ds.Tables[0].Rows[0]["CERTEXPIREDDATE"];
 
                             CertResult cr = CommonLib.CertifyData(certDN, certPW, userID);
 
@@ -228,7 +228,7 @@ namespace LormeRel.GarvaNia.Client.Login
                             // GetCertExpireDate returning DateTime.MinValue counts as "no date
                             // read", so the server is updated only when a real date differs from
                             // CERTEXPIREDDATE.
-                            if (dtSigned != DateTime.MinValue && dtSigned != certExpried)
+                            if (dtSigned != DateTime.MinValue && dtSigned != certExpired)
                             {
                                 memberHelper.UpdateCertInfo(userID, certDN, dtSigned, null, false);
                             }
