@@ -89,7 +89,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 				// ToString turns DBNull into an empty string, so an empty ACEPTDATE means the
 				// sign-up has not been approved yet. Both approve and cancel are enabled only for
 				// such rows.
-				string aceptdate = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"ACEPTDATE")).ToString();
+				string aceptdate = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"ACEPTDATE").ToString();
 				if (aceptdate == null || aceptdate == "")
 				{
 					this.btnMemeberAllow.Enabled = true;
@@ -101,14 +101,14 @@ namespace LormeRel.GarvaNia.Client.Admin
 					this.btnAllowCancel.Enabled = false;
 				}
 
-				string usertype = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERTYPE")).ToString();
+				string usertype = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERTYPE").ToString();
 				if (usertype.Equals("발행자"))
 				{
 					// The grid column captioned as approval state is bound to USERID. It holds a
 					// real ID, or the text "승인" or "미승인" when no ID exists, so a value that is
 					// neither means the member already has an ID.
-					if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID")).Equals("승인")
-						&& !((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID")).Equals("미승인"))
+					if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID").Equals("승인")
+						&& !grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID").Equals("미승인"))
 					{
 						this.btnIssueComp.Enabled = true;
 					}
@@ -174,9 +174,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 			if (grvMemberManage.FocusedRowHandle < 0)
 				return;
 
-			string userid = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).ToString();
-			string userName = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERNAME")).ToString();
-			string compName = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "COMPANYNAME")).ToString();
+			string userid = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").ToString();
+			string userName = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERNAME").ToString();
+			string compName = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "COMPANYNAME").ToString();
 
 			FormRegisterIssuer frmIssueComp = new FormRegisterIssuer(_login, userid, userName, compName, true);
 
@@ -188,7 +188,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			if (grvMemberManage.FocusedRowHandle < 0)
 				return;
 
-			string aceptdate = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"ACEPTDATE")).ToString();
+			string aceptdate = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"ACEPTDATE").ToString();
 			if (aceptdate == null || aceptdate == "")
 			{
 				this.btnMemeberAllow.Enabled = true;
@@ -199,7 +199,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 				this.btnMemeberAllow.Enabled = false;
 				// For an approved sign-up, cancel stays enabled only while USERID still reads
 				// "승인", which means no ID has been created yet.
-				if (((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID")).Equals("승인"))
+				if (grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID").Equals("승인"))
 				{
 					this.btnAllowCancel.Enabled = true;
 				}
@@ -210,9 +210,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 			}
 
-			String usertype = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERTYPE")).ToString();
-			if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID")).Equals("승인")
-				&& !((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID")).Equals("미승인"))
+			String usertype = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERTYPE").ToString();
+			if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID").Equals("승인")
+				&& !grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERID").Equals("미승인"))
 			{
 				if (usertype.Equals("발행자"))
 				{
@@ -239,10 +239,10 @@ namespace LormeRel.GarvaNia.Client.Admin
 			if (grvMemberManage.FocusedRowHandle < 0)
 				return;
 
-			string userinit = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"INITIAL")).ToString();
-			string usercode = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO")).ToString();
-			string mailAddress = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"EMAIL")).ToString();
-			string userName = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERNAME")).ToString();
+			string userinit = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"INITIAL").ToString();
+			string usercode = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO").ToString();
+			string mailAddress = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"EMAIL").ToString();
+			string userName = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"USERNAME").ToString();
 
 			// With no corporate initial, approval runs through FormCompInitial. An OK from that
 			// dialog is taken as the approval, and AcceptJoinInfo is not called in this branch.
@@ -374,12 +374,12 @@ namespace LormeRel.GarvaNia.Client.Admin
 			string joinno = null;
 			// DBNull is checked so that FormMemberDetail receives null, not an empty string, for a
 			// missing join number or ID.
-			if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO")).Equals(System.DBNull.Value))
-					joinno = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO")).ToString();
+			if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO").Equals(System.DBNull.Value))
+					joinno = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO").ToString();
 
 			string id = null;
-			if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).Equals(System.DBNull.Value))
-				id = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).ToString();
+			if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").Equals(System.DBNull.Value))
+				id = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").ToString();
 
 			FormMemberDetail frmMemberDetail = new FormMemberDetail(joinno, id, _login);
 			if (frmMemberDetail.ShowDialog() == DialogResult.OK)
@@ -427,11 +427,11 @@ namespace LormeRel.GarvaNia.Client.Admin
 			if (grvMemberManage.FocusedRowHandle < 0)
 				return;
 
-			if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO")).Equals(System.DBNull.Value))
+			if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO").Equals(System.DBNull.Value))
 			{
 				// Despite its name, this variable holds JOINNO. The cancellation is keyed on the
 				// sign-up number.
-				string joinDate = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO")).ToString();
+				string joinDate = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle,"JOINNO").ToString();
 
 				if (DialogResult.OK == MessageBox.Show("회원가입을 취소 하시겠습니까?", "회원가입 취소",
 					MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
@@ -477,7 +477,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			if (MessageBox.Show("선택한 회원을 강제탈퇴 시키겠습니까?", "회원 강제탈퇴",
 					MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
 			{
-				string targetCode = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).ToString();
+				string targetCode = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").ToString();
 
 				// The text that is signed names the admin, the target ID and the local time. The
 				// same targetCode is then sent with the signature, so the two must stay in step.
@@ -527,9 +527,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 			string userCode = null;
 			// Only "미승인" is rejected here. An approved row without an ID still reads "승인" and is
 			// passed on as if it were a user code.
-			if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).Equals("미승인"))
+			if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").Equals("미승인"))
 			{
-				userCode = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).ToString();				
+				userCode = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").ToString();				
 			}
 
 			if (userCode == null)
@@ -575,9 +575,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 				return;
 
 			string userCode = null;
-			if (!((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).Equals("미승인"))
+			if (!grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").Equals("미승인"))
 			{
-				userCode = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID")).ToString();				
+				userCode = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "USERID").ToString();				
 			}
 
 			if (userCode == null)
@@ -629,7 +629,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 				{
 					// The business number is read from the grid row, not from the edited data, so
 					// the row still in focus must be the member being changed.
-					string compNo = ((object)grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "COMPANYNO")).ToString();
+					string compNo = grvMemberManage.GetRowCellValue(grvMemberManage.FocusedRowHandle, "COMPANYNO").ToString();
 					result = memHelper.AceptMemberInfo(userCode, compNo, _login.UserID);
 				}
 				catch (Exception exp)
