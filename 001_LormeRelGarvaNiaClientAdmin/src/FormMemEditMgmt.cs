@@ -580,7 +580,7 @@ namespace LormeRel.GarvaNia.Client.Admin
             // A one-row table with ESSEDITED = "T" is appended to the fetched member data before
             // it goes to FormMemInfo. It is built the same way in the double-click handler, so
             // both must be kept in step.
-            dataTable.Columns.Add("ESSEDITED", System.Type.GetType("System.String"));
+            dataTable.Columns.Add("ESSEDITED", typeof(string));
             DataRow dataRow = dataTable.NewRow();
             dataRow["ESSEDITED"] = "T";
             dataTable.Rows.Add(dataRow);
@@ -777,7 +777,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
             // Add Column 추가
             DataTable dataTable = new DataTable();
-            dataTable.Columns.Add("ESSEDITED", System.Type.GetType("System.String"));
+            dataTable.Columns.Add("ESSEDITED", typeof(string));
             DataRow dataRow = dataTable.NewRow();
             dataRow["ESSEDITED"] = "T";
             dataTable.Rows.Add(dataRow);

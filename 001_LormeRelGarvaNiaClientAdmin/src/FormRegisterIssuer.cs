@@ -303,9 +303,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 
             // 발행기관
             DataTable tb = new DataTable();
-            tb.Columns.Add("ISSUERID", System.Type.GetType("System.String"));
-            tb.Columns.Add("KRCODE", System.Type.GetType("System.String"));
-            tb.Columns.Add("TOAFILE", System.Type.GetType("System.String"));
+            tb.Columns.Add("ISSUERID", typeof(string));
+            tb.Columns.Add("KRCODE", typeof(string));
+            tb.Columns.Add("TOAFILE", typeof(string));
 
             DataRow row = tb.NewRow();
             row["ISSUERID"] = this.userID;
@@ -317,12 +317,12 @@ namespace LormeRel.GarvaNia.Client.Admin
 
             // 팝업
             DataTable tb2 = new DataTable();
-            tb2.Columns.Add("ISSUERID", System.Type.GetType("System.String"));
-            tb2.Columns.Add("BONDCLASS", System.Type.GetType("System.String"));
-            tb2.Columns.Add("ISSUETYPE", System.Type.GetType("System.String"));
-            tb2.Columns.Add("WIDTH", System.Type.GetType("System.Int32"));
-            tb2.Columns.Add("HEIGHT", System.Type.GetType("System.Int32"));
-            tb2.Columns.Add("BASEHTML", System.Type.GetType("System.String"));
+            tb2.Columns.Add("ISSUERID", typeof(string));
+            tb2.Columns.Add("BONDCLASS", typeof(string));
+            tb2.Columns.Add("ISSUETYPE", typeof(string));
+            tb2.Columns.Add("WIDTH", typeof(int));
+            tb2.Columns.Add("HEIGHT", typeof(int));
+            tb2.Columns.Add("BASEHTML", typeof(string));
 
             if (cmbBondClass1.SelectedIndex != 0 && cmbIssueType1.SelectedIndex != 0)
             {

@@ -169,7 +169,7 @@ namespace LormeRel.GarvaNia.Client.Member
                     // Appended as table 4 with ESSEDITED "T", telling the caller the rows in
                     // tables 2 and 3 await approval.
                     DataTable chkTable = new DataTable();
-                    chkTable.Columns.Add("ESSEDITED", System.Type.GetType("System.String"));
+                    chkTable.Columns.Add("ESSEDITED", typeof(string));
 
                     /// ESSEDITED = 'T'
                     DataRow chkRow = chkTable.NewRow();
@@ -199,7 +199,7 @@ namespace LormeRel.GarvaNia.Client.Member
 
                         // ESSEDITED "F" marks the row in table 2 as one to apply at once.
                         DataTable chkTable = new DataTable();
-                        chkTable.Columns.Add("ESSEDITED", System.Type.GetType("System.String"));
+                        chkTable.Columns.Add("ESSEDITED", typeof(string));
 
                         /// ESSEDITED = 'F'
                         DataRow chkRow = chkTable.NewRow();

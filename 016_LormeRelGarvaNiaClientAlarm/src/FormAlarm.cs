@@ -58,8 +58,8 @@ namespace LormeRel.GarvaNia.Client.Alarm
 
             ds = new System.Data.DataSet();
             System.Data.DataTable table = new System.Data.DataTable("RecvMessage");
-            table.Columns.Add("RECVTIME", System.Type.GetType("System.DateTime"));
-            table.Columns.Add("RECVMSG", System.Type.GetType("System.String"));
+            table.Columns.Add("RECVTIME", typeof(DateTime));
+            table.Columns.Add("RECVMSG", typeof(string));
             ds.Tables.Add(table);
 
             grdMessage.DataSource = ds;
