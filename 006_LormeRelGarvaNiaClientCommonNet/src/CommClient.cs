@@ -62,7 +62,7 @@ namespace LormeRel.GarvaNia.Client.Common.Net
             }
             catch (SocketException e)
             {
-                if (e.ErrorCode == 10061)
+                if (e.ErrorCode == SocketErrors.ConnectionRefused)
                 {
                     return false;
                 }
