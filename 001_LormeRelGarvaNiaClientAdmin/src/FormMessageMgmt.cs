@@ -675,27 +675,27 @@ namespace LormeRel.GarvaNia.Client.Admin
 				{
 					switch(dr["COMMAND"].ToString())
 					{
-						case "LOGIN":
+						case MsgCmd.LOGIN:
 							e.DisplayText = "로그인처리";
 							break;
 
-						case "EXIT":
+						case MsgCmd.EXIT:
 							e.DisplayText = "종료통보";
 							break;
 
-						case "ACPT":
+						case MsgCmd.ACPT:
 							e.DisplayText = "개별낙찰결과";
 							break;
 
-						case "MSG":
+						case MsgCmd.MSG:
 							e.DisplayText = "메시지";
 							break;
 
-						case "RED":
+						case MsgCmd.RED:
 							e.DisplayText = "긴급메시지";
 							break;
 
-						case "END":
+						case MsgCmd.END:
 							e.DisplayText = "입찰마감메시지";
 							break;
 					}

@@ -173,7 +173,7 @@ namespace LormeRel.GarvaNia.Client.CommManager
     {
       WriteLog("[LOG]", String.Format("TCP 서버 접속종료/로그인정보 전송[{0}:{1}]", tcpIP, tcpPort));
 
-      SendToServer("LOGIN", String.Format("{0},{1}", userID, userType));
+      SendToServer(MsgCmd.LOGIN, String.Format("{0},{1}", userID, userType));
     }
 
     /// <summary>

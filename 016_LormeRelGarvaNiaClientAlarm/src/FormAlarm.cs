@@ -232,29 +232,29 @@ namespace LormeRel.GarvaNia.Client.Alarm
 
             switch (strType)
             {
-                case "LOGIN":
+                case MsgCmd.LOGIN:
                     AcceptedLogin(DateTime.Parse(tmpArr[1]), tmpArr[2]);
                     break;
 
-                case "EXIT":
+                case MsgCmd.EXIT:
                     bEnd = true;
                     bExit = true;
                     strExitMsg = tmpArr[2];
                     this.Close();
                     break;
 
-                case "ACPT":    // 낙찰통보
+                case MsgCmd.ACPT:    // 낙찰통보
                     AcceptedOffer(DateTime.Parse(tmpArr[1]), tmpArr[2]);
                     break;
 
-                case "MSG":
-                case "RED":
+                case MsgCmd.MSG:
+                case MsgCmd.RED:
                     {
                         ProcMessage(DateTime.Parse(tmpArr[1]), tmpArr[2]);
                     }
                     break;
 
-                case "END":
+                case MsgCmd.END:
                     {// 경매종료 통보
                         string[] arrEnd = tmpArr[2].Split(';');
 
@@ -263,7 +263,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
                         break;
                     }
 
-                case "ISSUERMSG":
+                case MsgCmd.ISSUERMSG:
                     {
                         string[] arrEnd = tmpArr[2].Split('|');
 
@@ -292,7 +292,7 @@ namespace LormeRel.GarvaNia.Client.Alarm
         {
             if (ipClient.Connected)
             {
-                SendToServer("LOGIN", string.Format("{0}{1}{2}", txtID.Text.Trim(), (char)3, txtPasswd.Text.Trim()));
+                SendToServer(MsgCmd.LOGIN, string.Format("{0}{1}{2}", txtID.Text.Trim(), (char)3, txtPasswd.Text.Trim()));
             }
         }
 
