@@ -139,63 +139,64 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			decimal d51  = 0, d52 = 0, d61 = 0, d62 = 0;
 			String strTerm1 = null, strTerm2 = null;
 			int i = 0, h = 0;
-			string s1 = string.Empty, s2 = string.Empty, s3 = string.Empty, s4 = string.Empty;
+			string prefix1 = string.Empty, prefix2 = string.Empty, caption1 = string.Empty, caption2 = string.Empty;
 
 			// The order of these cases must match the order of the combo items, the table order in
-			// ds, and the column prefixes in drAuction. s3 and s4 are only used for display.
+			// ds, and the column prefixes in drAuction. caption1 and caption2 are only used for
+			// display.
 			switch( this.cmbSP1.SelectedIndex ) 
 			{
 				case 0 :
-					s1 = "BENCHMARK";
-					s3 = "개별종목";
+					prefix1 = "BENCHMARK";
+					caption1 = "개별종목";
 					break;
 				case 1 :
-					s1 = "COMPANY";
-					s3 = "기업";
+					prefix1 = "COMPANY";
+					caption1 = "기업";
 					break;
 				case 2 :
-					s1 = "CREDITRATING";
-					s3 = "자기등급";
+					prefix1 = "CREDITRATING";
+					caption1 = "자기등급";
 					break;
 				case 3:
-					s1 = "COMPARERATING";
-					s3 = "비교등급";
+					prefix1 = "COMPARERATING";
+					caption1 = "비교등급";
 					break;
 				case 4 :
-					s1 = "BASE";
-					s3 = "기준등급";
+					prefix1 = "BASE";
+					caption1 = "기준등급";
 					break;
 				case 5 :
-					s1 = "K5TM";
-					s3 = "국채5년";
+					prefix1 = "K5TM";
+					caption1 = "국채5년";
 					break;
 			}
 
 			switch( this.cmbSP2.SelectedIndex ) 
 			{
 				case 0 :
-					s2 = "BENCHMARK";
-					s4 = "개별종목";
+					prefix2 = "BENCHMARK";
+					caption2 = "개별종목";
 					break;
 				case 1 :
-					s2 = "COMPANY";
-					s4 = "기업";
+					prefix2 = "COMPANY";
+					caption2 = "기업";
 					break;
 				case 2 :
-					s2 = "CREDITRATING";
-					s4 = "자기등급";
+					prefix2 = "CREDITRATING";
+					caption2 = "자기등급";
 					break;
 				case 3:
-					s2 = "COMPARERATING";
-					s4 = "비교등급";
+					prefix2 = "COMPARERATING";
+					caption2 = "비교등급";
 					break;
 				case 4 :
-					s2 = "BASE";
-					s4 = "기준등급";
+					prefix2 = "BASE";
+					caption2 = "기준등급";
 					break;
 				case 5 :
-					s2 = "K5TM";
-					s4 = "국채5년";
+					prefix2 = "K5TM";
+					caption2 = "국채5년";
 					break;
 			}
 
@@ -413,7 +414,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
           
 			// The title is set even when no spread points can be drawn, so it always names the
 			// current selection.
-			this.chart5.Titles[0].Text = string.Format("스프레드[{0}-{1}](bp)", s3, s4);
+			this.chart5.Titles[0].Text = string.Format("스프레드[{0}-{1}](bp)", caption1, caption2);
 
 			if(strTerm1 != null)
 			{
@@ -427,12 +428,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			}
 
 			// Columns ending in 1 are the previous business day and columns ending in 2 are the
-			// auction day. s1 and s2 are the column prefixes picked by the combos.
-			if(! drAuction[s1 + "1"].Equals(DBNull.Value) && !drAuction[s2 + "1"].Equals(DBNull.Value))
-				this.chart5.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint("전영업일", new object[] { ((decimal)drAuction[s1 + "1"] - (decimal)drAuction[s2 + "1"]) * 100} ));
+			// auction day. prefix1 and prefix2 are the column prefixes picked by the combos.
+			if(! drAuction[prefix1 + "1"].Equals(DBNull.Value) && !drAuction[prefix2 + "1"].Equals(DBNull.Value))
+				this.chart5.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint("전영업일", new object[] { ((decimal)drAuction[prefix1 + "1"] - (decimal)drAuction[prefix2 + "1"]) * 100} ));
 
-			if(! drAuction[s1 + "2"].Equals(DBNull.Value) && !drAuction[s2 + "2"].Equals(DBNull.Value))
-				this.chart5.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint("당일", new object[] { ((decimal)drAuction[s1 + "2"] - (decimal)drAuction[s2 + "2"]) * 100} ));
+			if(! drAuction[prefix1 + "2"].Equals(DBNull.Value) && !drAuction[prefix2 + "2"].Equals(DBNull.Value))
+				this.chart5.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint("당일", new object[] { ((decimal)drAuction[prefix1 + "2"] - (decimal)drAuction[prefix2 + "2"]) * 100} ));
 
 			this.chart6.Series[0].Points.Clear();
 			

@@ -196,19 +196,19 @@ namespace LormeRel.GarvaNia.Client.Issuer
         /// </summary>
         private decimal YTMAVG(DataTable dt, string strCompanyTerm, int duration, int startIndex)
         {
-            Decimal term_1M = 0.0M;
+            Decimal sum = 0.0M;
 
             // Averages `duration` consecutive rows starting at startIndex. For example, startIndex
             // 2 and duration 3 average rows 2, 3 and 4. A duration of zero throws
             // DivideByZeroException, and a DBNull cell fails the cast.
             for (int i = startIndex; i < (duration + startIndex); i++)
             {
-                term_1M += (decimal)dt.Rows[i][strCompanyTerm];                
+                sum += (decimal)dt.Rows[i][strCompanyTerm];                
             }
 
-            term_1M = term_1M / duration;
+            sum = sum / duration;
 
-            return term_1M;
+            return sum;
         }
 
         /// <summary>

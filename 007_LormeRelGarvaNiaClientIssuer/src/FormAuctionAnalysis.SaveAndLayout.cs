@@ -100,29 +100,29 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			// Fixed margins taken off the panel width and height before splitting. The integer
 			// division drops any remainder, so up to 2 pixels of width and 1 of height stay
 			// unused.
-			int offset1 = 26;
-			int offset2 = 101;
-			int offset3 = 6;
+			int marginWidth = 26;
+			int marginHeight = 101;
+			int gap = 6;
 			
-			int avlWidth = this.pnlMain.Width - offset1;
-			int avleachW = avlWidth / 3;
+			int avlWidth = this.pnlMain.Width - marginWidth;
+			int chartWidth = avlWidth / 3;
 
-			int avlHeight = this.pnlMain.Height - offset2;
-			int avleachH = avlHeight / 2;
+			int avlHeight = this.pnlMain.Height - marginHeight;
+			int chartHeight = avlHeight / 2;
 		
 			// 차트
 			this.pnlChart1.Width = avlWidth/3;
 			this.pnlChart1.Height = avlHeight/2;
 
-			this.pnlChart2.Left = this.pnlChart1.Left + avlWidth/3+offset3;
+			this.pnlChart2.Left = this.pnlChart1.Left + avlWidth/3+gap;
 			this.pnlChart2.Width = avlWidth/3;
 			this.pnlChart2.Height = avlHeight/2;
 
-			this.pnlChart3.Left = this.pnlChart2.Left + avlWidth/3+offset3;
+			this.pnlChart3.Left = this.pnlChart2.Left + avlWidth/3+gap;
 			this.pnlChart3.Width = avlWidth/3;
 			this.pnlChart3.Height = avlHeight/2;
 
-			this.pnlChart4.Top = this.pnlChart1.Top+ avlHeight/2+offset3;
+			this.pnlChart4.Top = this.pnlChart1.Top+ avlHeight/2+gap;
 			this.pnlChart4.Width = avlWidth/3;
 			this.pnlChart4.Height = avlHeight/2;
 

@@ -1690,7 +1690,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
         {
             if (this.txtIssueAmount.Text.Trim().Length != 0)
             {
-                decimal num2 = new decimal(0);
+                decimal issueRate = new decimal(0);
                 this.cntSuccessOrder = 0;
                 // Zero, which is also what an unparsable entry becomes, clears the rate and leaves
                 // cntSuccessOrder at 0.
@@ -1714,12 +1714,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
                             s = this.grvBidding.GetRowCellDisplayText(i, this.colOffer);
                             // Strips the unit from the display text, so colOffer's format must
                             // keep the number first.
-                            num2 = decimal.Parse(s.Replace("bp", "").Replace("%", ""));
+                            issueRate = decimal.Parse(s.Replace("bp", "").Replace("%", ""));
                             this.cntSuccessOrder = i + 1;
                             break;
                         }
                     }
-                    this.txtIssueRate.Text = string.Format(this.strFormat.Replace("bp", "").Replace("%", ""), num2);
+                    this.txtIssueRate.Text = string.Format(this.strFormat.Replace("bp", "").Replace("%", ""), issueRate);
                 }
             }
         }

@@ -1010,16 +1010,16 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					popupHtml = msgPopup.Replace("&#123","{").Replace("&#125;","}");
 					
 					//입찰공시 팝업 수정
-					int num = 0;
+					int popupNo = 0;
 					try
 					{
 						// Editing only updates an existing popup. A popup number of 0 counts as
 						// popup failure, and no new popup is created.
-						num = ih.GetPopupNo(this.auctionID);
+						popupNo = ih.GetPopupNo(this.auctionID);
 
-						if(num != 0)
+						if(popupNo != 0)
 						{
-							isPopup = ih.EditAuctionPopup(num,
+							isPopup = ih.EditAuctionPopup(popupNo,
 								frmMain.Login.CompanyName + " 채권발행 안내",
 								popupHtml,
 								(int)dr["POPUPWIDTH"],

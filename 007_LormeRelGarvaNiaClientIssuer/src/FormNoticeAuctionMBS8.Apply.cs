@@ -14,11 +14,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
     {
         private void btnApplyAuction_Click(object sender, EventArgs e)
         {
-            int i = 0;
-            // Holds up to three ratings, one per agency row. i counts the filled slots and rows
-            // are packed with no gaps: if only rows 1 and 3 are filled, row 3 goes into slot 1 and
-            // i ends at 2.
-            CreditRatingInfo[] array = new CreditRatingInfo[3];
+            int ratingCount = 0;
+            // Holds up to three ratings, one per agency row. ratingCount counts the filled slots and
+            // rows are packed with no gaps: if only rows 1 and 3 are filled, row 3 goes into slot 1
+            // and ratingCount ends at 2.
+            CreditRatingInfo[] ratings = new CreditRatingInfo[3];
             // A row counts only when the agency has a value and non-blank text. A rating or date
             // without an agency is ignored, not rejected.
             if ((object)((BaseEdit)this.cmbAgency1).EditValue != null && ((Control)this.cmbAgency1).Text.Trim().Length > 0)
@@ -43,11 +43,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     ((Control)this.dteRating1).Focus();
                     return;
                 }
-                array[i] = new CreditRatingInfo();
-                array[i].Agency = ((Control)this.cmbAgency1).Text.Trim();
-                array[i].CreditRating = ((Control)this.cmbCreditRating1).Text.Trim();
-                array[i].RatingDate = this.dteRating1.DateTime;
-                i++;
+                ratings[ratingCount] = new CreditRatingInfo();
+                ratings[ratingCount].Agency = ((Control)this.cmbAgency1).Text.Trim();
+                ratings[ratingCount].CreditRating = ((Control)this.cmbCreditRating1).Text.Trim();
+                ratings[ratingCount].RatingDate = this.dteRating1.DateTime;
+                ratingCount++;
             }
             if ((object)((BaseEdit)this.cmbAgency2).EditValue != null && ((Control)this.cmbAgency2).Text.Trim().Length > 0)
             {
@@ -69,11 +69,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     ((Control)this.dteRating2).Focus();
                     return;
                 }
-                array[i] = new CreditRatingInfo();
-                array[i].Agency = ((Control)this.cmbAgency2).Text.Trim();
-                array[i].CreditRating = ((Control)this.cmbCreditRating2).Text.Trim();
-                array[i].RatingDate = this.dteRating2.DateTime;
-                i++;
+                ratings[ratingCount] = new CreditRatingInfo();
+                ratings[ratingCount].Agency = ((Control)this.cmbAgency2).Text.Trim();
+                ratings[ratingCount].CreditRating = ((Control)this.cmbCreditRating2).Text.Trim();
+                ratings[ratingCount].RatingDate = this.dteRating2.DateTime;
+                ratingCount++;
             }
             if ((object)((BaseEdit)this.cmbAgency3).EditValue != null && ((Control)this.cmbAgency3).Text.Trim().Length > 0)
             {
@@ -95,16 +95,16 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     ((Control)this.dteRating3).Focus();
                     return;
                 }
-                array[i] = new CreditRatingInfo();
-                array[i].Agency = ((Control)this.cmbAgency3).Text.Trim();
-                array[i].CreditRating = ((Control)this.cmbCreditRating3).Text.Trim();
-                array[i].RatingDate = this.dteRating3.DateTime;
-                i++;
+                ratings[ratingCount] = new CreditRatingInfo();
+                ratings[ratingCount].Agency = ((Control)this.cmbAgency3).Text.Trim();
+                ratings[ratingCount].CreditRating = ((Control)this.cmbCreditRating3).Text.Trim();
+                ratings[ratingCount].RatingDate = this.dteRating3.DateTime;
+                ratingCount++;
             }
             // Nothing below reaches the server until every tranche has been validated. Each early
             // return before the save loop leaves no notice saved.
             IssuerHelper issuerHelper = new IssuerHelper();
-            AuctionNoticeInfo[] array2 = new AuctionNoticeInfo[8];
+            AuctionNoticeInfo[] notices = new AuctionNoticeInfo[8];
             if (this.speBidUnit.Value <= 0m)
             {
                 System.Windows.Forms.MessageBox.Show("입찰단위수량을 입력하여 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
@@ -162,87 +162,86 @@ namespace LormeRel.GarvaNia.Client.Issuer
             }
             if (((BaseEdit)this.radWarrant).EditValue.ToString().Equals("N") || ((BaseEdit)this.radWarrant).EditValue.ToString().Equals("C"))
             {
-                if (i == 0)
+                if (ratingCount == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("신용평가는 1개기관 이상 입력하셔야 합니다.", "신용평가 입력오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.cmbAgency1).Focus();
                     return;
                 }
             }
-            int num;
-            for (num = 0; num < 8; num++)
+            for (int n = 0; n < 8; n++)
             {
-                // i is passed in so each notice holds exactly the packed ratings. The signed text
-                // later lists creditRatingArray.Length entries, so the two must agree.
-                array2[num] = new AuctionNoticeInfo(i);
-                array2[num].IssuerID = frmMain.Login.UserID;
-                array2[num].IssuerName = frmMain.Login.CompanyName;
+                // ratingCount is passed in so each notice holds exactly the packed ratings. The signed
+                // text later lists creditRatingArray.Length entries, so the two must agree.
+                notices[n] = new AuctionNoticeInfo(ratingCount);
+                notices[n].IssuerID = frmMain.Login.UserID;
+                notices[n].IssuerName = frmMain.Login.CompanyName;
                 // This placeholder is always overwritten from auctionID in the next loop before
                 // anything is sent.
-                array2[num].AuctionID = -999999;
-                array2[num].IssuedBit = "N";
+                notices[n].AuctionID = -999999;
+                notices[n].IssuedBit = "N";
                 // Bond type and bond class always get the same code: "B" for the first list entry,
                 // "L" for any other.
-                array2[num].BondType = (array2[num].BondClass = ((this.cmbBondType.SelectedIndex == 0) ? "B" : "L"));
-                array2[num].BidUnit = (int)this.speBidUnit.Value;
-                array2[num].SaleDate = this.dteSaleDate.DateTime.Date;
-                array2[num].IssueDate = this.dteIssueDate.DateTime.Date;
-                array2[num].IntType = CommonLib.GetIntTypeCode(this.cmbIntType.SelectedIndex);
-                array2[num].IntPeriod = (byte)CommonLib.GetIntPeriodValue(this.cmbIntPeriod.SelectedIndex);
-                array2[num].Warrant = (string)((BaseEdit)this.radWarrant).EditValue;
-                array2[num].WarrantBY = ((Control)this.txtWarrantBy).Text.Trim();
+                notices[n].BondType = (notices[n].BondClass = ((this.cmbBondType.SelectedIndex == 0) ? "B" : "L"));
+                notices[n].BidUnit = (int)this.speBidUnit.Value;
+                notices[n].SaleDate = this.dteSaleDate.DateTime.Date;
+                notices[n].IssueDate = this.dteIssueDate.DateTime.Date;
+                notices[n].IntType = CommonLib.GetIntTypeCode(this.cmbIntType.SelectedIndex);
+                notices[n].IntPeriod = (byte)CommonLib.GetIntPeriodValue(this.cmbIntPeriod.SelectedIndex);
+                notices[n].Warrant = (string)((BaseEdit)this.radWarrant).EditValue;
+                notices[n].WarrantBY = ((Control)this.txtWarrantBy).Text.Trim();
 
                 int j;
-                for (j = 0; j < i; j++)
+                for (j = 0; j < ratingCount; j++)
                 {
-                    // Copies only slots 0..i-1 of the packed array. Slots past i in the local
-                    // array stay null.
-                    array2[num].creditRatingArray[j].Agency = array[j].Agency;
-                    array2[num].creditRatingArray[j].CreditRating = array[j].CreditRating;
-                    array2[num].creditRatingArray[j].RatingDate = array[j].RatingDate;
+                    // Copies only slots 0..ratingCount-1 of the packed array. Slots past ratingCount in
+                    // the local array stay null.
+                    notices[n].creditRatingArray[j].Agency = ratings[j].Agency;
+                    notices[n].creditRatingArray[j].CreditRating = ratings[j].CreditRating;
+                    notices[n].creditRatingArray[j].RatingDate = ratings[j].RatingDate;
                 }
                 if (((Control)this.txtFileName1).Text.Trim().Length > 0)
-                    array2[num].FileName1 = ((Control)this.txtFileName1).Text.Trim();
+                    notices[n].FileName1 = ((Control)this.txtFileName1).Text.Trim();
                 if (((Control)this.txtFileName2).Text.Trim().Length > 0)
-                    array2[num].FileName2 = ((Control)this.txtFileName2).Text.Trim();
+                    notices[n].FileName2 = ((Control)this.txtFileName2).Text.Trim();
                 if (((Control)this.txtDescript).Text.Trim().Length > 0)
-                    array2[num].Descript = ((Control)this.txtDescript).Text.Trim();
+                    notices[n].Descript = ((Control)this.txtDescript).Text.Trim();
                 if (((Control)this.txtUnderWriter).Text.Trim().Length > 0)
                 {
-                    array2[num].UnderWriterID = ((Control)this.txtUnderWriter).Name;
-                    array2[num].UnderWriterName = ((Control)this.txtUnderWriter).Text;
+                    notices[n].UnderWriterID = ((Control)this.txtUnderWriter).Name;
+                    notices[n].UnderWriterName = ((Control)this.txtUnderWriter).Text;
                 }
-                array2[num].UnlimitedMax = "N";
+                notices[n].UnlimitedMax = "N";
             }
 
             // The second pass fills the per-tranche fields. Any failure returns before signing, so
             // either all eight tranches pass or none is saved.
-            int num2 = 0;
-            string text = string.Empty;
+            int auctionAmount = 0;
+            string name = string.Empty;
             for (int k = 1; k <= 8; k++)
             {
                 // In update mode an entry of 0 means that tranche has no notice yet, and the save
                 // loop creates it instead of editing.
-                array2[k - 1].AuctionID = this.auctionID[k - 1];
-                text = this.GetBondName(k).Trim();
+                notices[k - 1].AuctionID = this.auctionID[k - 1];
+                name = this.GetBondName(k).Trim();
                 // "-1" from a getter aborts the whole apply without a message here.
-                if (text == "-1")
+                if (name == "-1")
                     return;
-                array2[k - 1].GroupName = text;
+                notices[k - 1].GroupName = name;
 
-                text = this.GetTrenchName(k).Trim();
-                if (text == "-1")
+                name = this.GetTrenchName(k).Trim();
+                if (name == "-1")
                     return;
-                array2[k - 1].DetailName = text;
-                array2[k - 1].BondName = ((array2[k - 1].DetailName.Length > 0)
-                    ? string.Format("{0}({1})", array2[k - 1].GroupName, array2[k - 1].DetailName)
-                    : array2[k - 1].GroupName);
+                notices[k - 1].DetailName = name;
+                notices[k - 1].BondName = ((notices[k - 1].DetailName.Length > 0)
+                    ? string.Format("{0}({1})", notices[k - 1].GroupName, notices[k - 1].DetailName)
+                    : notices[k - 1].GroupName);
 
-                array2[k - 1].IssueType = this.GetIssueType(k);
+                notices[k - 1].IssueType = this.GetIssueType(k);
                 // -1 is the failure value for the amount as well. The amount then becomes the
                 // planned, maximum and minimum quantity alike.
-                num2 = this.GetAuctionAmount(k);
-                if (num2 == -1)
+                auctionAmount = this.GetAuctionAmount(k);
+                if (auctionAmount == -1)
                     return;
 
                 switch (k)
@@ -368,11 +367,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
                 int bestMax;
                 // A fixed quantity: planned, maximum and minimum are all set to the same value.
-                array2[k - 1].AuctionAmount = (array2[k - 1].AuctionMax = (array2[k - 1].AuctionMin = num2));
+                notices[k - 1].AuctionAmount = (notices[k - 1].AuctionMax = (notices[k - 1].AuctionMin = auctionAmount));
                 bestMax = this.GetBestMaxUnit(k);
                 if (bestMax == -1)
                     return;
-                array2[k - 1].BestMaxUnit = bestMax;
+                notices[k - 1].BestMaxUnit = bestMax;
 
                 switch (k)
                 {
@@ -540,8 +539,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
                         break;
                 }
 
-                array2[k - 1].MaturityDate = this.GetMaturityDate(k);
-                array2[k - 1].Maturity = this.GetMaturity(k);
+                notices[k - 1].MaturityDate = this.GetMaturityDate(k);
+                notices[k - 1].Maturity = this.GetMaturity(k);
 
                 DateTime startTime = this.GetStartTime(k);
                 DateTime endTime = this.GetEndTime(k);
@@ -570,14 +569,14 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     }
                     return;
                 }
-                array2[k - 1].AuctionDate = startTime;
+                notices[k - 1].AuctionDate = startTime;
                 // Minutes are truncated to whole numbers. An end before the start gives a negative
                 // value and fails the range check.
                 TimeSpan timeSpan = endTime.Subtract(startTime);
-                array2[k - 1].AuctionTime = (int)timeSpan.TotalMinutes;
+                notices[k - 1].AuctionTime = (int)timeSpan.TotalMinutes;
                 // Allowed duration is 20 to 120 minutes inclusive. Example: 10:00 to 10:20 gives
                 // 20 and passes; 10:00 to 12:01 gives 121 and is rejected.
-                if (array2[k - 1].AuctionTime < 20 || array2[k - 1].AuctionTime > 120)
+                if (notices[k - 1].AuctionTime < 20 || notices[k - 1].AuctionTime > 120)
                 {
                     System.Windows.Forms.MessageBox.Show("입찰시간은 최소 20분에서 최대 120분가지 가능합니다.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     switch (k)
@@ -596,22 +595,22 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
                 switch (k)
                 {
-                    case 1: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions1.SelectedIndex); break;
-                    case 2: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions2.SelectedIndex); break;
-                    case 3: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions3.SelectedIndex); break;
-                    case 4: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions4.SelectedIndex); break;
-                    case 5: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions5.SelectedIndex); break;
-                    case 6: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions6.SelectedIndex); break;
-                    case 7: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions7.SelectedIndex); break;
-                    case 8: array2[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions8.SelectedIndex); break;
+                    case 1: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions1.SelectedIndex); break;
+                    case 2: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions2.SelectedIndex); break;
+                    case 3: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions3.SelectedIndex); break;
+                    case 4: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions4.SelectedIndex); break;
+                    case 5: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions5.SelectedIndex); break;
+                    case 6: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions6.SelectedIndex); break;
+                    case 7: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions7.SelectedIndex); break;
+                    case 8: notices[k - 1].Options = CommonLib.GetOptionsCode(this.cmbOptions8.SelectedIndex); break;
                 }
-                array2[k - 1].AuctionDisplay = this.GetAuctionDisplay(k);
-                array2[k - 1].BidMethod = this.GetBidMethod(k);
+                notices[k - 1].AuctionDisplay = this.GetAuctionDisplay(k);
+                notices[k - 1].BidMethod = this.GetBidMethod(k);
 
                 // Base rate and its rule are required and set only for bid method "S". For other
                 // methods these fields keep whatever the notice was constructed with, and that
                 // value is what gets signed.
-                if (array2[k - 1].BidMethod.Equals("S"))
+                if (notices[k - 1].BidMethod.Equals("S"))
                 {
                     switch (k)
                     {
@@ -648,8 +647,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
                             if (((Control)this.txtBaseRateRule8).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench8의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule8).Focus(); ((BaseEdit)this.txtBaseRateRule8).SelectAll(); return; }
                             break;
                     }
-                    array2[k - 1].BaseRate = this.GetBaseRate(k);
-                    array2[k - 1].BaseRateRule = this.GetBaseRateRule(k);
+                    notices[k - 1].BaseRate = this.GetBaseRate(k);
+                    notices[k - 1].BaseRateRule = this.GetBaseRateRule(k);
                 }
             }
 
@@ -660,55 +659,55 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 // This text is exactly what gets signed. Labels, order and formats are all part of
                 // the signed content, so any change here changes what the signature covers.
                 StringBuilder stringBuilder = new StringBuilder();
-                stringBuilder.Append(string.Format("발행자:{0}\n", array2[l].IssuerID.ToString()));
-                stringBuilder.Append(string.Format("발행구분:{0}\n", array2[l].IssuedBit));
-                stringBuilder.Append(string.Format("채권분류:{0}\n", array2[l].BondClass));
-                stringBuilder.Append(string.Format("입찰방법:{0}\n", array2[l].IssueType));
-                stringBuilder.Append(string.Format("입찰표시:{0}\n", array2[l].AuctionDisplay));
-                stringBuilder.Append(string.Format("응찰방법:{0}\n", array2[l].BidMethod));
-                stringBuilder.Append(string.Format("채권명:{0}\n", array2[l].BondName));
-                stringBuilder.Append(string.Format("채권그룹명:{0}\n", array2[l].GroupName));
-                stringBuilder.Append(string.Format("Trench명:{0}\n", array2[l].DetailName));
-                stringBuilder.Append(string.Format("이자유형:{0}\n", array2[l].IntType));
-                stringBuilder.Append(string.Format("이자주기:{0}\n", array2[l].IntPeriod));
-                stringBuilder.Append(string.Format("채권종류:{0}\n", array2[l].BondType));
-                stringBuilder.Append(string.Format("예정수량:{0}\n", array2[l].AuctionAmount));
-                stringBuilder.Append(string.Format("예정최대:{0}\n", array2[l].AuctionMax));
-                stringBuilder.Append(string.Format("예정최소:{0}\n", array2[l].AuctionMin));
-                stringBuilder.Append(string.Format("최대제한해제:{0}\n", array2[l].UnlimitedMax));
-                stringBuilder.Append(string.Format("결제일:{0:yyyy-MM-dd}\n", array2[l].SaleDate));
-                stringBuilder.Append(string.Format("기준금리:{0}\n", array2[l].BaseRate));
-                stringBuilder.Append(string.Format("산정방식:{0}\n", array2[l].BaseRateRule));
-                stringBuilder.Append(string.Format("옵션:{0}\n", array2[l].Options));
-                stringBuilder.Append(string.Format("만기일:{0:yyyy-MM-dd}\n", array2[l].MaturityDate));
-                stringBuilder.Append(string.Format("입찰시작:{0:yyyy-MM-dd HH:mm:ss}\n", array2[l].AuctionDate));
-                stringBuilder.Append(string.Format("입찰진행시간:{0}\n", array2[l].AuctionTime));
-                stringBuilder.Append(string.Format("호가단위:{0}\n", array2[l].BidUnit));
-                stringBuilder.Append(string.Format("최우선호가단위:{0}\n", array2[l].BestMaxUnit));
-                stringBuilder.Append(string.Format("보증유무:{0}\n", array2[l].Warrant));
+                stringBuilder.Append(string.Format("발행자:{0}\n", notices[l].IssuerID.ToString()));
+                stringBuilder.Append(string.Format("발행구분:{0}\n", notices[l].IssuedBit));
+                stringBuilder.Append(string.Format("채권분류:{0}\n", notices[l].BondClass));
+                stringBuilder.Append(string.Format("입찰방법:{0}\n", notices[l].IssueType));
+                stringBuilder.Append(string.Format("입찰표시:{0}\n", notices[l].AuctionDisplay));
+                stringBuilder.Append(string.Format("응찰방법:{0}\n", notices[l].BidMethod));
+                stringBuilder.Append(string.Format("채권명:{0}\n", notices[l].BondName));
+                stringBuilder.Append(string.Format("채권그룹명:{0}\n", notices[l].GroupName));
+                stringBuilder.Append(string.Format("Trench명:{0}\n", notices[l].DetailName));
+                stringBuilder.Append(string.Format("이자유형:{0}\n", notices[l].IntType));
+                stringBuilder.Append(string.Format("이자주기:{0}\n", notices[l].IntPeriod));
+                stringBuilder.Append(string.Format("채권종류:{0}\n", notices[l].BondType));
+                stringBuilder.Append(string.Format("예정수량:{0}\n", notices[l].AuctionAmount));
+                stringBuilder.Append(string.Format("예정최대:{0}\n", notices[l].AuctionMax));
+                stringBuilder.Append(string.Format("예정최소:{0}\n", notices[l].AuctionMin));
+                stringBuilder.Append(string.Format("최대제한해제:{0}\n", notices[l].UnlimitedMax));
+                stringBuilder.Append(string.Format("결제일:{0:yyyy-MM-dd}\n", notices[l].SaleDate));
+                stringBuilder.Append(string.Format("기준금리:{0}\n", notices[l].BaseRate));
+                stringBuilder.Append(string.Format("산정방식:{0}\n", notices[l].BaseRateRule));
+                stringBuilder.Append(string.Format("옵션:{0}\n", notices[l].Options));
+                stringBuilder.Append(string.Format("만기일:{0:yyyy-MM-dd}\n", notices[l].MaturityDate));
+                stringBuilder.Append(string.Format("입찰시작:{0:yyyy-MM-dd HH:mm:ss}\n", notices[l].AuctionDate));
+                stringBuilder.Append(string.Format("입찰진행시간:{0}\n", notices[l].AuctionTime));
+                stringBuilder.Append(string.Format("호가단위:{0}\n", notices[l].BidUnit));
+                stringBuilder.Append(string.Format("최우선호가단위:{0}\n", notices[l].BestMaxUnit));
+                stringBuilder.Append(string.Format("보증유무:{0}\n", notices[l].Warrant));
                 // Empty optional fields are left out of the signed text entirely, not written as
                 // blank lines.
-                if (array2[l].WarrantBY != null && array2[l].WarrantBY.Length > 0)
-                    stringBuilder.Append(string.Format("보증기관:{0}\n", array2[l].WarrantBY));
+                if (notices[l].WarrantBY != null && notices[l].WarrantBY.Length > 0)
+                    stringBuilder.Append(string.Format("보증기관:{0}\n", notices[l].WarrantBY));
                 // KrCode is never set in this method, so it is signed only if the notice carries
                 // one from construction.
-                if (array2[l].KrCode != null && array2[l].KrCode.Length > 0)
-                    stringBuilder.Append(string.Format("KRCode:{0}\n", array2[l].KrCode));
-                if (array2[l].FileName1 != null && array2[l].FileName1.Length > 0)
-                    stringBuilder.Append(string.Format("첨부파일1:{0}\n", array2[l].FileName1));
-                if (array2[l].FileName2 != null && array2[l].FileName2.Length > 0)
-                    stringBuilder.Append(string.Format("첨부파일2:{0}\n", array2[l].FileName2));
-                if (array2[l].Descript != null && array2[l].Descript.Length > 0)
-                    stringBuilder.Append(string.Format("전달사항:{0}\n", array2[l].Descript));
-                if (array2[l].UnderWriterID != null && array2[l].UnderWriterID.Length > 0)
-                    stringBuilder.Append(string.Format("잔액인수증권사:{0}\n", array2[l].UnderWriterID));
-                if (array2[l].UnderWriterName != null && array2[l].UnderWriterName.Length > 0)
-                    stringBuilder.Append(string.Format("잔액인수증권사 내용:{0}\n", array2[l].UnderWriterName));
-                for (int m = 0; m < array2[l].creditRatingArray.Length; m++)
+                if (notices[l].KrCode != null && notices[l].KrCode.Length > 0)
+                    stringBuilder.Append(string.Format("KRCode:{0}\n", notices[l].KrCode));
+                if (notices[l].FileName1 != null && notices[l].FileName1.Length > 0)
+                    stringBuilder.Append(string.Format("첨부파일1:{0}\n", notices[l].FileName1));
+                if (notices[l].FileName2 != null && notices[l].FileName2.Length > 0)
+                    stringBuilder.Append(string.Format("첨부파일2:{0}\n", notices[l].FileName2));
+                if (notices[l].Descript != null && notices[l].Descript.Length > 0)
+                    stringBuilder.Append(string.Format("전달사항:{0}\n", notices[l].Descript));
+                if (notices[l].UnderWriterID != null && notices[l].UnderWriterID.Length > 0)
+                    stringBuilder.Append(string.Format("잔액인수증권사:{0}\n", notices[l].UnderWriterID));
+                if (notices[l].UnderWriterName != null && notices[l].UnderWriterName.Length > 0)
+                    stringBuilder.Append(string.Format("잔액인수증권사 내용:{0}\n", notices[l].UnderWriterName));
+                for (int m = 0; m < notices[l].creditRatingArray.Length; m++)
                 {
-                    stringBuilder.Append(string.Format("신용평가기관{0}:{1}\n", m + 1, array2[l].creditRatingArray[m].Agency));
-                    stringBuilder.Append(string.Format("신용등급{0}:{1}\n", m + 1, array2[l].creditRatingArray[m].CreditRating));
-                    stringBuilder.Append(string.Format("신용평가일{0}:{1:yyyy-MM-dd}\n", m + 1, array2[l].creditRatingArray[m].RatingDate));
+                    stringBuilder.Append(string.Format("신용평가기관{0}:{1}\n", m + 1, notices[l].creditRatingArray[m].Agency));
+                    stringBuilder.Append(string.Format("신용등급{0}:{1}\n", m + 1, notices[l].creditRatingArray[m].CreditRating));
+                    stringBuilder.Append(string.Format("신용평가일{0}:{1:yyyy-MM-dd}\n", m + 1, notices[l].creditRatingArray[m].RatingDate));
                 }
                 // The password returned by the signing call is kept, so later tranches sign with
                 // it. It is cleared on error, so the next attempt does not reuse it.
@@ -720,22 +719,22 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     return;
                 }
                 this.certPW = certResult.certPW;
-                array2[l].SignData = certResult.signData;
-                bool flag = false;
+                notices[l].SignData = certResult.signData;
+                bool saved = false;
                 if (!this.bUpdate)
                 {
                     try
                     {
                         // An ID of 0 is treated as a failed save.
-                        this.auctionID[l] = issuerHelper.SaveAuctionNotice(array2[l]);
-                        flag = this.auctionID[l] != 0;
+                        this.auctionID[l] = issuerHelper.SaveAuctionNotice(notices[l]);
+                        saved = this.auctionID[l] != 0;
                     }
                     catch (Exception ex)
                     {
                         System.Windows.Forms.MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류1", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
-                    if (!flag)
+                    if (!saved)
                     {
                         System.Windows.Forms.MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.", "오류2", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
@@ -747,14 +746,14 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     {
                         // Even in update mode, tranches with no stored ID are created rather than
                         // edited.
-                        if (array2[l].AuctionID == 0)
+                        if (notices[l].AuctionID == 0)
                         {
-                            this.auctionID[l] = issuerHelper.SaveAuctionNotice(array2[l]);
-                            flag = this.auctionID[l] != 0;
+                            this.auctionID[l] = issuerHelper.SaveAuctionNotice(notices[l]);
+                            saved = this.auctionID[l] != 0;
                         }
                         else
                         {
-                            flag = issuerHelper.EditAuctionNotice(array2[l]);
+                            saved = issuerHelper.EditAuctionNotice(notices[l]);
                         }
                     }
                     catch (Exception ex2)
@@ -762,7 +761,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                         System.Windows.Forms.MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex2.Message, "오류3", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
                     }
-                    if (!flag)
+                    if (!saved)
                     {
                         System.Windows.Forms.MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.", "오류4", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         return;
@@ -772,11 +771,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
             // Attachments are handled only after all eight notices are saved. A file failure
             // therefore never undoes the saved notices.
-            bool flag2 = true;
-            string text2 = null;
-            string text3 = null;
+            bool filesSaved = true;
+            string savedFile1 = null;
+            string savedFile2 = null;
             // Files are uploaded, replaced or deleted only when btnCancel1 is disabled. Otherwise
-            // text2 stays null.
+            // savedFile1 stays null.
             if (!((Control)this.btnCancel1).Enabled)
             {
                 // A name in the box with an existing old file means replace. Without an old file
@@ -784,14 +783,14 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 if (((Control)this.txtFileName1).Text.Length > 0)
                 {
                     if (this.oldFile1 != null && this.oldFile1.Length > 0)
-                        text2 = this.ReplaceFile(this.oldFile1, this.fileName1);
+                        savedFile1 = this.ReplaceFile(this.oldFile1, this.fileName1);
                     else
-                        text2 = this.UploadFile(this.fileName1);
+                        savedFile1 = this.UploadFile(this.fileName1);
 
                     // A null result from upload or replace marks the file step as failed and skips
                     // SetFileName for every tranche.
-                    if (text2 == null)
-                        flag2 = false;
+                    if (savedFile1 == null)
+                        filesSaved = false;
                 }
                 else if (this.oldFile1 != null && this.oldFile1.Length > 0)
                 {
@@ -803,29 +802,29 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 if (((Control)this.txtFileName2).Text.Length > 0)
                 {
                     if (this.oldFile2 != null && this.oldFile2.Length > 0)
-                        text3 = this.ReplaceFile(this.oldFile2, this.fileName2);
+                        savedFile2 = this.ReplaceFile(this.oldFile2, this.fileName2);
                     else
-                        text3 = this.UploadFile(this.fileName2);
+                        savedFile2 = this.UploadFile(this.fileName2);
 
-                    if (text3 == null)
-                        flag2 = false;
+                    if (savedFile2 == null)
+                        filesSaved = false;
                 }
                 else if (this.oldFile2 != null && this.oldFile2.Length > 0)
                 {
                     this.DeleteFile(this.oldFile2);
                 }
             }
-            if (flag2)
+            if (filesSaved)
             {
-                // The same two names go to all eight notices. flag2 stays false once any call
+                // The same two names go to all eight notices. filesSaved stays false once any call
                 // fails.
                 for (int n = 0; n < this.auctionID.Length; n++)
                 {
-                    // text2 and text3 stay null for an untouched or deleted file.
-                    flag2 = issuerHelper.SetFileName(this.auctionID[n], text2, text3) && flag2;
+                    // savedFile1 and savedFile2 stay null for an untouched or deleted file.
+                    filesSaved = issuerHelper.SetFileName(this.auctionID[n], savedFile1, savedFile2) && filesSaved;
                 }
             }
-            if (!flag2)
+            if (!filesSaved)
             {
                 // The notices are already saved at this point, so the message reports success with
                 // a file problem and the form closes anyway.
