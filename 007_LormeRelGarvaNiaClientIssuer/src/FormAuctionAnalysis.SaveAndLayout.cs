@@ -111,32 +111,32 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			int chartHeight = avlHeight / 2;
 		
 			// 차트
-			this.pnlChart1.Width = avlWidth/3;
-			this.pnlChart1.Height = avlHeight/2;
+			this.pnlChart1.Width = chartWidth;
+			this.pnlChart1.Height = chartHeight;
 
-			this.pnlChart2.Left = this.pnlChart1.Left + avlWidth/3+gap;
-			this.pnlChart2.Width = avlWidth/3;
-			this.pnlChart2.Height = avlHeight/2;
+			this.pnlChart2.Left = this.pnlChart1.Left + chartWidth+gap;
+			this.pnlChart2.Width = chartWidth;
+			this.pnlChart2.Height = chartHeight;
 
-			this.pnlChart3.Left = this.pnlChart2.Left + avlWidth/3+gap;
-			this.pnlChart3.Width = avlWidth/3;
-			this.pnlChart3.Height = avlHeight/2;
+			this.pnlChart3.Left = this.pnlChart2.Left + chartWidth+gap;
+			this.pnlChart3.Width = chartWidth;
+			this.pnlChart3.Height = chartHeight;
 
-			this.pnlChart4.Top = this.pnlChart1.Top+ avlHeight/2+gap;
-			this.pnlChart4.Width = avlWidth/3;
-			this.pnlChart4.Height = avlHeight/2;
+			this.pnlChart4.Top = this.pnlChart1.Top+ chartHeight+gap;
+			this.pnlChart4.Width = chartWidth;
+			this.pnlChart4.Height = chartHeight;
 
 			// The bottom row reuses the column positions and row top already set above, so the top
 			// row has to be placed first.
 			this.pnlChart5.Top = this.pnlChart4.Top;
 			this.pnlChart5.Left = this.pnlChart2.Left;
-			this.pnlChart5.Width = avlWidth/3;
-			this.pnlChart5.Height = avlHeight/2;
+			this.pnlChart5.Width = chartWidth;
+			this.pnlChart5.Height = chartHeight;
 			
 			this.pnlChart6.Top = this.pnlChart4.Top;
 			this.pnlChart6.Left = this.pnlChart3.Left;
-			this.pnlChart6.Width = avlWidth/3;
-			this.pnlChart6.Height = avlHeight/2;
+			this.pnlChart6.Width = chartWidth;
+			this.pnlChart6.Height = chartHeight;
 
 			this.pnlMain.ResumeLayout();
 		}
