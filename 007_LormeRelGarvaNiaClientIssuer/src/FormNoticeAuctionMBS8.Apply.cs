@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using LormeRel.GarvaNia.Client.Common;
 using LormeRel.GarvaNia.Server.Remoting.Issuer;
 
@@ -21,15 +20,15 @@ namespace LormeRel.GarvaNia.Client.Issuer
             CreditRatingInfo[] ratings = new CreditRatingInfo[3];
             // A row counts only when the agency has a value and non-blank text. A rating or date
             // without an agency is ignored, not rejected.
-            if ((object)((BaseEdit)this.cmbAgency1).EditValue != null && ((Control)this.cmbAgency1).Text.Trim().Length > 0)
+            if (this.cmbAgency1.EditValue != null && this.cmbAgency1.Text.Trim().Length > 0)
             {
-                if (((Control)this.cmbCreditRating1).Text.Equals(""))
+                if (this.cmbCreditRating1.Text.Equals(""))
                 {
                     System.Windows.Forms.MessageBox.Show("첫번째 신용평가의 등급을 입력하여 주십시오.", "신용평가정보 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.cmbCreditRating1).Focus();
                     return;
                 }
-                if (((Control)this.dteRating1).Text.Equals(""))
+                if (this.dteRating1.Text.Equals(""))
                 {
                     System.Windows.Forms.MessageBox.Show("첫번째 신용평가의 평가일을 입력하여 주십시오.", "신용평가정보 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.dteRating1).Focus();
@@ -44,20 +43,20 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     return;
                 }
                 ratings[ratingCount] = new CreditRatingInfo();
-                ratings[ratingCount].Agency = ((Control)this.cmbAgency1).Text.Trim();
-                ratings[ratingCount].CreditRating = ((Control)this.cmbCreditRating1).Text.Trim();
+                ratings[ratingCount].Agency = this.cmbAgency1.Text.Trim();
+                ratings[ratingCount].CreditRating = this.cmbCreditRating1.Text.Trim();
                 ratings[ratingCount].RatingDate = this.dteRating1.DateTime;
                 ratingCount++;
             }
-            if ((object)((BaseEdit)this.cmbAgency2).EditValue != null && ((Control)this.cmbAgency2).Text.Trim().Length > 0)
+            if (this.cmbAgency2.EditValue != null && this.cmbAgency2.Text.Trim().Length > 0)
             {
-                if (((Control)this.cmbCreditRating2).Text.Equals(""))
+                if (this.cmbCreditRating2.Text.Equals(""))
                 {
                     System.Windows.Forms.MessageBox.Show("두번째 신용평가의 등급을 입력하여 주십시오.", "신용평가정보 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.cmbCreditRating2).Focus();
                     return;
                 }
-                if (((Control)this.dteRating2).Text.Equals(""))
+                if (this.dteRating2.Text.Equals(""))
                 {
                     System.Windows.Forms.MessageBox.Show("두번째 신용평가의 평가일을 입력하여 주십시오.", "신용평가정보 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.dteRating2).Focus();
@@ -70,20 +69,20 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     return;
                 }
                 ratings[ratingCount] = new CreditRatingInfo();
-                ratings[ratingCount].Agency = ((Control)this.cmbAgency2).Text.Trim();
-                ratings[ratingCount].CreditRating = ((Control)this.cmbCreditRating2).Text.Trim();
+                ratings[ratingCount].Agency = this.cmbAgency2.Text.Trim();
+                ratings[ratingCount].CreditRating = this.cmbCreditRating2.Text.Trim();
                 ratings[ratingCount].RatingDate = this.dteRating2.DateTime;
                 ratingCount++;
             }
-            if ((object)((BaseEdit)this.cmbAgency3).EditValue != null && ((Control)this.cmbAgency3).Text.Trim().Length > 0)
+            if (this.cmbAgency3.EditValue != null && this.cmbAgency3.Text.Trim().Length > 0)
             {
-                if (((Control)this.cmbCreditRating3).Text.Equals(""))
+                if (this.cmbCreditRating3.Text.Equals(""))
                 {
                     System.Windows.Forms.MessageBox.Show("세번째 신용평가의 등급을 입력하여 주십시오.", "신용평가정보 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.cmbCreditRating3).Focus();
                     return;
                 }
-                if (((Control)this.dteRating3).Text.Equals(""))
+                if (this.dteRating3.Text.Equals(""))
                 {
                     System.Windows.Forms.MessageBox.Show("세번째 신용평가의 평가일을 입력하여 주십시오.", "신용평가정보 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.dteRating3).Focus();
@@ -96,8 +95,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     return;
                 }
                 ratings[ratingCount] = new CreditRatingInfo();
-                ratings[ratingCount].Agency = ((Control)this.cmbAgency3).Text.Trim();
-                ratings[ratingCount].CreditRating = ((Control)this.cmbCreditRating3).Text.Trim();
+                ratings[ratingCount].Agency = this.cmbAgency3.Text.Trim();
+                ratings[ratingCount].CreditRating = this.cmbCreditRating3.Text.Trim();
                 ratings[ratingCount].RatingDate = this.dteRating3.DateTime;
                 ratingCount++;
             }
@@ -151,16 +150,16 @@ namespace LormeRel.GarvaNia.Client.Issuer
             }
             // "Y" and "C" require a guarantor. "N" and "C" require at least one rating, so "C"
             // requires both.
-            if (((BaseEdit)this.radWarrant).EditValue.ToString().Equals("Y") || ((BaseEdit)this.radWarrant).EditValue.ToString().Equals("C"))
+            if (this.radWarrant.EditValue.ToString().Equals("Y") || this.radWarrant.EditValue.ToString().Equals("C"))
             {
-                if (((Control)this.txtWarrantBy).Text.Trim().Length == 0)
+                if (this.txtWarrantBy.Text.Trim().Length == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("보증기관을 입력하여 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     ((Control)this.txtWarrantBy).Focus();
                     return;
                 }
             }
-            if (((BaseEdit)this.radWarrant).EditValue.ToString().Equals("N") || ((BaseEdit)this.radWarrant).EditValue.ToString().Equals("C"))
+            if (this.radWarrant.EditValue.ToString().Equals("N") || this.radWarrant.EditValue.ToString().Equals("C"))
             {
                 if (ratingCount == 0)
                 {
@@ -188,8 +187,8 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 notices[n].IssueDate = this.dteIssueDate.DateTime.Date;
                 notices[n].IntType = CommonLib.GetIntTypeCode(this.cmbIntType.SelectedIndex);
                 notices[n].IntPeriod = (byte)CommonLib.GetIntPeriodValue(this.cmbIntPeriod.SelectedIndex);
-                notices[n].Warrant = (string)((BaseEdit)this.radWarrant).EditValue;
-                notices[n].WarrantBY = ((Control)this.txtWarrantBy).Text.Trim();
+                notices[n].Warrant = (string)this.radWarrant.EditValue;
+                notices[n].WarrantBY = this.txtWarrantBy.Text.Trim();
 
                 int j;
                 for (j = 0; j < ratingCount; j++)
@@ -200,16 +199,16 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     notices[n].creditRatingArray[j].CreditRating = ratings[j].CreditRating;
                     notices[n].creditRatingArray[j].RatingDate = ratings[j].RatingDate;
                 }
-                if (((Control)this.txtFileName1).Text.Trim().Length > 0)
-                    notices[n].FileName1 = ((Control)this.txtFileName1).Text.Trim();
-                if (((Control)this.txtFileName2).Text.Trim().Length > 0)
-                    notices[n].FileName2 = ((Control)this.txtFileName2).Text.Trim();
-                if (((Control)this.txtDescript).Text.Trim().Length > 0)
-                    notices[n].Descript = ((Control)this.txtDescript).Text.Trim();
-                if (((Control)this.txtUnderWriter).Text.Trim().Length > 0)
+                if (this.txtFileName1.Text.Trim().Length > 0)
+                    notices[n].FileName1 = this.txtFileName1.Text.Trim();
+                if (this.txtFileName2.Text.Trim().Length > 0)
+                    notices[n].FileName2 = this.txtFileName2.Text.Trim();
+                if (this.txtDescript.Text.Trim().Length > 0)
+                    notices[n].Descript = this.txtDescript.Text.Trim();
+                if (this.txtUnderWriter.Text.Trim().Length > 0)
                 {
-                    notices[n].UnderWriterID = ((Control)this.txtUnderWriter).Name;
-                    notices[n].UnderWriterName = ((Control)this.txtUnderWriter).Text;
+                    notices[n].UnderWriterID = this.txtUnderWriter.Name;
+                    notices[n].UnderWriterName = this.txtUnderWriter.Text;
                 }
                 notices[n].UnlimitedMax = "N";
             }
@@ -615,36 +614,36 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     switch (k)
                     {
                         case 1:
-                            if (((Control)this.txtBaseRate1).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench1의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate1).Focus(); ((BaseEdit)this.txtBaseRate1).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule1).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench1의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule1).Focus(); ((BaseEdit)this.txtBaseRateRule1).SelectAll(); return; }
+                            if (this.txtBaseRate1.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench1의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate1).Focus(); this.txtBaseRate1.SelectAll(); return; }
+                            if (this.txtBaseRateRule1.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench1의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule1).Focus(); this.txtBaseRateRule1.SelectAll(); return; }
                             break;
                         case 2:
-                            if (((Control)this.txtBaseRate2).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench2의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate2).Focus(); ((BaseEdit)this.txtBaseRate2).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule2).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench2의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule2).Focus(); ((BaseEdit)this.txtBaseRateRule2).SelectAll(); return; }
+                            if (this.txtBaseRate2.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench2의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate2).Focus(); this.txtBaseRate2.SelectAll(); return; }
+                            if (this.txtBaseRateRule2.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench2의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule2).Focus(); this.txtBaseRateRule2.SelectAll(); return; }
                             break;
                         case 3:
-                            if (((Control)this.txtBaseRate3).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench3의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate3).Focus(); ((BaseEdit)this.txtBaseRate3).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule3).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench3의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule3).Focus(); ((BaseEdit)this.txtBaseRateRule3).SelectAll(); return; }
+                            if (this.txtBaseRate3.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench3의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate3).Focus(); this.txtBaseRate3.SelectAll(); return; }
+                            if (this.txtBaseRateRule3.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench3의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule3).Focus(); this.txtBaseRateRule3.SelectAll(); return; }
                             break;
                         case 4:
-                            if (((Control)this.txtBaseRate4).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench4의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate4).Focus(); ((BaseEdit)this.txtBaseRate4).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule4).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench4의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule4).Focus(); ((BaseEdit)this.txtBaseRateRule4).SelectAll(); return; }
+                            if (this.txtBaseRate4.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench4의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate4).Focus(); this.txtBaseRate4.SelectAll(); return; }
+                            if (this.txtBaseRateRule4.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench4의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule4).Focus(); this.txtBaseRateRule4.SelectAll(); return; }
                             break;
                         case 5:
-                            if (((Control)this.txtBaseRate5).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench5의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate5).Focus(); ((BaseEdit)this.txtBaseRate5).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule5).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench5의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule5).Focus(); ((BaseEdit)this.txtBaseRateRule5).SelectAll(); return; }
+                            if (this.txtBaseRate5.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench5의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate5).Focus(); this.txtBaseRate5.SelectAll(); return; }
+                            if (this.txtBaseRateRule5.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench5의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule5).Focus(); this.txtBaseRateRule5.SelectAll(); return; }
                             break;
                         case 6:
-                            if (((Control)this.txtBaseRate6).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench6의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate6).Focus(); ((BaseEdit)this.txtBaseRate6).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule6).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench6의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule6).Focus(); ((BaseEdit)this.txtBaseRateRule6).SelectAll(); return; }
+                            if (this.txtBaseRate6.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench6의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate6).Focus(); this.txtBaseRate6.SelectAll(); return; }
+                            if (this.txtBaseRateRule6.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench6의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule6).Focus(); this.txtBaseRateRule6.SelectAll(); return; }
                             break;
                         case 7:
-                            if (((Control)this.txtBaseRate7).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench7의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate7).Focus(); ((BaseEdit)this.txtBaseRate7).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule7).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench7의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule7).Focus(); ((BaseEdit)this.txtBaseRateRule7).SelectAll(); return; }
+                            if (this.txtBaseRate7.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench7의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate7).Focus(); this.txtBaseRate7.SelectAll(); return; }
+                            if (this.txtBaseRateRule7.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench7의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule7).Focus(); this.txtBaseRateRule7.SelectAll(); return; }
                             break;
                         case 8:
-                            if (((Control)this.txtBaseRate8).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench8의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate8).Focus(); ((BaseEdit)this.txtBaseRate8).SelectAll(); return; }
-                            if (((Control)this.txtBaseRateRule8).Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench8의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule8).Focus(); ((BaseEdit)this.txtBaseRateRule8).SelectAll(); return; }
+                            if (this.txtBaseRate8.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench8의 기준금리 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRate8).Focus(); this.txtBaseRate8.SelectAll(); return; }
+                            if (this.txtBaseRateRule8.Text.Trim() == "") { System.Windows.Forms.MessageBox.Show("Trench8의 산정방식 항목을 입력해 주십시오.", "입력 오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); ((Control)this.txtBaseRateRule8).Focus(); this.txtBaseRateRule8.SelectAll(); return; }
                             break;
                     }
                     notices[k - 1].BaseRate = this.GetBaseRate(k);
@@ -776,11 +775,11 @@ namespace LormeRel.GarvaNia.Client.Issuer
             string savedFile2 = null;
             // Files are uploaded, replaced or deleted only when btnCancel1 is disabled. Otherwise
             // savedFile1 stays null.
-            if (!((Control)this.btnCancel1).Enabled)
+            if (!this.btnCancel1.Enabled)
             {
                 // A name in the box with an existing old file means replace. Without an old file
                 // it means upload. An empty box with an old file means delete.
-                if (((Control)this.txtFileName1).Text.Length > 0)
+                if (this.txtFileName1.Text.Length > 0)
                 {
                     if (this.oldFile1 != null && this.oldFile1.Length > 0)
                         savedFile1 = this.ReplaceFile(this.oldFile1, this.fileName1);
@@ -797,9 +796,9 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     this.DeleteFile(this.oldFile1);
                 }
             }
-            if (!((Control)this.btnCancel2).Enabled)
+            if (!this.btnCancel2.Enabled)
             {
-                if (((Control)this.txtFileName2).Text.Length > 0)
+                if (this.txtFileName2.Text.Length > 0)
                 {
                     if (this.oldFile2 != null && this.oldFile2.Length > 0)
                         savedFile2 = this.ReplaceFile(this.oldFile2, this.fileName2);
