@@ -170,7 +170,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		{
 			// Switches on the visible text, so the item captions in the bond type list must match
 			// these cases exactly. Types not listed leave the guarantee controls as they were.
-			switch (((Control)cmbBondType).Text) 
+			switch (cmbBondType.Text) 
 			{
                 case "국채":
                 case "통안채":
@@ -296,7 +296,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
             // For this issue type the upper limit equals the issue amount and the lower limit and
             // per-bidder cap are left untouched.
-            if (((Control)cmbIssueType).Text.Equals("매출"))
+            if (cmbIssueType.Text.Equals("매출"))
             {
                 speAuctionMax.Value = speAuctionAmount.Value;
             }
@@ -337,7 +337,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			// Changing only the bid unit does not recompute the 120%/80% limits; only the
 			// equal-to-amount case is refreshed here.
 			if (speAuctionAmount.Value == 0 || speBidUnit.Value == 0) return;
-            if (((Control)cmbIssueType).Text.Equals("매출"))
+            if (cmbIssueType.Text.Equals("매출"))
             {
                 speAuctionMax.Value = speAuctionAmount.Value;
             }

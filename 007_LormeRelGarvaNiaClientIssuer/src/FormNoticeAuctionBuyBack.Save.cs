@@ -279,7 +279,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			}
 			
 			// The (int) cast truncates the spin value first, so 150.7 is compared as 150.
-			if((decimal)((int)speAuctionMin.Value) < speBidUnit.Value)
+			if((int)speAuctionMin.Value < speBidUnit.Value)
 			{
 				MessageBox.Show("발행최소수량은 입찰단위수량보다 작을 수 없습니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionMin.Focus();
@@ -293,7 +293,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				return;
 			}
 
-			if(speBidUnit.Value != 0 && ((decimal)((int)speAuctionMin.Value) % speBidUnit.Value) != 0)
+			if(speBidUnit.Value != 0 && ((int)speAuctionMin.Value % speBidUnit.Value) != 0)
 			{
 				MessageBox.Show("발행최소수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionMin.Focus();
@@ -314,7 +314,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				return;
 			}
 
-			if(speBidUnit.Value != 0 && ((decimal)((int)speAuctionMax.Value) % speBidUnit.Value) != 0)
+			if(speBidUnit.Value != 0 && ((int)speAuctionMax.Value % speBidUnit.Value) != 0)
 			{
 				MessageBox.Show("발행최대수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				speAuctionMax.Focus();

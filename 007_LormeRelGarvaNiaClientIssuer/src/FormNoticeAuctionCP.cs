@@ -324,7 +324,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			// Quantity rules, shown with a bid unit of 10. Amount 100, minimum 30 and maximum 150
 			// pass. Minimums of 5, 35 or 110 fail, as do maximums of 90 or 155. Minimum and
 			// maximum are cut to int before comparing, so 30.7 counts as 30.
-			if((decimal)(int)speAuctionMin.Value < speBidUnit.Value)
+			if((int)speAuctionMin.Value < speBidUnit.Value)
 			{
 				MessageBox.Show("발행최소수량은 입찰단위수량보다 작을 수 없습니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);  
 				speAuctionMin.Focus();
@@ -336,7 +336,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				speAuctionMax.Focus();
 				return;
 			}
-			if ((decimal)(int)speAuctionMin.Value % speBidUnit.Value != 0)
+			if ((int)speAuctionMin.Value % speBidUnit.Value != 0)
 			{
 				MessageBox.Show("발행최소수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);  
 				speAuctionMin.Focus();
@@ -359,7 +359,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				speAuctionMax.Focus();
 				return;
 			}
-			if((decimal)(int)speAuctionMax.Value % speBidUnit.Value != 0)
+			if((int)speAuctionMax.Value % speBidUnit.Value != 0)
 			{
 				MessageBox.Show("발행최대수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);  
 				speAuctionMax.Focus();

@@ -321,7 +321,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			{
 				// Min must be at least one bid unit, no more than the amount, and a multiple of
 				// the unit. With unit 10 and amount 500, 10 to 500 in steps of 10 pass.
-				if((decimal)((int)this.speAuctionMin.Value) < this.speBidUnit.Value)
+				if((int)this.speAuctionMin.Value < this.speBidUnit.Value)
 				{
 					MessageBox.Show("발행최소수량은 입찰단위수량보다 작을 수 없습니다.", "입력 오류",
 						MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -335,7 +335,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					this.speAuctionMax.Focus();
 					return;
 				}
-				else if((decimal)((int)this.speAuctionMin.Value) % this.speBidUnit.Value != 0)
+				else if((int)this.speAuctionMin.Value % this.speBidUnit.Value != 0)
 				{
 					MessageBox.Show("발행최소수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류",
 						MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -360,7 +360,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				this.speAuctionMax.Focus();
 				return;
 			}
-			else if((decimal)((int)this.speAuctionMax.Value) % this.speBidUnit.Value != 0)
+			else if((int)this.speAuctionMax.Value % this.speBidUnit.Value != 0)
 			{
 				MessageBox.Show("발행최대수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
