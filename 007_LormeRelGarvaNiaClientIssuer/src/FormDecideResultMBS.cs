@@ -1690,7 +1690,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
         {
             if (this.txtIssueAmount.Text.Trim().Length != 0)
             {
-                decimal issueRate = new decimal(0);
+                decimal issueRate = 0m;
                 this.cntSuccessOrder = 0;
                 // Zero, which is also what an unparsable entry becomes, clears the rate and leaves
                 // cntSuccessOrder at 0.
