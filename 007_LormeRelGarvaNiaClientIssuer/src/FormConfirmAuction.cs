@@ -90,7 +90,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 ds = h.GetAuctionInfo(this.auctionID);
                 // An empty result throws on Rows[0], and the catch below reports it and closes the
                 // form. Status "2" means the auction has already been confirmed.
-                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals("2"))
+                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM))
                 {
                     MessageBox.Show("이미 개시확인이 완료되었습니다.",
                                                     "개시확인 완료",

@@ -53,7 +53,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 ds = helper.GetAuctionInfo(auctionID);
                 // Status "2" means the opening is already confirmed. An empty result table throws
                 // here and is reported as a server failure.
-                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals("2"))
+                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM))
                 {
                     MessageBox.Show("이미 개시확인이 완료되었습니다.", "개시확인 완료", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Close();

@@ -1686,7 +1686,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 ds = issuerHelper.GetAuctionInfo(auctionID);
 
                 // 이미 개시확인이 진행된 경우
-                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals("2"))
+                if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM))
                 {
                     MessageBox.Show("이미 개시확인이 완료되었습니다.", "개시확인 완료"
                         , MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -1657,7 +1657,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				// A status of "2" means the opening is already confirmed, so the form closes
 				// without showing the details. An empty result table throws inside this try and
 				// also closes the form.
-				if ( ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals("2") )
+				if ( ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM) )
 				{
 					MessageBox.Show("이미 개시확인이 완료되었습니다.", "개시확인 완료",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -60,7 +60,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				// and the form closes.
 				ds = aucHelper.GetAuctionInfo(auctionID);
 				// 이미 개시확인이 완료된 경우에는 실행되지 않는다.
-				if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals("2"))
+				if (ds.Tables[0].Rows[0]["AUCTIONSTATUS"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM))
 				{
 					MessageBox.Show("이미 개시확인이 완료되었습니다.", "개시확인 완료", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					this.Close();

@@ -1650,7 +1650,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
 				// Status "2" means the opening is already confirmed, so the form closes before any
 				// data is shown.
-				if(ds.Tables[0].Rows[0]["AuctionStatus"].ToString().Equals("2"))
+				if(ds.Tables[0].Rows[0]["AuctionStatus"].ToString().Equals(AuctionStatus.AUCTIONCONFIRM))
 				{
 					MessageBox.Show("이미 개시확인이 완료되었습니다.", "개시확인 완료", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					this.Close();
