@@ -321,7 +321,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			{
 				// Min must be at least one bid unit, no more than the amount, and a multiple of
 				// the unit. With unit 10 and amount 500, 10 to 500 in steps of 10 pass.
-				if((decimal)((int)this.speAuctionMin.Value) < this.speBidUnit.Value)
+				if((int)this.speAuctionMin.Value < this.speBidUnit.Value)
 				{
 					MessageBox.Show("발행최소수량은 입찰단위수량보다 작을 수 없습니다.", "입력 오류",
 						MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -335,7 +335,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					this.speAuctionMax.Focus();
 					return;
 				}
-				else if((decimal)((int)this.speAuctionMin.Value) % this.speBidUnit.Value != 0)
+				else if((int)this.speAuctionMin.Value % this.speBidUnit.Value != 0)
 				{
 					MessageBox.Show("발행최소수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류",
 						MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -360,7 +360,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 				this.speAuctionMax.Focus();
 				return;
 			}
-			else if((decimal)((int)this.speAuctionMax.Value) % this.speBidUnit.Value != 0)
+			else if((int)this.speAuctionMax.Value % this.speBidUnit.Value != 0)
 			{
 				MessageBox.Show("발행최대수량은 입찰단위수량의 정수배 이어야 합니다.", "입력 오류",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1010,16 +1010,16 @@ namespace LormeRel.GarvaNia.Client.Issuer
 					popupHtml = msgPopup.Replace("&#123","{").Replace("&#125;","}");
 					
 					//입찰공시 팝업 수정
-					int num = 0;
+					int popupNo = 0;
 					try
 					{
 						// Editing only updates an existing popup. A popup number of 0 counts as
 						// popup failure, and no new popup is created.
-						num = ih.GetPopupNo(this.auctionID);
+						popupNo = ih.GetPopupNo(this.auctionID);
 
-						if(num != 0)
+						if(popupNo != 0)
 						{
-							isPopup = ih.EditAuctionPopup(num,
+							isPopup = ih.EditAuctionPopup(popupNo,
 								frmMain.Login.CompanyName + " 채권발행 안내",
 								popupHtml,
 								(int)dr["POPUPWIDTH"],

@@ -100,43 +100,43 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			// Fixed margins taken off the panel width and height before splitting. The integer
 			// division drops any remainder, so up to 2 pixels of width and 1 of height stay
 			// unused.
-			int offset1 = 26;
-			int offset2 = 101;
-			int offset3 = 6;
+			int marginWidth = 26;
+			int marginHeight = 101;
+			int gap = 6;
 			
-			int avlWidth = this.pnlMain.Width - offset1;
-			int avleachW = avlWidth / 3;
+			int avlWidth = this.pnlMain.Width - marginWidth;
+			int chartWidth = avlWidth / 3;
 
-			int avlHeight = this.pnlMain.Height - offset2;
-			int avleachH = avlHeight / 2;
+			int avlHeight = this.pnlMain.Height - marginHeight;
+			int chartHeight = avlHeight / 2;
 		
 			// 차트
-			this.pnlChart1.Width = avlWidth/3;
-			this.pnlChart1.Height = avlHeight/2;
+			this.pnlChart1.Width = chartWidth;
+			this.pnlChart1.Height = chartHeight;
 
-			this.pnlChart2.Left = this.pnlChart1.Left + avlWidth/3+offset3;
-			this.pnlChart2.Width = avlWidth/3;
-			this.pnlChart2.Height = avlHeight/2;
+			this.pnlChart2.Left = this.pnlChart1.Left + chartWidth+gap;
+			this.pnlChart2.Width = chartWidth;
+			this.pnlChart2.Height = chartHeight;
 
-			this.pnlChart3.Left = this.pnlChart2.Left + avlWidth/3+offset3;
-			this.pnlChart3.Width = avlWidth/3;
-			this.pnlChart3.Height = avlHeight/2;
+			this.pnlChart3.Left = this.pnlChart2.Left + chartWidth+gap;
+			this.pnlChart3.Width = chartWidth;
+			this.pnlChart3.Height = chartHeight;
 
-			this.pnlChart4.Top = this.pnlChart1.Top+ avlHeight/2+offset3;
-			this.pnlChart4.Width = avlWidth/3;
-			this.pnlChart4.Height = avlHeight/2;
+			this.pnlChart4.Top = this.pnlChart1.Top+ chartHeight+gap;
+			this.pnlChart4.Width = chartWidth;
+			this.pnlChart4.Height = chartHeight;
 
 			// The bottom row reuses the column positions and row top already set above, so the top
 			// row has to be placed first.
 			this.pnlChart5.Top = this.pnlChart4.Top;
 			this.pnlChart5.Left = this.pnlChart2.Left;
-			this.pnlChart5.Width = avlWidth/3;
-			this.pnlChart5.Height = avlHeight/2;
+			this.pnlChart5.Width = chartWidth;
+			this.pnlChart5.Height = chartHeight;
 			
 			this.pnlChart6.Top = this.pnlChart4.Top;
 			this.pnlChart6.Left = this.pnlChart3.Left;
-			this.pnlChart6.Width = avlWidth/3;
-			this.pnlChart6.Height = avlHeight/2;
+			this.pnlChart6.Width = chartWidth;
+			this.pnlChart6.Height = chartHeight;
 
 			this.pnlMain.ResumeLayout();
 		}
