@@ -264,7 +264,7 @@ namespace LormeRel.GarvaNia.Tests
             string userID = NewBidder();
             TestEnv.Sql("REPLACE INTO TB_MEMBERALRAMCONNECT (USERID, IPADDRESS) VALUES (@p0, '127.0.0.1')", userID);
             using(Modal modal = new Modal())
-            using(FormAlramConnection f = Show(new FormAlramConnection())) {
+            using(FormAlarmConnection f = Show(new FormAlarmConnection())) {
                 GridView v = Grid(f, "grvConnect");
                 Assert.True(TestEnv.Focus(v, "USERID", userID));
                 Click(f, "btnDisconnect_Click");

@@ -87,15 +87,15 @@ namespace LormeRel.GarvaNia.Tests
         }
 
         [Fact]
-        public void PreventDupliteFormIsTrueOnlyWhileSuchAWindowIsOpen()
+        public void PreventDuplicateFormIsTrueOnlyWhileSuchAWindowIsOpen()
         {
             using(Form owner = Show(new Form())) {
-                Assert.False(CommonLib.PreventDupliteForm(typeof(FormLoading), owner));
+                Assert.False(CommonLib.PreventDuplicateForm(typeof(FormLoading), owner));
                 using(FormLoading open = Show(new FormLoading())) {
-                    Assert.True(CommonLib.PreventDupliteForm(typeof(FormLoading), owner));
+                    Assert.True(CommonLib.PreventDuplicateForm(typeof(FormLoading), owner));
                     open.Close();
                 }
-                Assert.False(CommonLib.PreventDupliteForm(typeof(FormLoading), owner));
+                Assert.False(CommonLib.PreventDuplicateForm(typeof(FormLoading), owner));
             }
         }
 

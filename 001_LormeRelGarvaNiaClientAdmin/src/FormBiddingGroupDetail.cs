@@ -198,7 +198,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 			DataRow dr = grvAuction.GetDataRow(grvAuction.FocusedRowHandle);
 
-			if( !CommonLib.PreventDupliteForm(typeof(FormBiddingDetail), this) )
+			if( !CommonLib.PreventDuplicateForm(typeof(FormBiddingDetail), this) )
 			{
 				// The detail window is opened modally for the whole group and sale date, not for
 				// the focused company.

@@ -8,7 +8,7 @@ using LormeRel.GarvaNia.Client.Common;
 namespace LormeRel.GarvaNia.Client.Admin
 {
     /// <summary>
-    /// 접속자 관리 화면의 공통 부분. FormConnection(메인 접속)과 FormAlramConnection(알림 접속)이
+    /// 접속자 관리 화면의 공통 부분. FormConnection(메인 접속)과 FormAlarmConnection(알림 접속)이
     /// 목록 조회와 접속 해제만 달리 구현한다.
     /// </summary>
     public abstract class FormConnectionBase : DevExpress.XtraEditors.XtraForm

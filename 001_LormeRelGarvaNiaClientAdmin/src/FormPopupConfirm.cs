@@ -661,9 +661,9 @@ namespace LormeRel.GarvaNia.Client.Admin
 
 		private void btnTransPopup_Click(object sender, System.EventArgs e)
 		{
-			// The upload window opens only when PreventDupliteForm returns false. It is shown as
+			// The upload window opens only when PreventDuplicateForm returns false. It is shown as
 			// an MDI child of this form's parent.
-			if ( ! CommonLib.PreventDupliteForm(typeof(FormFileUpload), this))
+			if ( ! CommonLib.PreventDuplicateForm(typeof(FormFileUpload), this))
 			{
 				FormFileUpload ffu = new FormFileUpload();
 				ffu.MdiParent = this.ParentForm;		

@@ -14,7 +14,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 	/// </summary>
 	public partial class FormBiddingCD : LormeRel.GarvaNia.Client.Bidder.FormBaseBidding
 	{
-        private string sIsserID = "";
+        private string sIssuerID = "";
 
         /// <summary>
         /// Set to false while ViewBestMaxInfo changes the size, so that its own resize does not
@@ -92,7 +92,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // Assumes the server returns at least one row in table 0.
             DataRow drBasic = this.ds.Tables[0].Rows[0];
             // The issuer ID is kept for later use by this form.
-            sIsserID = drBasic["ISSUERID"].ToString();
+            sIssuerID = drBasic["ISSUERID"].ToString();
 
             bidInfo.display = drBasic["AUCTIONDISPLAY"].ToString();
             bidInfo.startTime = (DateTime)drBasic["AUCTIONDATE"];

@@ -465,7 +465,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             {
                 // The call goes through remoting, so a network or server failure is reported here
                 // and the handler stops.
-                ds = helper.GetIssuerInfo(sIsserID);
+                ds = helper.GetIssuerInfo(sIssuerID);
             }
             catch (Exception ex)
             {
@@ -482,7 +482,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 string strURL = string.Format("http://www.issuer-ir.example/ir/ir_main_sub.asp?com_code={0}", (string)row["KRCODE"]);
                 // If the helper returns false, a new issuer window is opened as an MDI child with
                 // this URL. If it returns true, no new window is created.
-                if (CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), ParentForm, "발행기관상세정보", strURL) == false)
+                if (CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), ParentForm, "발행기관상세정보", strURL) == false)
                 {
                     FormInfoByIssuer frm = new FormInfoByIssuer("발행기관상세정보");
                     frm.MdiParent = ParentForm;

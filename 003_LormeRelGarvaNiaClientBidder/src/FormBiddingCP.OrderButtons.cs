@@ -561,7 +561,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             try
             {
-                ds = helper.GetIssuerInfo(sIsserID);
+                ds = helper.GetIssuerInfo(sIssuerID);
             }
             catch (Exception ex)
             {
@@ -574,7 +574,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 DataRow dr = ds.Tables[0].Rows[0];
                 string url = string.Format("http://www.ir-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)dr["KRCODE"]);
                 // If a window for this page is already open, nothing new is created.
-                if (CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
+                if (CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
                     return;
 
 

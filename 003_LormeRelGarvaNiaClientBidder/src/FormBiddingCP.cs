@@ -148,7 +148,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
         private DevExpress.XtraEditors.SimpleButton btnIssuerInfo;
         #endregion
 
-        private string sIsserID = "";               // 발행사 ID
+        private string sIssuerID = "";               // 발행사 ID
 
         // 레이아웃 조절을 위한 변수
         private bool bCheckSize = true;
@@ -233,7 +233,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
             DataRow drAuction = this.ds.Tables[0].Rows[0];
 
-            this.sIsserID = drAuction["ISSUERID"].ToString();
+            this.sIssuerID = drAuction["ISSUERID"].ToString();
             this.bidInfo.display = drAuction["AUCTIONDISPLAY"].ToString();
             this.bidInfo.startTime = (DateTime)drAuction["AUCTIONDATE"];
             this.bidInfo.endTime = (DateTime)drAuction["AUCTIONENDTIME"];

@@ -485,7 +485,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			AdminHelper proxy =  new AdminHelper();
 			try
 			{
-				ds = proxy.GetIssuerInfo(this.sIsserID);
+				ds = proxy.GetIssuerInfo(this.sIssuerID);
 			}			
 			catch(Exception ex)
 			{
@@ -501,7 +501,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				string sURL = String.Format("http://www.issuer-info.example/ir/ir_main_sub.asp?com_code={0}",((string)drInfo["KRCODE"]));
 				// If a window for this URL is already open, the helper is expected to handle it
 				// and return true, so a second window is not created.
-				if(!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL))
+				if(!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL))
 				{
 					FormInfoByIssuer fInfo = new FormInfoByIssuer("발행기관상세정보");
 						fInfo.MdiParent = this.ParentForm;

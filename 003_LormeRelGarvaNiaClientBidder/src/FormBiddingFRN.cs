@@ -159,7 +159,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		#endregion
 
 		#region 멤버변수 정의...
-		private string sIsserID = "";
+		private string sIssuerID = "";
 		
 		#endregion
 
@@ -244,7 +244,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// 수요예측_발행기관 정보
 			DataRow row = ds.Tables[0].Rows[0];
 
-			sIsserID = row["ISSUERID"].ToString();
+			sIssuerID = row["ISSUERID"].ToString();
 
 
 			// 입찰 기본정보...

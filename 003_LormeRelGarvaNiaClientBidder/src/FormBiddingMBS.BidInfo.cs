@@ -56,7 +56,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 		protected int[] arrayOrderNo = new int[10];
 
 		private bool bCheckSize = true;
-		private string sIsserID = "";
+		private string sIssuerID = "";
 
 		#region 폼init
 		/// <summary>
@@ -104,7 +104,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			}
 			#region Table[0] : 입찰 기본정보
 			DataRow dr0 = ds.Tables[0].Rows[0];
-			sIsserID = dr0["ISSUERID"].ToString();
+			sIssuerID = dr0["ISSUERID"].ToString();
 			bidInfo.display   = dr0["AUCTIONDISPLAY"].ToString();
 			bidInfo.startTime = (DateTime)dr0["AUCTIONDATE"];
 			bidInfo.endTime   = (DateTime)dr0["AUCTIONENDTIME"];

@@ -193,7 +193,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
 			DataSet ds = null;
 			AdminHelper ah = new AdminHelper();
 			try {
-				ds = ah.GetIssuerInfo(sIsserID);
+				ds = ah.GetIssuerInfo(sIssuerID);
 			} catch (Exception ex) {
 				MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -204,7 +204,7 @@ namespace LormeRel.GarvaNia.Client.Bidder {
 				string sURL = string.Format("{0}{1}", @"http://www.issuer-portal.example/ir/ir_main_sub.asp?com_code=", (string)dr["KRCODE"]);
 				// A new issuer window opens only when the helper reports no existing one for this
 				// parent and URL.
-				if (!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL)) {
+				if (!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL)) {
 					FormInfoByIssuer frm = 
 						new LormeRel.GarvaNia.Client.Common.FormInfoByIssuer("발행기관상세정보");
 					frm.MdiParent = this.ParentForm;

@@ -19,7 +19,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 	/// </summary>
 	public class FormBiddingSale : FormBaseBidding
 	{
-		private string sIsserID = "";
+		private string sIssuerID = "";
 		private int procSum = 0;
 
 		private DevExpress.XtraEditors.LabelControl lblIssueRate;
@@ -179,7 +179,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// This assumes table 0 has a row. An empty result throws here.
 			DataRow rowDetail = ds.Tables[0].Rows[0];
 
-			this.sIsserID = rowDetail["ISSUERID"].ToString();						// 발행기관 ID			
+			this.sIssuerID = rowDetail["ISSUERID"].ToString();						// 발행기관 ID			
 
 			this.bidInfo.startTime				= (DateTime)	rowDetail["AUCTIONDATE"];					// 입찰일시
 			this.bidInfo.endTime				= (DateTime)	rowDetail["AUCTIONENDTIME"];				// 종료일시
@@ -638,7 +638,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			try
 			{
 				// Only the first issuer row is used to build the detail page address.
-				dsIssuerInfo = delegateProcess.GetIssuerInfo(this.sIsserID);
+				dsIssuerInfo = delegateProcess.GetIssuerInfo(this.sIssuerID);
 			}
 			catch(Exception ex)
 			{
@@ -652,7 +652,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				string urlName		= string.Format("http://www.issuer-info.example/ir/ir_main_sub.asp?com_code={0}", (string)dataRow["KRCODE"]); // 발행기관
 
 				// A new detail window opens only if CommonLib does not report one already showing.
-				if(!CommonLib.PreventDupliteWebForm(typeof(LormeRel.GarvaNia.Client.Common.FormInfoByIssuer), this.ParentForm, "발행기관상세정보", urlName))
+				if(!CommonLib.PreventDuplicateWebForm(typeof(LormeRel.GarvaNia.Client.Common.FormInfoByIssuer), this.ParentForm, "발행기관상세정보", urlName))
 				{
 					LormeRel.GarvaNia.Client.Common.FormInfoByIssuer frmInfo = new LormeRel.GarvaNia.Client.Common.FormInfoByIssuer("발행기관상세정보");
 					frmInfo.MdiParent = this.ParentForm;

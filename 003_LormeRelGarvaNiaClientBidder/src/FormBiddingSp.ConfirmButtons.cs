@@ -133,7 +133,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			
 			// 발행기관 정보 가져오기
 			try {
-				dsIssuerInfo = adminHelper.GetIssuerInfo (sIsserID);
+				dsIssuerInfo = adminHelper.GetIssuerInfo (sIssuerID);
 			}
 			catch (Exception ex) {
 				MessageBox.Show ("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, 
@@ -147,7 +147,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 				string sURL = string.Format("http://www.issuer-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)drIssuerInfo ["KRCODE"]);
 
 				// If a matching issuer page is already open, no second window is created.
-				if (CommonLib.PreventDupliteWebForm (typeof (FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL))
+				if (CommonLib.PreventDuplicateWebForm (typeof (FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL))
 					return;
 				else {
 					FormInfoByIssuer formInfoByIssuer = new FormInfoByIssuer("발행기관상세정보");

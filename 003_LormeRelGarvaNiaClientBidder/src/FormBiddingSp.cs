@@ -10,7 +10,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
 	public partial class FormBiddingSp : FormBaseBidding
 	{
-		private string sIsserID = "";
+		private string sIssuerID = "";
 		private bool bCheckSize = true;
 		public  FormBiddingSp()
 		{
@@ -74,7 +74,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 			// Assumes the first table has at least one row; an empty result throws here instead of
 			// closing the form.
 			DataRow dataRow = this.ds.Tables[0].Rows[0];
-			this.sIsserID = dataRow["ISSUERID"].ToString();
+			this.sIssuerID = dataRow["ISSUERID"].ToString();
 			this.bidInfo.display = dataRow["AUCTIONDISPLAY"].ToString();
 			this.bidInfo.startTime = (DateTime)dataRow["AUCTIONDATE"];
 			this.bidInfo.endTime = (DateTime)dataRow["AUCTIONENDTIME"];

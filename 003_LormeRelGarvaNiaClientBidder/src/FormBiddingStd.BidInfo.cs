@@ -20,7 +20,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
         /// <summary>
         /// 발행기관코드(0002: 재정경제부)
         /// </summary>
-        string sIsserID = "";
+        string sIssuerID = "";
 
         /// <summary>
         /// 고정후 원래크기보다 작게 만들어질 경우 크기 조정 가능여부
@@ -128,7 +128,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // 입찰정보 표시
             DataRow dr = ds.Tables[0].Rows[0];
 
-            sIsserID = dr["ISSUERID"].ToString();
+            sIssuerID = dr["ISSUERID"].ToString();
             bidInfo.display = dr["AUCTIONDISPLAY"].ToString();
             bidInfo.startTime = (DateTime)dr["AUCTIONDATE"];
             bidInfo.endTime = (DateTime)dr["AUCTIONENDTIME"];

@@ -212,7 +212,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
         #region 발행기관정보버튼...20121010
         /// <summary>
-        /// Looks up the issuer by sIsserID and opens its detail page inside the MDI parent.
+        /// Looks up the issuer by sIssuerID and opens its detail page inside the MDI parent.
         /// </summary>
         private void btnIssuerInfo_Click(object sender, EventArgs e)
         {
@@ -222,7 +222,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
             try
             {
 
-                ds = ah.GetIssuerInfo(sIsserID);
+                ds = ah.GetIssuerInfo(sIssuerID);
             }
             catch (Exception ex)
             {
@@ -241,9 +241,9 @@ namespace LormeRel.GarvaNia.Client.Bidder
                 DataRow drow = ds.Tables[0].Rows[0];
                 string url = string.Format("http://www.issuer-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)drow["KRCODE"]);
 
-                // A new window is created only when PreventDupliteWebForm returns false for this
+                // A new window is created only when PreventDuplicateWebForm returns false for this
                 // type, title and URL.
-                if (!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
+                if (!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
                 {
                     FormInfoByIssuer info = new FormInfoByIssuer("발행기관상세정보");
                     info.MdiParent = this.ParentForm;

@@ -370,27 +370,27 @@ namespace LormeRel.GarvaNia.Client.Bidder
             // details.
             DataSet ds = null;
             int auctionId = 0;
-            int scrollPostion = 0;
+            int scrollPosition = 0;
             int buyBackAuctionId = 0;
-            int buyBackScrollPostion = 0;
+            int buyBackScrollPosition = 0;
             int mbsAuctionId = 0;
-            int mbsScrollPostion = 0;
+            int mbsScrollPosition = 0;
             // The focused AUCTIONID and top row of each tab are captured before rebinding. A
             // reload can then refocus the same auction and restore the scroll position.
             if (grvAuction.RowCount > 0 && grvAuction.FocusedRowHandle >= 0)
             {
                 auctionId = Convert.ToInt32(grvAuction.GetRowCellValue(grvAuction.FocusedRowHandle, "AUCTIONID"));
-                scrollPostion = grvAuction.TopRowIndex;
+                scrollPosition = grvAuction.TopRowIndex;
             }
             if (grvBuyBack.RowCount > 0 && grvBuyBack.FocusedRowHandle >= 0)
             {
                 buyBackAuctionId = Convert.ToInt32(grvBuyBack.GetRowCellValue(grvBuyBack.FocusedRowHandle, "AUCTIONID"));
-                buyBackScrollPostion = grvBuyBack.TopRowIndex;
+                buyBackScrollPosition = grvBuyBack.TopRowIndex;
             }
             if (grvMBS.RowCount > 0 && grvMBS.FocusedRowHandle >= 0)
             {
                 mbsAuctionId = Convert.ToInt32(grvMBS.GetRowCellValue(grvMBS.FocusedRowHandle, "AUCTIONID"));
-                mbsScrollPostion = grvMBS.TopRowIndex;
+                mbsScrollPosition = grvMBS.TopRowIndex;
             }
             // These date checks run after the capture, so a missing date leaves all grids bound as
             // they were. The start editor disallows null input; the end editor does not.
@@ -456,7 +456,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                         break;
                     }
                 }
-                grvAuction.TopRowIndex = scrollPostion;
+                grvAuction.TopRowIndex = scrollPosition;
             }
 
             // The tab text carries the row count, for example "입찰(1,234건)". The Excel file name
@@ -479,7 +479,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                         break;
                     }
                 }
-                grvBuyBack.TopRowIndex = buyBackScrollPostion;
+                grvBuyBack.TopRowIndex = buyBackScrollPosition;
             }
 
             this.tbpBuyBack.Text = string.Format("환매({0:#,##0건})", this.dvBuyBack.Count);
@@ -499,7 +499,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
                         break;
                     }
                 }
-                grvMBS.TopRowIndex = mbsScrollPostion;
+                grvMBS.TopRowIndex = mbsScrollPosition;
             }
 
             this.tbpMBS.Text = string.Format("MBS/MBB({0:#,##0건})", this.dvMBS.Count);

@@ -140,7 +140,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
         private void btnMemMod_Click(object sender, System.EventArgs e)
         {
-            if (CommonLib.PreventDupliteForm(typeof(FormMemInfo), this)) return;
+            if (CommonLib.PreventDuplicateForm(typeof(FormMemInfo), this)) return;
 
             // ShowDialog does not dispose the form when it closes, so the using block disposes it.
             using (FormMemInfo frmMemInfo = new FormMemInfo(_login))
@@ -200,7 +200,7 @@ namespace LormeRel.GarvaNia.Client.Bidder
 
         private void btnBidJoinReq_Click(object sender, System.EventArgs e)
         {
-            if (CommonLib.PreventDupliteForm(typeof(FormRequestBidJoin), this)) return;
+            if (CommonLib.PreventDuplicateForm(typeof(FormRequestBidJoin), this)) return;
 
             using (FormRequestBidJoin frmReqBid = new FormRequestBidJoin(_login))
             {

@@ -178,7 +178,7 @@ namespace LormeRel.GarvaNia.Client.Common
 		/// <summary>
 		/// true (and the open window brought to the front) when a window of this type is already open.
 		/// </summary>
-		public static bool PreventDupliteForm(Type formType, Form parent)
+		public static bool PreventDuplicateForm(Type formType, Form parent)
 		{
 			Form f = FindOpenForm(delegate(Form x) { return x.GetType() == formType; });
 			if (f == null) return false;
@@ -189,7 +189,7 @@ namespace LormeRel.GarvaNia.Client.Common
 		/// <summary>
 		/// true when a web window of this type and title is open; it is then moved to the url.
 		/// </summary>
-		public static bool PreventDupliteWebForm(Type formType, Form parent, string title, string url)
+		public static bool PreventDuplicateWebForm(Type formType, Form parent, string title, string url)
 		{
 			Form f = FindOpenForm(delegate(Form x) { return x.GetType() == formType && x.Text == title; });
 			if (f == null) return false;
@@ -206,7 +206,7 @@ namespace LormeRel.GarvaNia.Client.Common
 		/// <summary>
 		/// true when a window with this title (e.g. "주문하기(FRN-12)") is already open.
 		/// </summary>
-		public static bool PreventDupliteBidding(string title, Form parent)
+		public static bool PreventDuplicateBidding(string title, Form parent)
 		{
 			Form f = FindOpenForm(delegate(Form x) { return x.Text == title; });
 			if (f == null) return false;

@@ -22,7 +22,7 @@ namespace LormeRel.GarvaNia.Client.Common
         /// Filled by InitializeViewData and used by btnIssuerInfo_Click. It stays empty if the
         /// server request in Load failed.
         /// </summary>
-        private string sIsserID = "";
+        private string sIssuerID = "";
 
         #region 화면 컨트롤
 
@@ -187,7 +187,7 @@ namespace LormeRel.GarvaNia.Client.Common
                     , System.Windows.Forms.MessageBoxIcon.Warning);
 
                 // On failure the form stays open with the designer placeholder texts. ds stays
-                // null and sIsserID stays empty.
+                // null and sIssuerID stays empty.
                 return;
             }
 
@@ -212,7 +212,7 @@ namespace LormeRel.GarvaNia.Client.Common
             this.Text = String.Format("입찰상세정보({0}-{1})", str, auctionID);
 
             lblCompName.Text = dr["ISSUERNAME"].ToString();
-            sIsserID = dr["ISSUERID"].ToString();
+            sIssuerID = dr["ISSUERID"].ToString();
 
             // An ISSUEDBIT other than "N" or "M" leaves the issue captions, face rate and merge
             // group at their designer values.
@@ -586,8 +586,8 @@ namespace LormeRel.GarvaNia.Client.Common
             // 서버에 처리자료 요청
             try
             {
-                // An empty sIsserID is sent as is when Load did not fill it.
-                issuerDs = aHelper.GetIssuerInfo(sIsserID);
+                // An empty sIssuerID is sent as is when Load did not fill it.
+                issuerDs = aHelper.GetIssuerInfo(sIssuerID);
             }
             catch (Exception ex)
             {
@@ -605,7 +605,7 @@ namespace LormeRel.GarvaNia.Client.Common
 
                 String webURL = String.Format("http://www.issuer-ir.example/ir/ir_main_sub.asp?com_code={0}", (String)dr["KRCODE"]);
                 // When the helper returns true, no new issuer window is created.
-                if (CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", webURL))
+                if (CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", webURL))
                     return;
 
                 FormInfoByIssuer fWeb = new FormInfoByIssuer("발행기관상세정보");

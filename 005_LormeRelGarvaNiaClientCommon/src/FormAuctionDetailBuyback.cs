@@ -27,7 +27,7 @@ namespace LormeRel.GarvaNia.Client.Common
 	public class FormAuctionDetailBuyback : System.Windows.Forms.Form
 	{
 		private int auctionID;
-        private string sIsserID = "";       // 발행기관id.
+        private string sIssuerID = "";       // 발행기관id.
 		private DataSet ds;
 
 		private System.ComponentModel.IContainer components;
@@ -175,7 +175,7 @@ namespace LormeRel.GarvaNia.Client.Common
 			{
 				MessageBox.Show("서버에서 처리에 실패하였습니다.\n다시한번 시도해 주십시오.\n[참조]" + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				// On failure the form stays open with the designer placeholder texts. ds stays
-				// null, and sIsserID stays empty.
+				// null, and sIssuerID stays empty.
 				return;
 			}
 
@@ -199,7 +199,7 @@ namespace LormeRel.GarvaNia.Client.Common
             lblCompName.Text = row["ISSUERNAME"].ToString();
             // Kept for the issuer information button. It is the only issuer field that button
             // uses.
-            sIsserID = row["ISSUERID"].ToString();
+            sIssuerID = row["ISSUERID"].ToString();
             lblIssuedBit.Text = CommonLib.GetIssuedBitName(row["ISSUEDBIT"].ToString());
 			lblBondType.Text = CommonLib.GetBondTypeName(row["BONDTYPE"].ToString());
             lblBondClass.Text = sBondClass;
@@ -1863,7 +1863,7 @@ namespace LormeRel.GarvaNia.Client.Common
             AdminHelper h = new AdminHelper();
             try
             {
-                ds = h.GetIssuerInfo(sIsserID);
+                ds = h.GetIssuerInfo(sIssuerID);
             }
             catch (Exception ex)
             {
@@ -1881,7 +1881,7 @@ namespace LormeRel.GarvaNia.Client.Common
                 bool childFormExists;
                 // A new issuer window is created only when this call returns false. It becomes an
                 // MDI child of this form's parent.
-                childFormExists = CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url);
+                childFormExists = CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url);
                 if (!childFormExists)
                 {
                     FormInfoByIssuer form = new FormInfoByIssuer("발행기관상세정보");

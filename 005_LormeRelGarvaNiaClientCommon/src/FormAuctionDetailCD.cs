@@ -17,7 +17,7 @@ namespace LormeRel.GarvaNia.Client.Common
         /// Filled by InitializeViewData. It stays empty if loading failed, and the issuer button
         /// then queries with an empty ID.
         /// </summary>
-        private String sIsserID = "";
+        private String sIssuerID = "";
 
         public FormAuctionDetailCD()
         {
@@ -68,7 +68,7 @@ namespace LormeRel.GarvaNia.Client.Common
             Text = String.Format("입찰상세정보({0}-{1})", bondClass, auctionID);
 
             lblCompName.Text = dr["ISSUERNAME"].ToString();
-            sIsserID = dr["ISSUERID"].ToString();
+            sIssuerID = dr["ISSUERID"].ToString();
             // Only "N" and "M" are handled. Any other value leaves the merge group and face-rate
             // labels as the designer set them.
             switch (dr["ISSUEDBIT"].ToString())
@@ -401,7 +401,7 @@ namespace LormeRel.GarvaNia.Client.Common
 
             try
             {
-                issuerDS = fh.GetIssuerInfo(sIsserID);
+                issuerDS = fh.GetIssuerInfo(sIssuerID);
             }
             catch (Exception ex)
             {
@@ -418,7 +418,7 @@ namespace LormeRel.GarvaNia.Client.Common
                 String url = String.Format("http://www.bond-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)dr["KRCODE"]);
                 // A new issuer window is created only when this call returns false. It opens as an
                 // MDI child of this form's parent.
-                if (!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
+                if (!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
                 {
                     FormInfoByIssuer fwf = new FormInfoByIssuer("발행기관상세정보");
                     fwf.MdiParent = this.ParentForm;

@@ -12,7 +12,7 @@ namespace LormeRel.GarvaNia.Client.Common
 {
     public partial class FormAuctionDetailCP : Form
     {
-        string sIsserID = "";
+        string sIssuerID = "";
         int auctionID = 0;
         DataSet ds;
 
@@ -71,7 +71,7 @@ namespace LormeRel.GarvaNia.Client.Common
 			// 발행인 정보 보여주기.
 			lblCompName.Text = row["ISSUERNAME"].ToString();
             // Kept for the issuer button; it stays empty if loading failed.
-            sIsserID = row["ISSUERID"].ToString();
+            sIssuerID = row["ISSUERID"].ToString();
 
 					// 발행구분
 			switch (row["ISSUEDBIT"].ToString())
@@ -400,8 +400,8 @@ namespace LormeRel.GarvaNia.Client.Common
 			AdminHelper helper = new AdminHelper();
 			try
 			{
-				// sIsserID is only set after a successful load.
-				ds = helper.GetIssuerInfo(sIsserID);
+				// sIssuerID is only set after a successful load.
+				ds = helper.GetIssuerInfo(sIssuerID);
 			}
 			catch (Exception ex)
 			{
@@ -418,7 +418,7 @@ namespace LormeRel.GarvaNia.Client.Common
 				DataRow row = ds.Tables[0].Rows[0];
                 string _url = string.Format("http://www.ir-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)row["KRCODE"]);
 				// A new window opens only when the helper returns false.
-				if (!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", _url))
+				if (!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", _url))
 				{
 					FormInfoByIssuer frmInfoByIssuer = new FormInfoByIssuer("발행기관상세정보");
 					// Opens as an MDI child of the same parent form.

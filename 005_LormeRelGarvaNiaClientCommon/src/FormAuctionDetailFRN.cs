@@ -20,7 +20,7 @@ namespace LormeRel.GarvaNia.Client.Common
 		/// 0 marks "no auction selected" and is checked on load.
 		/// </summary>
 		int auctionID = 0;
-		string sIsserID = "";
+		string sIssuerID = "";
 
 		DataSet ds;
 
@@ -1733,9 +1733,9 @@ namespace LormeRel.GarvaNia.Client.Common
 			AdminHelper adminClient = new AdminHelper();
 			try
 			{
-				// sIsserID is set only by InitializeViewData. If loading failed, an empty id is
+				// sIssuerID is set only by InitializeViewData. If loading failed, an empty id is
 				// sent here.
-				ds = adminClient.GetIssuerInfo(sIsserID);
+				ds = adminClient.GetIssuerInfo(sIssuerID);
 			}
 			catch(Exception ex)
 			{
@@ -1751,7 +1751,7 @@ namespace LormeRel.GarvaNia.Client.Common
 				string sURL = string.Format("http://www.ir-portal.example/ir/ir_main_sub.asp?com_code={0}", (string)dr["KRCODE"]);
 
 				// A new issuer window is opened only when this returns false.
-				if(!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL))
+				if(!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", sURL))
 				{
 					FormInfoByIssuer frm = new FormInfoByIssuer("발행기관상세정보");
 					frm.MdiParent = this.ParentForm;
@@ -1864,7 +1864,7 @@ namespace LormeRel.GarvaNia.Client.Common
 			//발행기관명
 			this.lblCompName.Text = dr["ISSUERNAME"].ToString();
 			// The issuer-info button reads this id later.
-			this.sIsserID = dr["ISSUERID"].ToString();
+			this.sIssuerID = dr["ISSUERID"].ToString();
 			// Only "N" and "M" are handled. Any other value leaves these labels with their
 			// designer text and the merge group enabled.
 			switch(dr["ISSUEDBIT"].ToString())

@@ -26,7 +26,7 @@ namespace LormeRel.GarvaNia.Client.Common
         /// </summary>
         int auctionID = 0;
 
-        string sIsserID;
+        string sIssuerID;
 
         /// <summary>
         /// Set once on Load and read only by InitializeViewData.
@@ -179,7 +179,7 @@ namespace LormeRel.GarvaNia.Client.Common
             // The window title becomes, for example, "입찰상세정보(name-123)" for auction 123.
             this.Text = string.Format("입찰상세정보({0}-{1})", bondClassName, auctionID.ToString());
             lblCompName.Text = row["ISSUERNAME"].ToString();            //발행기관명
-            sIsserID = row["ISSUERID"].ToString();
+            sIssuerID = row["ISSUERID"].ToString();
 
             // Any value other than "N" or "M" leaves the designer texts in place.
             switch (row["ISSUEDBIT"].ToString())    //발행구분
@@ -494,7 +494,7 @@ namespace LormeRel.GarvaNia.Client.Common
 
 
         /// <summary>
-        /// sIsserID is only set once InitializeViewData has run. After a failed load, the request
+        /// sIssuerID is only set once InitializeViewData has run. After a failed load, the request
         /// is sent with null.
         /// </summary>
         private void btnIssuerInfo_Click(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace LormeRel.GarvaNia.Client.Common
 
             try
             {
-                ds = ah.GetIssuerInfo(sIsserID);                
+                ds = ah.GetIssuerInfo(sIssuerID);                
             }
             catch (Exception er)
             {
@@ -519,7 +519,7 @@ namespace LormeRel.GarvaNia.Client.Common
                 DataRow drIssuerInfo = ds.Tables[0].Rows[0];
                 string str = string.Format(@"http://www.issuer-ir.example/ir/ir_main_sub.asp?com_code={0}", (string)drIssuerInfo["KRCODE"]);
                 // 이미열린 폼인지 체크
-                if (CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", str))
+                if (CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", str))
                 {
                     // 기존에 열린폼을 맨앞으로 가져옴
                     return;

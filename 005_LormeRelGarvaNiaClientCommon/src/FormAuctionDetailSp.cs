@@ -118,7 +118,7 @@ namespace LormeRel.GarvaNia.Client.Common
 		private DevExpress.XtraEditors.LabelControl lblDayOfWeek1;	
 	
 		private int auctionID;
-		private string sIsserID;
+		private string sIssuerID;
 		private DataSet ds;
 
 		/// <summary>
@@ -177,7 +177,7 @@ namespace LormeRel.GarvaNia.Client.Common
 
 			lblCompName.Text = dr["ISSUERNAME"].ToString();
 			// Kept for btnIssuerInfo_Click, which looks up the issuer by this ID.
-			sIsserID = dr["ISSUERID"].ToString();
+			sIssuerID = dr["ISSUERID"].ToString();
 
 			// Only "N" and "M" are handled. Any other value leaves the designer texts and the
 			// merge group state unchanged.
@@ -528,7 +528,7 @@ namespace LormeRel.GarvaNia.Client.Common
 			AdminHelper h = new AdminHelper();
 			try
 			{
-				dsIssuer = h.GetIssuerInfo(sIsserID);
+				dsIssuer = h.GetIssuerInfo(sIssuerID);
 			}
 			catch(Exception e1) 
 			{
@@ -544,7 +544,7 @@ namespace LormeRel.GarvaNia.Client.Common
 				string url = string.Format(@"http://www.issuer-ir.example/ir/ir_main_sub.asp?com_code={0}", (string)dr["KRCODE"]);
 			
 				// A new window is opened only when this call returns false.
-				if(!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
+				if(!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this.ParentForm, "발행기관상세정보", url))
 				{	
 					FormInfoByIssuer fiss = new FormInfoByIssuer("발행기관상세정보");
 					// The window opens as an MDI child of this form's parent, not of this form.

@@ -53,7 +53,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 		private DevExpress.XtraGrid.Columns.GridColumn col2AUCTIONAMOUNT;
 		private DevExpress.XtraGrid.Columns.GridColumn col2ISSUEAMOUNT;
 		private DevExpress.XtraGrid.Columns.GridColumn col2TOTALAMOUNT;
-		private DevExpress.XtraGrid.GridControl grdDetatil;
+		private DevExpress.XtraGrid.GridControl grdDetail;
 		private DevExpress.XtraGrid.Views.Grid.GridView grvDetail;
 		private DevExpress.XtraGrid.Columns.GridColumn col3AUCTIONDATE;
 		private DevExpress.XtraGrid.Columns.GridColumn col3BONDNAME;
@@ -143,7 +143,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.col2ACPTISSUEAMOUNT = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col2ISSUEAMOUNT = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col2TOTALAMOUNT = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.grdDetatil = new DevExpress.XtraGrid.GridControl();
+            this.grdDetail = new DevExpress.XtraGrid.GridControl();
             this.grvDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.col3AUCTIONDATE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col3BONDNAME = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -174,7 +174,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.splitContainerControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdGroup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvGroup)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grdDetatil)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdDetail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvDetail)).BeginInit();
             this.SuspendLayout();
             // 
@@ -695,7 +695,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             // 
             // splitContainerControl1.Panel2
             // 
-            this.splitContainerControl1.Panel2.Controls.Add(this.grdDetatil);
+            this.splitContainerControl1.Panel2.Controls.Add(this.grdDetail);
             this.splitContainerControl1.Panel2.Text = "Panel2";
             this.splitContainerControl1.Size = new System.Drawing.Size(1007, 487);
             this.splitContainerControl1.SplitterPosition = 309;
@@ -903,21 +903,21 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.col2TOTALAMOUNT.VisibleIndex = 5;
             this.col2TOTALAMOUNT.Width = 100;
             // 
-            // grdDetatil
+            // grdDetail
             // 
-            this.grdDetatil.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
-            // grdDetatil.EmbeddedNavigator
+            // grdDetail.EmbeddedNavigator
             // 
-            this.grdDetatil.EmbeddedNavigator.Name = "";
-            this.grdDetatil.LookAndFeel.SkinName = "Black";
-            this.grdDetatil.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.grdDetatil.Location = new System.Drawing.Point(0, 0);
-            this.grdDetatil.MainView = this.grvDetail;
-            this.grdDetatil.Name = "grdDetatil";
-            this.grdDetatil.Size = new System.Drawing.Size(1003, 168);
-            this.grdDetatil.TabIndex = 6;
-            this.grdDetatil.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.grdDetail.EmbeddedNavigator.Name = "";
+            this.grdDetail.LookAndFeel.SkinName = "Black";
+            this.grdDetail.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.grdDetail.Location = new System.Drawing.Point(0, 0);
+            this.grdDetail.MainView = this.grvDetail;
+            this.grdDetail.Name = "grdDetail";
+            this.grdDetail.Size = new System.Drawing.Size(1003, 168);
+            this.grdDetail.TabIndex = 6;
+            this.grdDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grvDetail});
             // 
             // grvDetail
@@ -949,7 +949,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             styleFormatCondition2.Value1 = "낙찰";
             this.grvDetail.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             styleFormatCondition2});
-            this.grvDetail.GridControl = this.grdDetatil;
+            this.grvDetail.GridControl = this.grdDetail;
             this.grvDetail.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
             this.grvDetail.GroupPanelText = "해당 항목의 항목명을 끌어서(Drag) 이곳에 놓으시면(Drop) 그 항목으로 그룹화됩니다.";
             this.grvDetail.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
@@ -1199,7 +1199,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdGroup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvGroup)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grdDetatil)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvDetail)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1550,7 +1550,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			// A fresh view per focus change means the filter and sort start from the full bond
 			// table each time.
 			dvDetail = new DataView(ds.Tables[0]);
-			grdDetatil.DataSource = dvDetail;
+			grdDetail.DataSource = dvDetail;
 			dvDetail.RowFilter = filterString;
 			dvDetail.Sort = "BONDNAME ASC";
 

@@ -62,7 +62,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
         protected TextEdit txtMaturity;
         protected LabelControl lblFileName2;
         protected LabelControl lblAuctionMin;
-        protected LabelControl lblAuctionAmoint;
+        protected LabelControl lblAuctionAmount;
         protected TextEdit txtFileName1;
         protected LabelControl lblAuctionMax;
         protected SimpleButton btnFileSelect1;

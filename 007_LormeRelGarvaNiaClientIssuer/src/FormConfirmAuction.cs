@@ -275,12 +275,12 @@ namespace LormeRel.GarvaNia.Client.Issuer
             // Blank agencies are skipped and later ones move up. If agency 1 is blank and agencies
             // 2 and 3 are set, they fill display rows 1 and 2. A non-blank agency needs a non-null
             // RATINGDATE, because the cast throws on DBNull.
-            for (int cntRatting = 1; cntRatting <= 3; cntRatting++)
+            for (int cntRating = 1; cntRating <= 3; cntRating++)
             {
                 // 신용평가기관이 있으면 등급을 보여준다.
-                if (!dr["AGENCY" + cntRatting].ToString().Trim().Equals("") && dr["AGENCY" + cntRatting].ToString() != null)
+                if (!dr["AGENCY" + cntRating].ToString().Trim().Equals("") && dr["AGENCY" + cntRating].ToString() != null)
                 {
-                    this.AddCreditRating(dr["AGENCY" + cntRatting].ToString().Trim(), realIndex, dr["CREDITRATING" + cntRatting].ToString().Trim(), (DateTime)dr["RATINGDATE" + cntRatting]);
+                    this.AddCreditRating(dr["AGENCY" + cntRating].ToString().Trim(), realIndex, dr["CREDITRATING" + cntRating].ToString().Trim(), (DateTime)dr["RATINGDATE" + cntRating]);
                     realIndex++;
                 }
             }

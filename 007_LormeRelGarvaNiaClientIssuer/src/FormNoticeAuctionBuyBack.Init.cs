@@ -23,7 +23,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 			this.SuspendLayout();
 			this.cmbBondType.Properties.Items.AddRange(new object[] { "특수채", "금융채", "회사채", "MBS", "MBB" });
 			this.cmbIssueType.Properties.Items.AddRange(new object[] { "환매(DUTCH)", "환매(CONV)" });
-			this.lblAuctionAmoint.Text = "환매예정수량";
+			this.lblAuctionAmount.Text = "환매예정수량";
 			this.lblAuctionMax.Text = "환매최대수량";
 			this.lblAuctionMin.Text = "환매최소수량";
 			this.dteIssueDate.DateTimeChanged += new System.EventHandler(this.dteIssueDate_DateTimeChanged);

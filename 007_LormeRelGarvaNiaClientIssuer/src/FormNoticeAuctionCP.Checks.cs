@@ -25,7 +25,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     radAuctionDisplay.Enabled = false;
                     speFaceRate.Enabled = false;
                     speIssueRate.Enabled = false;
-                    lblAuctionAmoint.Text = "발행예정수량";
+                    lblAuctionAmount.Text = "발행예정수량";
                     lblAuctionMax.Visible = true;
                     speAuctionMax.Visible = true;
                     speAuctionMax.Enabled = true;
@@ -59,7 +59,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
 
                     speIssueRate.Enabled = true;
 
-                    lblAuctionAmoint.Text = "발행최대수량";
+                    lblAuctionAmount.Text = "발행최대수량";
                     
                     lblAuctionMax.Visible = false;
                     speAuctionMax.Visible = false;

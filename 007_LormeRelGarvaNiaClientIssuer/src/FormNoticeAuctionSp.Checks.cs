@@ -16,7 +16,7 @@ namespace LormeRel.GarvaNia.Client.Issuer {
                 case 1:
                     this.radAuctionDisplay.Enabled = true;
                     this.speIssueRate.Enabled = false;
-                    this.lblAuctionAmoint.Text = "발행예정수량";
+                    this.lblAuctionAmount.Text = "발행예정수량";
                     this.lblAuctionMax.Visible = true;
                     this.speAuctionMax.Visible = true;
                     this.speAuctionMax.Enabled = true;
@@ -52,7 +52,7 @@ namespace LormeRel.GarvaNia.Client.Issuer {
                     // control never holds a different choice.
                     this.radAuctionDisplay.SelectedIndex = 0;
                     this.speIssueRate.Enabled = true;
-                    this.lblAuctionAmoint.Text = "발행최대수량";
+                    this.lblAuctionAmount.Text = "발행최대수량";
                     this.lblAuctionMax.Visible = false;
                     this.speAuctionMax.Visible = false;
                     this.labelControl21.Visible = false;

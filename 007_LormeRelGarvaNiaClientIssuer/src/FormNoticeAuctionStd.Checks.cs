@@ -19,7 +19,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     radAuctionDisplay.Enabled = true;
 					speFaceRate.Enabled = false;
 					speIssueRate.Enabled = false;
-					lblAuctionAmoint.Text = "발행예정수량";
+					lblAuctionAmount.Text = "발행예정수량";
 					//입찰한도
 					lblAuctionMax.Visible = true;
 					speAuctionMax.Visible = true;
@@ -50,7 +50,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
                     // limit are hidden.
                     radAuctionDisplay.SelectedIndex = (int)EnumMarketType.AUCTION_FIX;
 					speIssueRate.Enabled = true;
-					lblAuctionAmoint.Text = "발행최대수량";
+					lblAuctionAmount.Text = "발행최대수량";
 					//입찰한도
 					lblAuctionMax.Visible = false;
 					speAuctionMax.Visible = false;

@@ -104,7 +104,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             auction.BondClass = row["BONDCLASS"].ToString();
             auction.BidMethod = row["BIDMETHOD"].ToString();
             string title = string.Format("입찰현황({0}-{1})", "매출", auction.AuctionID);
-            if (this.MdiParent != null && CommonLib.PreventDupliteBidding(title, this.MdiParent)) return;
+            if (this.MdiParent != null && CommonLib.PreventDuplicateBidding(title, this.MdiParent)) return;
             FormAuctionStatus frm = new FormAuctionStatus(auction, frmMain);
             frm.MdiParent = this.MdiParent;
             frm.Show();

@@ -675,7 +675,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Admin
 			return true;
 		}
 
-		public DataSet AlramConnMemList(string userType, string userID, string userName, string compName)
+		public DataSet AlarmConnMemList(string userType, string userID, string userName, string compName)
 		{
 			DataSet ds = null;
 
@@ -702,7 +702,7 @@ namespace LormeRel.GarvaNia.Server.Remoting.Admin
 		/// <summary>
 		/// The same shape as DisconnectedMember, but it works on the alarm connection table.
 		/// </summary>
-		public bool DisconnectedAlramMember(string userID)
+		public bool DisconnectedAlarmMember(string userID)
 		{
 			try
 			{

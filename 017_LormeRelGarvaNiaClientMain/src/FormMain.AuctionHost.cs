@@ -262,7 +262,7 @@ namespace LormeRel.GarvaNia.Client.Main
             String wndTitle = String.Format("주문하기({0}-{1})", strTitle, auctSet.AuctionID);
 
             // 이전에 실행된 동일 WINDOW WAIT
-            if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+            if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
 
             using (FormCertMethod certMethod = new FormCertMethod(_login))
@@ -365,7 +365,7 @@ namespace LormeRel.GarvaNia.Client.Main
             String wndTitle = String.Format("입찰상세정보({0}-{1})", bondName, auctSet.AuctionID);
 
             // 이전에 실행된 동일 WINDOW WAIT
-            if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+            if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
             if (auctSet.IssueType.Equals("BD") || auctSet.IssueType.Equals("BC") || auctSet.IssueType.Equals("TD") || auctSet.IssueType.Equals("TC"))
             {
@@ -460,7 +460,7 @@ namespace LormeRel.GarvaNia.Client.Main
             String wndTitle = String.Format("낙찰공고({0})", auction.AuctionID);
 
             // 이전에 실행된 동일 WINDOW WAIT
-            if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+            if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
             if (auction == null) return;
 
@@ -506,7 +506,7 @@ namespace LormeRel.GarvaNia.Client.Main
             String wndTitle = String.Format("낙찰결과[{0}]", auctSet.AuctionID);
 
             // 이전에 실행된 동일 WINDOW WAIT
-            if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+            if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
             // This uses the same dispatch order as ViewDecideResult, so that a notice and its
             // result open matching form families.
@@ -556,7 +556,7 @@ namespace LormeRel.GarvaNia.Client.Main
             if (bidMethod.Equals("S"))
             {
                 // 이전에 실행된 동일 WINDOW WAIT
-                if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+                if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
                 FormViewAddSaleResultSp frmViewResultSp = new FormViewAddSaleResultSp(
                     groupName, issuerID, saleDate, this);
@@ -566,7 +566,7 @@ namespace LormeRel.GarvaNia.Client.Main
             else
             {
                 // 이전에 실행된 동일 WINDOW WAIT
-                if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+                if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
                 FormViewAddSaleResult frmViewResult = new FormViewAddSaleResult(
                     groupName, issuerID, saleDate, this);
@@ -585,7 +585,7 @@ namespace LormeRel.GarvaNia.Client.Main
         {
             if (bidMethod.Equals("S"))
             {
-                if (!CommonLib.PreventDupliteForm(typeof(FormNoticeAuctionSp), this))
+                if (!CommonLib.PreventDuplicateForm(typeof(FormNoticeAuctionSp), this))
                 {
                     FormNoticeAuctionSp frmAuctionInfoSp = new FormNoticeAuctionSp(auctionID, this, true, true);
                     frmAuctionInfoSp.MdiParent = this;
@@ -594,7 +594,7 @@ namespace LormeRel.GarvaNia.Client.Main
             }
             else
             {
-                if (!CommonLib.PreventDupliteForm(typeof(FormNoticeAuctionStd), this))
+                if (!CommonLib.PreventDuplicateForm(typeof(FormNoticeAuctionStd), this))
                 {
                     FormNoticeAuctionStd frmAuctionInfo = new FormNoticeAuctionStd(auctionID, this, true, true);
                     frmAuctionInfo.MdiParent = this;
@@ -639,7 +639,7 @@ namespace LormeRel.GarvaNia.Client.Main
         {
             String wndTitle = String.Format("입찰분석[{0}]", auctionID);
 
-            if (CommonLib.PreventDupliteBidding(wndTitle, this)) return;
+            if (CommonLib.PreventDuplicateBidding(wndTitle, this)) return;
 
             // Only administrators and issuer subtypes may open the analysis. Substring(0, 1)
             // throws if UserType is empty.
@@ -659,7 +659,7 @@ namespace LormeRel.GarvaNia.Client.Main
         /// </summary>
         public void ViewBiddingMgmt(String groupName, DateTime saleDate)
         {
-            if (!CommonLib.PreventDupliteForm(typeof(FormBiddingGroupDetail), this))
+            if (!CommonLib.PreventDuplicateForm(typeof(FormBiddingGroupDetail), this))
             {
                 FormBiddingGroupDetail dlg = new FormBiddingGroupDetail(groupName, saleDate);
                 dlg.ShowDialog();

@@ -329,7 +329,7 @@ namespace LormeRel.GarvaNia.Client.Main
 		private void btnMemberInfo_Click(object sender, System.EventArgs e)
 		{
 			// 중복 폼 오픈 방지
-			if (!CommonLib.PreventDupliteForm(typeof(FormMemInfo), this))
+			if (!CommonLib.PreventDuplicateForm(typeof(FormMemInfo), this))
 			{
 				FormMemInfo formMemInfo = new FormMemInfo(_login);
 				formMemInfo.MdiParent = this;

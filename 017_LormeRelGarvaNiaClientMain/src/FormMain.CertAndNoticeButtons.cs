@@ -182,7 +182,7 @@ namespace LormeRel.GarvaNia.Client.Main
 			}
 			// 중복 폼 오픈 방지
 			
-			if (!CommonLib.PreventDupliteForm(typeof(FormAuctionResult), this)) 
+			if (!CommonLib.PreventDuplicateForm(typeof(FormAuctionResult), this)) 
 			{
 				FormAuctionResult formAuctionResult = new FormAuctionResult(this);
 				formAuctionResult.MdiParent = this;
@@ -211,7 +211,7 @@ namespace LormeRel.GarvaNia.Client.Main
 			}
 			// 중복 폼 오픈 방지
 			
-			if (!CommonLib.PreventDupliteForm(typeof(FormAuctionToday), this)) 
+			if (!CommonLib.PreventDuplicateForm(typeof(FormAuctionToday), this)) 
 			{
 				FormAuctionToday formAuctionToday = new FormAuctionToday(this);
 				formAuctionToday.MdiParent = this;
@@ -227,7 +227,7 @@ namespace LormeRel.GarvaNia.Client.Main
 			// Unlike the other menus, this page has no certificate check and opens for every user.
 			string URL = string.Format("http://www.issuer-info.example/ir/IR_main.asp");
 			// 중복 폼 오픈 방지			
-			if (!CommonLib.PreventDupliteWebForm(typeof(FormInfoByIssuer), this, "발행기관별정보", URL)) 
+			if (!CommonLib.PreventDuplicateWebForm(typeof(FormInfoByIssuer), this, "발행기관별정보", URL)) 
 			{
 				FormInfoByIssuer formInfoByIssuer = new FormInfoByIssuer("발행기관별정보");
 				formInfoByIssuer.MdiParent = this;
@@ -248,8 +248,8 @@ namespace LormeRel.GarvaNia.Client.Main
 				return;
 			}
 			// 중복 폼 오픈 방지
-			if (CommonLib.PreventDupliteForm(typeof(FormNoticeSelectBondType), this)) return; 
-			if (CommonLib.PreventDupliteForm(typeof(FormBaseNotice), this))           return; // 기본 입찰으로 진행중인 상태
+			if (CommonLib.PreventDuplicateForm(typeof(FormNoticeSelectBondType), this)) return; 
+			if (CommonLib.PreventDuplicateForm(typeof(FormBaseNotice), this))           return; // 기본 입찰으로 진행중인 상태
 		
 			FormNoticeSelectBondType formNoticeSelectBondType = new FormNoticeSelectBondType(_login);
 			try
@@ -371,7 +371,7 @@ namespace LormeRel.GarvaNia.Client.Main
                     case 7: // 국고채 - T bond
                         // The T bond issue selector is the only form in this switch that is
                         // guarded against being opened twice.
-                        if (!(CommonLib.PreventDupliteForm(typeof(FormSelectTIssue), this)))
+                        if (!(CommonLib.PreventDuplicateForm(typeof(FormSelectTIssue), this)))
                         {
                             FormSelectTIssue formSelectTIssue;
 

@@ -70,7 +70,7 @@ namespace LormeRel.GarvaNia.Client.Main
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.btnMemberMgmt = new System.Windows.Forms.ToolStripButton();
             this.btnConnectMgmt = new System.Windows.Forms.ToolStripButton();
-            this.btnAlramConnectMgmt = new System.Windows.Forms.ToolStripButton();
+            this.btnAlarmConnectMgmt = new System.Windows.Forms.ToolStripButton();
             this.btnMemInfoMgmt = new System.Windows.Forms.ToolStripButton();
             this.btnIssuerMgmt = new System.Windows.Forms.ToolStripButton();
             this.btnLostIDPW = new System.Windows.Forms.ToolStripButton();
@@ -905,7 +905,7 @@ namespace LormeRel.GarvaNia.Client.Main
             this.toolStripSeparator6,
             this.btnMemberMgmt,
             this.btnConnectMgmt,
-            this.btnAlramConnectMgmt,
+            this.btnAlarmConnectMgmt,
             this.btnMemInfoMgmt,
             this.btnIssuerMgmt,
             this.btnLostIDPW,
@@ -998,20 +998,20 @@ namespace LormeRel.GarvaNia.Client.Main
             this.btnConnectMgmt.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnConnectMgmt.Click += new System.EventHandler(this.btnConnectMgmt_Click);
             // 
-            // btnAlramConnectMgmt
+            // btnAlarmConnectMgmt
             // 
-            this.btnAlramConnectMgmt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.btnAlramConnectMgmt.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.btnAlramConnectMgmt.Image = global::LormeRel.GarvaNia.Client.Main.Properties.Resources.접속자목록;
-            this.btnAlramConnectMgmt.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.btnAlramConnectMgmt.ImageTransparentColor = System.Drawing.Color.Transparent;
-            this.btnAlramConnectMgmt.Name = "btnAlramConnectMgmt";
-            this.btnAlramConnectMgmt.Size = new System.Drawing.Size(95, 50);
-            this.btnAlramConnectMgmt.Text = "알람접속자목록";
-            this.btnAlramConnectMgmt.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.btnAlramConnectMgmt.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
-            this.btnAlramConnectMgmt.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btnAlramConnectMgmt.Click += new System.EventHandler(this.btnAlramConnectMgmt_Click);
+            this.btnAlarmConnectMgmt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btnAlarmConnectMgmt.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.btnAlarmConnectMgmt.Image = global::LormeRel.GarvaNia.Client.Main.Properties.Resources.접속자목록;
+            this.btnAlarmConnectMgmt.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnAlarmConnectMgmt.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.btnAlarmConnectMgmt.Name = "btnAlarmConnectMgmt";
+            this.btnAlarmConnectMgmt.Size = new System.Drawing.Size(95, 50);
+            this.btnAlarmConnectMgmt.Text = "알람접속자목록";
+            this.btnAlarmConnectMgmt.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnAlarmConnectMgmt.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
+            this.btnAlarmConnectMgmt.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.btnAlarmConnectMgmt.Click += new System.EventHandler(this.btnAlarmConnectMgmt_Click);
             // 
             // btnMemInfoMgmt
             // 

@@ -83,12 +83,12 @@ namespace LormeRel.GarvaNia.Client.Main
                 }
 
 
-                // This title is also the key PreventDupliteBidding checks. Each auction gets one
+                // This title is also the key PreventDuplicateBidding checks. Each auction gets one
                 // status window, so changing the format breaks duplicate detection against windows
                 // already open.
                 String windowTitle = String.Format("입찰현황({0}-{1})", kindText, selectedAu.AuctionID);
 
-                    if (CommonLib.PreventDupliteBidding(windowTitle, this))
+                    if (CommonLib.PreventDuplicateBidding(windowTitle, this))
                         return;
 
                 Issuer.FormAuctionStatus frm = new Issuer.FormAuctionStatus(selectedAu, this);
@@ -111,7 +111,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 // come back as Int32.
                 if (ds != null && (int)ds.Tables[0].Rows[0]["COUNTTRANSBIDDING"] != 0)
                 {
-                    if (CommonLib.PreventDupliteForm(typeof(Issuer.FormTransAuctionStatus), this))
+                    if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormTransAuctionStatus), this))
                         return;
                     // START and END are cast straight to DateTime, so a DBNull in either column
                     // throws here.
@@ -190,7 +190,7 @@ namespace LormeRel.GarvaNia.Client.Main
 				// auction whatever its type.
 				String windowTitle = String.Format("낙찰공고({0})", selectedAu.AuctionID);
 
-				if(CommonLib.PreventDupliteBidding(windowTitle, this))
+				if(CommonLib.PreventDuplicateBidding(windowTitle, this))
 					return;
 
 				if(selectedAu == null)
@@ -246,7 +246,7 @@ namespace LormeRel.GarvaNia.Client.Main
             
             if (Login.UserType.Equals("IS"))//발행사만
             {
-                if (CommonLib.PreventDupliteForm(typeof(Issuer.FormAuctionAddSaleResult), this))
+                if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormAuctionAddSaleResult), this))
                     return;
 
                 Issuer.FormAuctionAddSaleResult frm = new Issuer.FormAuctionAddSaleResult(this);
@@ -261,7 +261,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 DialogResult dr = sgroup.ShowDialog();
                 if (dr == DialogResult.Yes)
                 {
-                    if (CommonLib.PreventDupliteForm(typeof(Issuer.FormAuctionAddSaleResult), this))
+                    if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormAuctionAddSaleResult), this))
                         return;
                     Issuer.FormAuctionAddSaleResult frm = new Issuer.FormAuctionAddSaleResult(this);
                     frm.MdiParent = this;
@@ -269,7 +269,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 }
                 else if (dr == DialogResult.No)
                 {
-                    if (CommonLib.PreventDupliteForm(typeof(Issuer.FormAuctionResult), this))
+                    if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormAuctionResult), this))
                         return;
                     Issuer.FormAuctionResult frm = new Issuer.FormAuctionResult(this);
                     frm.MdiParent = this;
@@ -278,7 +278,7 @@ namespace LormeRel.GarvaNia.Client.Main
             }
             else
             {
-                if (CommonLib.PreventDupliteForm(typeof(Issuer.FormAuctionResult), this))
+                if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormAuctionResult), this))
                     return;
                 Issuer.FormAuctionResult frm = new Issuer.FormAuctionResult(this);
                 frm.MdiParent = this;
@@ -296,7 +296,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 			
-			if(CommonLib.PreventDupliteForm(typeof(Issuer.FormBidderMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Issuer.FormBidderMgmt), this))
 				return;
 
 			Issuer.FormBidderMgmt frm = new Issuer.FormBidderMgmt(_login);
@@ -341,7 +341,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 
-			if(CommonLib.PreventDupliteForm(typeof(Bidder.FormOrderStatus), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Bidder.FormOrderStatus), this))
 				return;
             Bidder.FormOrderStatus frm = new Bidder.FormOrderStatus(this);
 			frm.MdiParent = this;
@@ -357,7 +357,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 
-            if (CommonLib.PreventDupliteForm(typeof(Bidder.FormOrderResultStatus), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Bidder.FormOrderResultStatus), this))
                 return;
             Bidder.FormOrderResultStatus frm = new Bidder.FormOrderResultStatus(_login);
 			frm.MdiParent = this;
@@ -372,7 +372,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 			
-			if(CommonLib.PreventDupliteForm(typeof(Bidder.FormSelfTest), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Bidder.FormSelfTest), this))
 				return;
 			
 			Bidder.FormSelfTest frm = new Bidder.FormSelfTest(_login);
@@ -389,7 +389,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 
-            if (CommonLib.PreventDupliteForm(typeof(Bidder.FormRequestBidJoin), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Bidder.FormRequestBidJoin), this))
                 return;
             Bidder.FormRequestBidJoin frm = new Bidder.FormRequestBidJoin(_login);
 			frm.MdiParent = this;	
@@ -412,7 +412,7 @@ namespace LormeRel.GarvaNia.Client.Main
 		/// </summary>
 		private void btnMemberMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormMemberMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormMemberMgmt), this))
 				return;
 			
 			Admin.FormMemberMgmt frm = new Admin.FormMemberMgmt(_login);
@@ -424,7 +424,7 @@ namespace LormeRel.GarvaNia.Client.Main
 		
 		private void btnConnectMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormConnection), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormConnection), this))
 				return;
 
 			Admin.FormConnection frm = new Admin.FormConnection();
@@ -435,7 +435,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnMemInfoMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormMemEditMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormMemEditMgmt), this))
 				return;
 
 			Admin.FormMemEditMgmt frm = new Admin.FormMemEditMgmt(_login);	
@@ -445,7 +445,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnIssuerMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormIssuerMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormIssuerMgmt), this))
 				return;
 
 			Admin.FormIssuerMgmt frm = new Admin.FormIssuerMgmt(_login);
@@ -455,7 +455,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnLostIDPW_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormLostMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormLostMgmt), this))
 				return;
 
 			Admin.FormLostMgmt frm = new Admin.FormLostMgmt();
@@ -465,7 +465,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnBidJoinMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormBidJoin), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormBidJoin), this))
 				return;
 
 			Admin.FormBidJoin frm = new Admin.FormBidJoin();
@@ -475,7 +475,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnCertMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormCertMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormCertMgmt), this))
 				return;
 
 			Admin.FormCertMgmt frm = new Admin.FormCertMgmt();
@@ -485,7 +485,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnMessageMgmt_Click(object sender, System.EventArgs e)
 		{
-			if(CommonLib.PreventDupliteForm(typeof(Admin.FormMessageMgmt), this))
+			if(CommonLib.PreventDuplicateForm(typeof(Admin.FormMessageMgmt), this))
 				return;
 
 			Admin.FormMessageMgmt frm = new Admin.FormMessageMgmt(this);
@@ -503,7 +503,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 
-            if (CommonLib.PreventDupliteForm(typeof(Admin.FormPopupConfirm), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Admin.FormPopupConfirm), this))
             {
                 return;
 
@@ -522,7 +522,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 
-            if (CommonLib.PreventDupliteForm(typeof(Admin.FormAuctionCode), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Admin.FormAuctionCode), this))
 				return;
 
 			Admin.FormAuctionCode frm = new Admin.FormAuctionCode(this);
@@ -539,7 +539,7 @@ namespace LormeRel.GarvaNia.Client.Main
                 return;
             }
 
-            if (CommonLib.PreventDupliteForm(typeof(Issuer.FormIssueAnalysis), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormIssueAnalysis), this))
 				return;
 
 			Issuer.FormIssueAnalysis frm = new Issuer.FormIssueAnalysis(this);
@@ -549,7 +549,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnIssuerMsg_Click(object sender, System.EventArgs e)
 		{
-			if (CommonLib.PreventDupliteForm(typeof(Common.FormAlarmBoard), this))
+			if (CommonLib.PreventDuplicateForm(typeof(Common.FormAlarmBoard), this))
 			{
 				return;
 			}
@@ -564,7 +564,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnIssuerMsgMgmt_Click(object sender, System.EventArgs e)
 		{
-            if (CommonLib.PreventDupliteForm(typeof(Issuer.FormMsgMgmt), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormMsgMgmt), this))
 				return;
 
 			Issuer.FormMsgMgmt frm = new Issuer.FormMsgMgmt(this);
@@ -580,7 +580,7 @@ namespace LormeRel.GarvaNia.Client.Main
 			string url = string.Format("http://www.auctioninfo.example/auction/auctionboard/board_auction_Main.asp?board_code=A&uType={0}&uName={1}&uID={2}", _login.UserType, _login.UserName, _login.UserID);
 			// Duplicate detection here also compares the title and URL, so an already open
 			// reference window can be matched to this request.
-			if (CommonLib.PreventDupliteWebForm(typeof(Common.FormInfoByIssuer), this, "입찰참고자료", url))
+			if (CommonLib.PreventDuplicateWebForm(typeof(Common.FormInfoByIssuer), this, "입찰참고자료", url))
 			{
 				return;
 			}
@@ -596,7 +596,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnBiddingMgmt_Click(object sender, System.EventArgs e)
 		{
-            if (CommonLib.PreventDupliteForm(typeof(Admin.FormBiddingMgmt), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Admin.FormBiddingMgmt), this))
 				return;
 
 			Admin.FormBiddingMgmt frm = new Admin.FormBiddingMgmt(this);
@@ -606,7 +606,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnCertExpire_Click(object sender, System.EventArgs e)
 		{
-            if (CommonLib.PreventDupliteForm(typeof(Admin.FormCertExpire), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Admin.FormCertExpire), this))
 				return;
 
 			Admin.FormCertExpire frm = new Admin.FormCertExpire();
@@ -614,12 +614,12 @@ namespace LormeRel.GarvaNia.Client.Main
 			frm.Show();
 		}
 
-		private void btnAlramConnectMgmt_Click(object sender, System.EventArgs e)
+		private void btnAlarmConnectMgmt_Click(object sender, System.EventArgs e)
 		{
-            if (CommonLib.PreventDupliteForm(typeof(Admin.FormAlramConnection), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Admin.FormAlarmConnection), this))
 				return;
 
-			Admin.FormAlramConnection frm = new Admin.FormAlramConnection();
+			Admin.FormAlarmConnection frm = new Admin.FormAlarmConnection();
             
 			frm.MdiParent = this;	
 			frm.Show();
@@ -627,7 +627,7 @@ namespace LormeRel.GarvaNia.Client.Main
 
 		private void btnTest_Click(object sender, System.EventArgs e)
 		{
-            if (CommonLib.PreventDupliteForm(typeof(Issuer.FormNoticeAuctionMBS8), this))
+            if (CommonLib.PreventDuplicateForm(typeof(Issuer.FormNoticeAuctionMBS8), this))
                 return;
 
             Issuer.FormNoticeAuctionMBS8 frm = new Issuer.FormNoticeAuctionMBS8(this);

@@ -118,7 +118,7 @@ namespace LormeRel.GarvaNia.Client.Main
 		private System.Windows.Forms.ToolStripButton btnBiddingMgmt2;
 		private System.Windows.Forms.ToolStripButton btnCertRevoke;
         private System.Windows.Forms.ToolStripButton btnCertExpire;
-        private System.Windows.Forms.ToolStripButton btnAlramConnectMgmt;
+        private System.Windows.Forms.ToolStripButton btnAlarmConnectMgmt;
 
 		/// <summary>
 		/// One page per role (member, bidder, issuer, admin, observer), each paired with its own

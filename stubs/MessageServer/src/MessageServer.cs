@@ -8,7 +8,7 @@
 //    TARGETTYPE / RECEIVEID select and marked with CommonManager.UpdateMsgResult ("S" sent, "F" nobody
 //    to send to); main clients also get TIME.
 //  - The member and alarm connection tables hold a row for each logged-in user; a user whose row an
-//    admin removed (AdminHelper.DisconnectedMember / DisconnectedAlramMember) gets EXIT and is dropped.
+//    admin removed (AdminHelper.DisconnectedMember / DisconnectedAlarmMember) gets EXIT and is dropped.
 // Wire format, each message: COMMAND \x03 yyyy-MM-dd HH:mm:ss \x03 payload. Clients end theirs with
 // \x01\x02 (FormAlarm sends none: a chunk with no end mark is taken whole); CommClient also sends bare
 // "ALIVE" probes. To CommClient a message is one text line (it reads with ReadLine); to the Ipport
@@ -291,7 +291,7 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
             if (!s.Alarm)
                 return CommonManager.LoginedUser(s.UserID);
 
-            DataSet ds = new AdminHelper().AlramConnMemList(null, s.UserID, null, null);
+            DataSet ds = new AdminHelper().AlarmConnMemList(null, s.UserID, null, null);
             if (ds == null || ds.Tables.Count == 0) return false;
             foreach (DataRow dr in ds.Tables[0].Rows)
                 if (dr["USERID"].ToString() == s.UserID) return true;
@@ -372,7 +372,7 @@ namespace LormeRel.GarvaNia.Stubs.MessageServer
             lock (db)
             {
                 AdminHelper admin = new AdminHelper();
-                if (s.Alarm) admin.DisconnectedAlramMember(s.UserID);
+                if (s.Alarm) admin.DisconnectedAlarmMember(s.UserID);
                 else admin.DisconnectedMember(s.UserID);
             }
         }

@@ -7,24 +7,24 @@ namespace LormeRel.GarvaNia.Client.Admin
     /// <summary>
     /// 알림접속자관리: 알림 프로그램으로 접속중인 회원 목록과 접속 해제.
     /// </summary>
-    public class FormAlramConnection : FormConnectionBase
+    public class FormAlarmConnection : FormConnectionBase
     {
-        public FormAlramConnection()
+        public FormAlarmConnection()
         {
-            this.Name = "FormAlramConnection";
+            this.Name = "FormAlarmConnection";
             this.Text = this.lblTitle.Text = "알림접속자관리";
         }
 
         protected override DataSet GetConnList(string userType, string userID, string userName, string compName)
         {
             AdminHelper ahp = new AdminHelper();
-            return ahp.AlramConnMemList(userType, userID, userName, compName);
+            return ahp.AlarmConnMemList(userType, userID, userName, compName);
         }
 
         protected override bool Disconnect(string userID)
         {
             AdminHelper ahp = new AdminHelper();
-            return ahp.DisconnectedAlramMember(userID);
+            return ahp.DisconnectedAlarmMember(userID);
         }
     }
 }
