@@ -344,6 +344,7 @@ namespace LormeRel.GarvaNia.Tests
                         if(d is FormCheckPasswd) TestEnv.Field<TextEdit>(d, "txtPasswd").Text = password;
                     };
                     Click(f, "btnExpire_Click");
+                    Application.DoEvents();   // takes the quit message the withdrawal posts, so it ends no later test's dialog
                     Assert.True(modal.Saw("정상적으로 회원 탈퇴"));
                     Assert.Equal("E", TestEnv.Sql("SELECT USERSTATUS FROM TB_MEMBER WHERE USERID = @p0", observer.UserID));
                 }
