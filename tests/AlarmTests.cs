@@ -15,7 +15,7 @@ using Xunit;
 namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
-    /// The alarm program (016 FormAlarm) and the communication form (004 FormComm) against the message
+    /// The alarm program (FormAlarm) and the communication form (FormComm) against the message
     /// server stand-in (bin/MessageServer.exe: main clients on 127.0.0.1:8002, alarm clients on 8003,
     /// started by .ci/run).
     /// </summary>

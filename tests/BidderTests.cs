@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LormeRel.GarvaNia.Tests
 {
-    /// <summary>Bidder (003): the bidding forms driven through their own handlers, BidderHelper and the database.</summary>
+    /// <summary>Bidder: the bidding forms driven through their own handlers, BidderHelper and the database.</summary>
     public class BidderTests
     {
         const string BidderID = "bidtest";

@@ -12,7 +12,7 @@ using Xunit;
 namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
-    /// Client Common (005), Member (008) and Auction (002): the CommonLib rules the other parts rest
+    /// Client Common, Member and Auction: the CommonLib rules the other parts rest
     /// on, and the jobs of their forms, driven in code through the server host and the database.
     /// </summary>
     public class CommonTests

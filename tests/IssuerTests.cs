@@ -10,7 +10,7 @@ using Xunit;
 namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
-    /// Issuer (007) jobs driven through their forms against the server host and the database:
+    /// Issuer jobs driven through their forms against the server host and the database:
     /// notices, confirm, time extension, results, board messages and bidder management.
     /// </summary>
     public class IssuerTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace LormeRel.GarvaNia.Tests
 {
     /// <summary>
-    /// The start (018 FormLogin, 017 FormMain): the login form's own checks, the encrypted hand-over
+    /// The start (FormLogin, FormMain): the login form's own checks, the encrypted hand-over
     /// to Main, the tabs each user type sees, the push-message handler, the lost-password mail and the lost-ID record.
     /// </summary>
     public class MainTests

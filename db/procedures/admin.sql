@@ -1,4 +1,4 @@
--- Procedures of AdminHelper (011).
+-- Procedures of AdminHelper (Server.Remoting.Admin).
 DELIMITER //
 
 CREATE FUNCTION F_USERTYPENAME(pTYPE CHAR(1)) RETURNS VARCHAR(10) DETERMINISTIC

@@ -1,4 +1,4 @@
--- Procedures of AuctionHelper (012): result lists, today / in-progress lists.
+-- Procedures of AuctionHelper (Server.Remoting.Auction): result lists, today / in-progress lists.
 DELIMITER //
 
 -- an issuer sees its own auctions, everybody else all of them

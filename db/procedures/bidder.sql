@@ -1,4 +1,4 @@
--- Procedures of BidderHelper (013): bidding screens, orders and their rules.
+-- Procedures of BidderHelper (Server.Remoting.Bidder): bidding screens, orders and their rules.
 -- Rules: an order is taken only while the auction is bidding (confirmed, between start and end);
 -- a bidder holds at most 5 valid orders per auction; changes and cancels stop 3 minutes before
 -- the end of a sealed auction (비공개) and, for the best offer, 15 minutes before the end of a

@@ -1,4 +1,4 @@
--- Shared functions, the auction view, and the procedures of CommonManager (010).
+-- Shared functions, the auction view, and the procedures of CommonManager (Server.Common).
 DELIMITER //
 
 -- INT/DECIMAL wrappers: a function result keeps its declared type, so C# casts (int)/(decimal) hold

@@ -1,4 +1,4 @@
--- Procedures of IssuerHelper (014): notices, confirm / extend / cancel / result, pop-ups,
+-- Procedures of IssuerHelper (Server.Remoting.Issuer): notices, confirm / extend / cancel / result, pop-ups,
 -- analysis (valuation data of "BWPrime"), issuer notices board.
 DELIMITER //
 

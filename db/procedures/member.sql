@@ -1,4 +1,4 @@
--- Procedures of MemberHelper (015). Passwords are kept as the clients send them (the admin
+-- Procedures of MemberHelper (Server.Remoting.Member). Passwords are kept as the clients send them (the admin
 -- member detail shows the stored password), so the login compares them as given.
 DELIMITER //
 

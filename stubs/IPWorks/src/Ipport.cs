@@ -1,5 +1,5 @@
 // Stand-in for nsoftware IP*Works! (Ipport, Netclock): a small TCP client with EOL framing,
-// only the members that FormComm (004) and FormAlarm (016) use.
+// only the members that FormComm (Client.CommManager) and FormAlarm (Client.Alarm) use.
 using System;
 using System.ComponentModel;
 using System.Net.Sockets;

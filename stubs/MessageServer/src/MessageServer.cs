@@ -1,7 +1,7 @@
 // Stand-in for the system's message server (not in the first commit), built on the project's own
 // server code (CommonManager, MemberHelper, AdminHelper) in-process.
-//  - Main clients (006 CommClient, 004 FormComm) connect to TCPServer:TCPServerPort and log in with
-//    LOGIN (payload userID,userType); alarm clients (016 FormAlarm) connect to AlarmServer:AlarmServerPort
+//  - Main clients (CommClient, FormComm) connect to TCPServer:TCPServerPort and log in with
+//    LOGIN (payload userID,userType); alarm clients (FormAlarm) connect to AlarmServer:AlarmServerPort
 //    and log in with LOGIN (payload id,password), checked by MemberHelper.CheckLogin.
 //    The reply is LOGIN with the user type (A, I, B, O), or with the reason of the refusal.
 //  - Every second the rows of CommonManager.GetMessageSendList are sent to the logged-in users their

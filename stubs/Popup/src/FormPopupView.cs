@@ -1,4 +1,4 @@
-// Stand-in for LormeRelPopup.exe (not in the first commit), which FormPopupConfirm (001) starts with a
+// Stand-in for LormeRelPopup.exe (not in the first commit), which FormPopupConfirm (Client.Admin) starts with a
 // popup page's URL: a plain window that shows the URL and the page's text as the server returns it.
 using System;
 using System.Drawing;
