@@ -2,7 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using LormeRel.GarvaNia.Client.Common.Net;
 using LormeRel.GarvaNia.Server.Common;
 using Xunit;
@@ -65,6 +68,32 @@ namespace LormeRel.GarvaNia.Tests
                 Assert.False(WaitFor(b, text, 2));
             }
             Assert.Equal("S", TestEnv.Sql("SELECT SENTRESULT FROM TB_MESSAGE WHERE MESSAGE = @p0", text));
+        }
+
+        /// <summary>A send is not held up by a line the receive thread is still reading.</summary>
+        [Fact]
+        public void ClientSendsWhileALineIsStillArriving()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Queue queue = new Queue();
+            CommClient comm = new CommClient(queue);
+            try {
+                Assert.True(comm.Connect((IPEndPoint)listener.LocalEndpoint, "u", "B"));
+                using(Socket peer = listener.AcceptSocket()) {
+                    Assert.True(comm.StartService());
+                    peer.Send(Encoding.Default.GetBytes("TIME\x03"));
+                    Thread.Sleep(500);   // the receive thread is in ReadLine, waiting for the line's end
+                    bool sent = Task.Run(() => comm.SendToServer("MSG", "ping")).Wait(3000);
+                    peer.Send(Encoding.Default.GetBytes("end\n"));
+                    Assert.True(sent);
+                    Thread.Sleep(500);
+                    lock(queue) Assert.Contains("TIME\x03" + "end", queue.ToArray());
+                }
+            } finally {
+                comm.Close();
+                listener.Stop();
+            }
         }
     }
 }

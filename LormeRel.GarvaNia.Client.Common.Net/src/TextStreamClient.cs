@@ -13,6 +13,8 @@ namespace LormeRel.GarvaNia.Client.Common.Net
         protected StreamWriter m_writer;
 
         private object thisLock = new object();
+        // ReadLine's own lock: a read that waits for the rest of a line must not hold up a send.
+        private object readLock = new object();
 
         public bool Connected 
         {
@@ -42,8 +44,8 @@ namespace LormeRel.GarvaNia.Client.Common.Net
                 {
                     try
                     {
-                        // ReadLine holds this same lock while it blocks, so the probe, Write and
-                        // WriteLine all wait until a line arrives or the read fails.
+                        // Write and WriteLine take this same lock, so the probe does not break
+                        // into a message being written.
                         lock (thisLock)
                         {
                             m_writer.Write("ALIVE");
@@ -112,7 +114,7 @@ namespace LormeRel.GarvaNia.Client.Common.Net
             string strRes = null;
             try
             {
-                lock (thisLock)
+                lock (readLock)
                 {
                     strRes = reader.ReadLine();
                 }
