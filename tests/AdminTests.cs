@@ -513,6 +513,13 @@ namespace LormeRel.GarvaNia.Tests
                 };
                 Click(f, "btnNewMessage_Click");
                 Assert.True(TestEnv.Focus(Grid(f, "grvMsgManage"), "MESSAGE", text));
+                // a message listed above it before the next refresh leaves the focus on the chosen one
+                string later = "나중 메시지 " + Guid.NewGuid().ToString("N");
+                LormeRel.GarvaNia.Server.Common.CommonManager.SetMessageID(MsgType.MANAGEMENT, "test", userID, DateTime.Now.AddHours(1), 0, MsgCmd.MSG, later);
+                Click(f, "tmrReLoad_Tick");
+                TestEnv.Sql("UPDATE TB_MESSAGE SET CANCELED = 'Y' WHERE MESSAGE = @p0", later);
+                GridView v = Grid(f, "grvMsgManage");
+                Assert.Equal(text, v.GetRowCellValue(v.FocusedRowHandle, "MESSAGE"));
                 Click(f, "btnMessageDelete_Click");
                 Assert.False(c.Got(text, 8));
             }
@@ -608,6 +615,11 @@ namespace LormeRel.GarvaNia.Tests
                 Click(f, "btnUpload_Click");
                 Assert.Equal(auctionID + "_" + Path.GetFileName(file), TestEnv.Field<SimpleButton>(f, "btnFile1").ToolTip);
                 Assert.Equal(auctionID + "_" + Path.GetFileName(file), TestEnv.Sql("SELECT FILENAME1 FROM TB_AUCTION WHERE AUCTIONID = @p0", auctionID));
+
+                // an auction with no files: nothing of the last one's is left to replace
+                TestEnv.Field<TextEdit>(f, "txtAuctionID").Text = TestEnv.Sql("SELECT AUCTIONID FROM TB_AUCTION WHERE IFNULL(FILENAME1, '') = '' AND IFNULL(FILENAME2, '') = '' LIMIT 1").ToString();
+                Click(f, "btnSearch_Click");
+                Assert.False(TestEnv.Field<SimpleButton>(f, "btnFile1").Enabled);
             }
         }
     }

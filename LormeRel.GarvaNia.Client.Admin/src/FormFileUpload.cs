@@ -276,6 +276,10 @@ namespace LormeRel.GarvaNia.Client.Admin
 				this.btnFileUp1.Enabled = true;
 				this.btnFileUp2.Enabled = true;
 				this.btnUpload.Enabled = true;
+				this.btnFile1.Enabled = false;
+				this.btnFile1.ToolTip = null;
+				this.btnFile2.Enabled = false;
+				this.btnFile2.ToolTip = null;
 				
 				if(!data.Tables[0].Rows[0]["FILENAME1"].Equals(System.DBNull.Value) && data.Tables[0].Rows[0]["FILENAME1"].ToString().Trim().Length != 0)
 				{	

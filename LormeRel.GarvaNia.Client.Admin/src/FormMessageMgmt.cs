@@ -478,8 +478,8 @@ namespace LormeRel.GarvaNia.Client.Admin
 		/// </summary>
 		private void GetSearchMsgList(string msgType, string targetType, string sentResult )
 		{
-			// Saved before the reload so the timer tick can put focus back on the same row
-			// position afterwards; this overrides the MSGNO-based match made below.
+			// Saved before the reload so the timer tick can put focus back afterwards: on the
+			// same message when the MSGNO match below finds it, else on the same row position.
 			selectedIndex = grvMsgManage.FocusedRowHandle;
 			
 			DataSet dsMsgManage = null;
@@ -516,6 +516,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 				if(prevMsgNo == (int)grvMsgManage.GetRowCellValue(i, "MSGNO"))
 				{
 					grvMsgManage.FocusedRowHandle = i;
+					selectedIndex = i;
 					break;
 				}
 			}
@@ -803,7 +804,7 @@ namespace LormeRel.GarvaNia.Client.Admin
 			this.tmrReLoad.Stop();
 			GetSearchMsgList(MsgTypetoDBType(cmbMsgType.SelectedIndex), TargetTypetoDBType(cmbTargetType.SelectedIndex), SentResulttoDBType(cmbSentResult.SelectedIndex));
 			
-			// Puts focus back on the row position saved at the start of GetSearchMsgList.
+			// Puts focus back on the row kept by GetSearchMsgList.
 			grvMsgManage.FocusedRowHandle = selectedIndex ;
 			this.tmrReLoad.Start();
 		}
