@@ -612,12 +612,19 @@ namespace LormeRel.GarvaNia.Tests
         public void AuctionAnalysisReadsTheCurvesDrawsAndSaves()
         {
             int auctionID = NewAuction("분석채권", DateTime.Today.AddDays(-1).AddHours(10), 30, "2");
-            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm' WHERE AUCTIONID = @p0", auctionID); // the seed has its curve
+            TestEnv.Sql("UPDATE TB_AUCTION SET ISSUERID = 'issuerm', ISSUEAMOUNT = 500 WHERE AUCTIONID = @p0", auctionID); // the seed has its curve
             Bid(auctionID, "btest1", 3.30m, 600, 60);
+            string header = null;
             using (Modal modal = Dialogs())
             {
                 FormAuctionAnalysis form = new FormAuctionAnalysis(main, auctionID, false);
                 form.Show();
+                Action<Form> answer = modal.OnShown;
+                modal.OnShown = d => { if (d is FormPrinting) header = string.Join(" ", TestEnv.Field<System.Collections.IEnumerable>(TestEnv.Pages(d)[0], "Items").Cast<object>().Select(i => TestEnv.Field<string>(i, "Text"))); answer(d); };
+                TestEnv.Call(form, "btnPrintReport_Click", null, EventArgs.Empty);
+                Assert.Contains("낙찰 : 500억", header); // the issue amount, not the planned one
+                modal.OnShown = answer;
+                modal.Texts.Clear();
                 Assert.Equal("3 년(3)", TestEnv.Field<DevExpress.XtraEditors.LabelControl>(form, "lblComInfo").Text);
                 // 비교등급 (AA, 3년) of the day before the auction day, as 전일 says (no benchmark chosen yet)
                 Assert.Equal(TestEnv.Sql("SELECT TRUNCATE(T08, 3) FROM TB_VALUATION WHERE CODE = 'AA' AND CHECKDATE = CURDATE() - INTERVAL 2 DAY"), form.drAuction["COMPARERATING1"]);

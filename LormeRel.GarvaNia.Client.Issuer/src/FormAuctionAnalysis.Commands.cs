@@ -32,7 +32,7 @@ namespace LormeRel.GarvaNia.Client.Issuer
             info.compareInfo2 = cmbCompare2.Text;
             info.compareInfo3 = cmbCompare3.Text;
             info.creditRating = lblCreditRating.Text;
-            info.issueAmount = lblAuctionAmount.Text;
+            info.issueAmount = lblIssueAmount.Text;
             info.issueDate = lblIssueDate.Text;
             info.issueRate = lblIssueRate.Text;
             info.issueType = lblIssueType.Text;
@@ -249,7 +249,9 @@ namespace LormeRel.GarvaNia.Client.Issuer
                 else
                     return;
 
-                img = Image.FromStream(ms);
+                // A copy, so the image no longer needs the stream that the using block closes.
+                using (Image exported = Image.FromStream(ms))
+                    img = new Bitmap(exported);
             }
             Clipboard.SetImage(img);
         }
