@@ -78,8 +78,8 @@ namespace LormeRel.GarvaNia.Client.Main
 			try
 			{
 				Cert cert = new Cert();
-				// This handler issues the CERTMANAGER_VALIDATE request; success is reported to the
-				// user as revocation.
+				// CERTMANAGER_VALIDATE is the fifth command, which CertManager sends to the library as
+				// its revoke context.
 				if (!cert.CertManager((uint)(Cert.CertManagerType.CERTMANAGER_VALIDATE)))
 				{
 					MessageBox.Show(cert.GetLastErrorCode() + " " + cert.GetLastErrorMsg(), "인증서 폐지 실패", MessageBoxButtons.OK, MessageBoxIcon.Error);
